@@ -1,0 +1,93 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using BookCore;
+using System.Data.SqlClient;
+using System.Data.OleDb;
+using Microsoft.Win32;
+using System.Net.NetworkInformation;
+using hx.Common;
+using hx.Control;
+using System.Security.Cryptography;
+
+using BarcodeLib;
+using log4net;
+using PreBook;
+using PreBook.BL;
+using PreBook.DAL;
+using PreBook.Services;
+using PreBook.Services.Impl;
+using PreBook.Models;
+using PreBook.BL.Impl;
+using PreBook.BL.Enums;
+using PreBook.Services.Enums;
+
+using System.Collections.Generic;
+using System.Linq;
+using BookCore.BL.Enums;
+using BookCore.Models;
+using BookCore.BL;
+using iTextSharp.text.pdf;
+using iTextSharp.text;
+using System.Windows.Forms;
+using BookCore;
+
+namespace BookCore.Services.Impl
+{
+    class OrganFoldingService : BaseFoldingService
+    {
+
+        public override int CalcBrokenCount(int pageCount)
+        {
+            return CalcBrokenSheetAmount(pageCount);
+        }
+
+        public override int CalcBrokenNeedPageCount(int brokenCount)
+        {
+            return CalcSheetAmountOfBroken(brokenCount);
+        }
+
+        /// <summary>
+        /// Each template covers one sheet of 8 pages (4 per side). Sheets start at fromBroken and
+        /// run to the end of the document; brokenCount is not read.
+        /// </summary>
+        public override List<iTextSharp.text.pdf.PdfTemplate> CreateXTemplate(iTextSharp.text.pdf.PdfContentByte directContent, int fromBroken, int brokenCount, 
+            BindingType bindingType, List<iTextSharp.text.pdf.PdfTemplate> importedPageList)
+        {
+            List<iTextSharp.text.pdf.PdfTemplate> templateList = new List<iTextSharp.text.pdf.PdfTemplate>();
+
+            int totalBroken = CalcBrokenCount(importedPageList.Count);
+            int pageIdx = 0;
+            int pageCount = 0;
+
+            // Spiral books are laid out exactly as RibBindingDaoxu.
+            int realBindingType = (bindingType == BindingType.Spiral ? (int)BindingType.RibBindingDaoxu : (int)bindingType);
+
+            for (int brokenIdx = fromBroken; brokenIdx < totalBroken; ++brokenIdx)
+            {
+                if (brokenIdx < totalBroken - 1)
+                {
+                    // Page indexes are relative to fromBroken. With fromBroken 2, sheet 3 covers
+                    // pages 8..15.
+                    pageIdx = (brokenIdx - fromBroken) * 4 * 2;
+                    pageCount = (brokenIdx - fromBroken) * 4 * 2 + 4 * 2 - 1;
+                }
+                else
+                {
+                    pageIdx = (brokenIdx - fromBroken) * 4 * 2;
+                    pageCount = importedPageList.Count - 1;
+                }
+
+                //创建骑马钉骑马钉模板
+
+                PdfTemplate storyboard = directContent.CreatePdfTemplateStoryboard(ref pageIdx, ref pageCount, realBindingType, importedPageList);
+
+                templateList.Add(storyboard);
+            }
+
+            return templateList;
+        }
+
+    }
+}

@@ -1,0 +1,629 @@
+namespace mivetro.ClassDataQuery {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public class ggk_抽奖刮刮卡_品种表 {
+        
+        private int idField;
+        
+        private string hx_品种名称Field;
+        
+        private string hx_说明Field;
+        
+        private bool hx_是否启用Field;
+        
+        private System.Nullable<int> hx_序号Field;
+        
+        private string hx_编码Field;
+        
+        private System.Nullable<int> hx_页数Field;
+        
+        private System.Nullable<decimal> hx_尺寸_宽Field;
+        
+        private System.Nullable<decimal> hx_尺寸_高Field;
+        
+        private System.Nullable<int> hx_克重数Field;
+        
+        private System.Nullable<decimal> hx_出血Field;
+        
+        private string hx_配版纸张Field;
+        
+        private string hx_分类类别Field;
+        
+        private string hx_不可用后工Field;
+        
+        private string hx_必选后工Field;
+        
+        public int id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        public string hx_品种名称 {
+            get {
+                return this.hx_品种名称Field;
+            }
+            set {
+                this.hx_品种名称Field = value;
+            }
+        }
+        
+        public string hx_说明 {
+            get {
+                return this.hx_说明Field;
+            }
+            set {
+                this.hx_说明Field = value;
+            }
+        }
+        
+        public bool hx_是否启用 {
+            get {
+                return this.hx_是否启用Field;
+            }
+            set {
+                this.hx_是否启用Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> hx_序号 {
+            get {
+                return this.hx_序号Field;
+            }
+            set {
+                this.hx_序号Field = value;
+            }
+        }
+        
+        public string hx_编码 {
+            get {
+                return this.hx_编码Field;
+            }
+            set {
+                this.hx_编码Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> hx_页数 {
+            get {
+                return this.hx_页数Field;
+            }
+            set {
+                this.hx_页数Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<decimal> hx_尺寸_宽 {
+            get {
+                return this.hx_尺寸_宽Field;
+            }
+            set {
+                this.hx_尺寸_宽Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<decimal> hx_尺寸_高 {
+            get {
+                return this.hx_尺寸_高Field;
+            }
+            set {
+                this.hx_尺寸_高Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> hx_克重数 {
+            get {
+                return this.hx_克重数Field;
+            }
+            set {
+                this.hx_克重数Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<decimal> hx_出血 {
+            get {
+                return this.hx_出血Field;
+            }
+            set {
+                this.hx_出血Field = value;
+            }
+        }
+        
+        public string hx_配版纸张 {
+            get {
+                return this.hx_配版纸张Field;
+            }
+            set {
+                this.hx_配版纸张Field = value;
+            }
+        }
+        
+        public string hx_分类类别 {
+            get {
+                return this.hx_分类类别Field;
+            }
+            set {
+                this.hx_分类类别Field = value;
+            }
+        }
+        
+        public string hx_不可用后工 {
+            get {
+                return this.hx_不可用后工Field;
+            }
+            set {
+                this.hx_不可用后工Field = value;
+            }
+        }
+        
+        public string hx_必选后工 {
+            get {
+                return this.hx_必选后工Field;
+            }
+            set {
+                this.hx_必选后工Field = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public class ggk_抽奖刮刮卡_类别 {   
+        private int idField;
+        
+        private string hx_分类类别Field;
+        
+        private bool hx_是否启用Field;
+        
+        private System.Nullable<int> hx_序号Field;
+        
+        public int id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+
+        public string hx_分类类别 {
+            get {
+                return this.hx_分类类别Field;
+            }
+            set {
+                this.hx_分类类别Field = value;
+            }
+        }
+        
+        public bool hx_是否启用 {
+            get {
+                return this.hx_是否启用Field;
+            }
+            set {
+                this.hx_是否启用Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> hx_序号 {
+            get {
+                return this.hx_序号Field;
+            }
+            set {
+                this.hx_序号Field = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public class ggk_抽奖刮刮卡_尺寸表 {
+        
+        private int idField;
+        
+        private string hx_尺寸名称Field;
+        
+        private System.Nullable<int> hx_宽Field;
+        
+        private System.Nullable<int> hx_高Field;
+        
+        private bool hx_是否启用Field;
+        
+        private System.Nullable<int> hx_序号Field;
+        
+        public int id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        public string hx_尺寸名称 {
+            get {
+                return this.hx_尺寸名称Field;
+            }
+            set {
+                this.hx_尺寸名称Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> hx_宽 {
+            get {
+                return this.hx_宽Field;
+            }
+            set {
+                this.hx_宽Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> hx_高 {
+            get {
+                return this.hx_高Field;
+            }
+            set {
+                this.hx_高Field = value;
+            }
+        }
+        
+        public bool hx_是否启用 {
+            get {
+                return this.hx_是否启用Field;
+            }
+            set {
+                this.hx_是否启用Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> hx_序号 {
+            get {
+                return this.hx_序号Field;
+            }
+            set {
+                this.hx_序号Field = value;
+            }
+        }
+    }
+
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public class jb_卷标参数表 {   
+        private int idField;
+        
+        private string hx_参数名Field;
+        
+        private string hx_参数值Field;
+        
+        private string hx_说明Field;
+        
+        public int id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        public string hx_参数名 {
+            get {
+                return this.hx_参数名Field;
+            }
+            set {
+                this.hx_参数名Field = value;
+            }
+        }
+        
+        public string hx_参数值 {
+            get {
+                return this.hx_参数值Field;
+            }
+            set {
+                this.hx_参数值Field = value;
+            }
+        }
+        
+        public string hx_说明 {
+            get {
+                return this.hx_说明Field;
+            }
+            set {
+                this.hx_说明Field = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public class jb_卷标模切类型表 {   
+        private int idField;
+        
+        private string hx_模切类型Field;
+        
+        private int hx_序号Field;
+        
+        private bool hx_是否启用Field;
+        
+        public int id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        public string hx_模切类型 {
+            get {
+                return this.hx_模切类型Field;
+            }
+            set {
+                this.hx_模切类型Field = value;
+            }
+        }
+        
+        public int hx_序号 {
+            get {
+                return this.hx_序号Field;
+            }
+            set {
+                this.hx_序号Field = value;
+            }
+        }
+        
+        public bool hx_是否启用 {
+            get {
+                return this.hx_是否启用Field;
+            }
+            set {
+                this.hx_是否启用Field = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public class jb_卷标分类表 {   
+        private int idField;
+        
+        private string hx_分类名称Field;
+        
+        private bool hx_是否启用Field;
+        
+        private int hx_序号Field;
+        
+        public int id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        public string hx_分类名称 {
+            get {
+                return this.hx_分类名称Field;
+            }
+            set {
+                this.hx_分类名称Field = value;
+            }
+        }
+        
+        public bool hx_是否启用 {
+            get {
+                return this.hx_是否启用Field;
+            }
+            set {
+                this.hx_是否启用Field = value;
+            }
+        }
+        
+        public int hx_序号 {
+            get {
+                return this.hx_序号Field;
+            }
+            set {
+                this.hx_序号Field = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public class jb_卷标出标方向表 {   
+        private int idField;
+        
+        private string hx_出标方向名称Field;
+        
+        private bool hx_是否启用Field;
+        
+        private int hx_序号Field;
+        
+        public int id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        public string hx_出标方向名称 {
+            get {
+                return this.hx_出标方向名称Field;
+            }
+            set {
+                this.hx_出标方向名称Field = value;
+            }
+        }
+        
+        public bool hx_是否启用 {
+            get {
+                return this.hx_是否启用Field;
+            }
+            set {
+                this.hx_是否启用Field = value;
+            }
+        }
+        
+        public int hx_序号 {
+            get {
+                return this.hx_序号Field;
+            }
+            set {
+                this.hx_序号Field = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public class jb_卷标纸芯内径表 {   
+        private int idField;
+        
+        private string hx_纸芯内径名称Field;
+        
+        private bool hx_是否启用Field;
+        
+        private int hx_序号Field;
+        
+        private decimal hx_每个重量kgField;
+        
+        public int id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        public string hx_纸芯内径名称 {
+            get {
+                return this.hx_纸芯内径名称Field;
+            }
+            set {
+                this.hx_纸芯内径名称Field = value;
+            }
+        }
+        
+        public bool hx_是否启用 {
+            get {
+                return this.hx_是否启用Field;
+            }
+            set {
+                this.hx_是否启用Field = value;
+            }
+        }
+        
+        public int hx_序号 {
+            get {
+                return this.hx_序号Field;
+            }
+            set {
+                this.hx_序号Field = value;
+            }
+        }
+        
+        public decimal hx_每个重量kg {
+            get {
+                return this.hx_每个重量kgField;
+            }
+            set {
+                this.hx_每个重量kgField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public class jb_卷标烫金颜色表 {   
+        private int idField;
+        
+        private string hx_烫金颜色名称Field;
+        
+        private bool hx_是否启用Field;
+        
+        private int hx_序号Field;
+        
+        public int id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        public string hx_烫金颜色名称 {
+            get {
+                return this.hx_烫金颜色名称Field;
+            }
+            set {
+                this.hx_烫金颜色名称Field = value;
+            }
+        }
+        
+        public bool hx_是否启用 {
+            get {
+                return this.hx_是否启用Field;
+            }
+            set {
+                this.hx_是否启用Field = value;
+            }
+        }
+        
+        public int hx_序号 {
+            get {
+                return this.hx_序号Field;
+            }
+            set {
+                this.hx_序号Field = value;
+            }
+        }
+    }  
+}

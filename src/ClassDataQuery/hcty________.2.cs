@@ -1,0 +1,73 @@
+using System;
+using System.Xml.Serialization;
+
+namespace mivetro.ClassDataQuery
+{
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class hcty_通用画册尺寸表 {
+        private int idField;
+        private string hx_产品大类名称Field;
+        private string hx_尺寸名称Field;
+        private bool hx_是否启用Field;
+        private int? hx_序号Field;
+        private int? hx_宽Field;
+        private int? hx_高Field;
+        private bool hx_参与算价Field;
+
+        /// <remarks/>
+        public int id {
+            get;
+            set;
+        }
+
+        /// <remarks/>
+        public string hx_产品大类名称 {
+            get;
+            set;
+        }
+
+        /// <remarks/>
+        public string hx_尺寸名称 {
+            get;
+            set;
+        }
+
+        /// <remarks/>
+        public bool hx_是否启用 {
+            get;
+            set;
+        }
+
+        /// <remarks/>
+        [XmlElementAttribute(IsNullable=true)]
+        public int? hx_序号 {
+            get;
+            set;
+        }
+
+        /// <remarks/>
+        [XmlElementAttribute(IsNullable=true)]
+        public int? hx_宽 {
+            get;
+            set;
+        }
+
+        /// <remarks/>
+        [XmlElementAttribute(IsNullable=true)]
+        public int? hx_高 {
+            get;
+            set;
+        }
+
+        /// <remarks/>
+        public bool hx_参与算价 {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using System;
+using System.Xml.Serialization;
+
+namespace mivetro.ClassDataQuery
+{
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    public class hcty_通用画册压纹类型表 {
+        private int idField;
+        private string hx_产品大类名称Field;
+        private string hx_压纹类型名称Field;
+        private bool hx_是否启用Field;
+        private int? hx_序号Field;
+
+        /// <remarks/>
+        public int id {
+            get;
+            set;
+        }
+
+        /// <remarks/>
+        public string hx_产品大类名称 {
+            get;
+            set;
+        }
+
+        /// <remarks/>
+        public string hx_压纹类型名称 {
+            get;
+            set;
+        }
+
+        /// <remarks/>
+        public bool hx_是否启用 {
+            get;
+            set;
+        }
+
+        /// <remarks/>
+        [XmlElementAttribute(IsNullable=true)]
+        public int? hx_序号 {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,102 @@
+namespace mivetro.ClassDataQuery {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public class jck_寄存卡_品种表 {
+        
+        private int idField;
+        
+        private string hx_品种名称Field;
+        
+        private bool hx_是否启用Field;
+        
+        private System.Nullable<int> hx_序号Field;
+        
+        private string hx_说明Field;
+        
+        private string hx_产品编码Field;
+        
+        private System.Nullable<int> hx_出血Field;
+        
+        private System.Nullable<decimal> hx_平方米的重量Field;
+        
+        public int id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        public string hx_品种名称 {
+            get {
+                return this.hx_品种名称Field;
+            }
+            set {
+                this.hx_品种名称Field = value;
+            }
+        }
+        
+        public bool hx_是否启用 {
+            get {
+                return this.hx_是否启用Field;
+            }
+            set {
+                this.hx_是否启用Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> hx_序号 {
+            get {
+                return this.hx_序号Field;
+            }
+            set {
+                this.hx_序号Field = value;
+            }
+        }
+        
+        public string hx_说明 {
+            get {
+                return this.hx_说明Field;
+            }
+            set {
+                this.hx_说明Field = value;
+            }
+        }
+        
+        public string hx_产品编码 {
+            get {
+                return this.hx_产品编码Field;
+            }
+            set {
+                this.hx_产品编码Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> hx_出血 {
+            get {
+                return this.hx_出血Field;
+            }
+            set {
+                this.hx_出血Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<decimal> hx_平方米的重量 {
+            get {
+                return this.hx_平方米的重量Field;
+            }
+            set {
+                this.hx_平方米的重量Field = value;
+            }
+        }
+    }
+}

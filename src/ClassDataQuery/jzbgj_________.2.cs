@@ -1,0 +1,57 @@
+namespace mivetro.ClassDataQuery {
+    
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public class jzbgj_卷装不干胶数量表 {
+        
+        private int idField;
+        
+        private System.Nullable<int> hx_数量Field;
+        
+        private bool hx_是否启用Field;
+        
+        private System.Nullable<int> hx_序号Field;
+        
+        public int id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> hx_数量 {
+            get {
+                return this.hx_数量Field;
+            }
+            set {
+                this.hx_数量Field = value;
+            }
+        }
+        
+        public bool hx_是否启用 {
+            get {
+                return this.hx_是否启用Field;
+            }
+            set {
+                this.hx_是否启用Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> hx_序号 {
+            get {
+                return this.hx_序号Field;
+            }
+            set {
+                this.hx_序号Field = value;
+            }
+        }
+    }
+}

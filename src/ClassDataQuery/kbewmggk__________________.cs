@@ -1,0 +1,71 @@
+#pragma warning disable 1591
+
+namespace mivetro.ClassDataQuery {
+    
+    
+    /// <summary>
+    /// Generated XML proxy type for one row of the option list. Regenerating the service reference
+    /// overwrites edits, and property names are the XML element names.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [global::System.SerializableAttribute()]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public class kbewmggk_可变二维码刮刮卡_可变条形码颜色表 {
+        
+        private int idField;
+        
+        private string hx_颜色Field;
+        
+        /// <summary>
+        /// A bool defaults to false when the element is missing, so an omitted flag reads as
+        /// disabled.
+        /// </summary>
+        private bool hx_是否启用Field;
+        
+        private System.Nullable<int> hx_序号Field;
+        
+        public int id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        public string hx_颜色 {
+            get {
+                return this.hx_颜色Field;
+            }
+            set {
+                this.hx_颜色Field = value;
+            }
+        }
+        
+        public bool hx_是否启用 {
+            get {
+                return this.hx_是否启用Field;
+            }
+            set {
+                this.hx_是否启用Field = value;
+            }
+        }
+        
+        /// <summary>
+        /// Serialized as xsi:nil when null, so the ordering field is always present in the XML.
+        /// </summary>
+        [global::System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> hx_序号 {
+            get {
+                return this.hx_序号Field;
+            }
+            set {
+                this.hx_序号Field = value;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

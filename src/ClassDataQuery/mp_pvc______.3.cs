@@ -1,0 +1,172 @@
+namespace mivetro.ClassDataQuery
+{
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public class mp_pvc名片_品种表
+    {
+        
+        private int idField;
+        
+        private string hx_名片品种名称Field;
+        
+        private string hx_说明Field;
+        
+        private bool hx_是否启用Field;
+        
+        private System.Nullable<int> hx_序号Field;
+        
+        private string hx_产品编码Field;
+        
+        private string hx_内部编码Field;
+        
+        private System.Nullable<int> hx_页数Field;
+        
+        private System.Nullable<decimal> hx_尺寸_宽Field;
+        
+        private System.Nullable<decimal> hx_尺寸_高Field;
+        
+        private System.Nullable<decimal> hx_每盒重量Field;
+        
+        public int id
+        {
+            get
+            {
+                return this.idField;
+            }
+            set
+            {
+                this.idField = value;
+            }
+        }
+        
+        public string hx_名片品种名称
+        {
+            get
+            {
+                return this.hx_名片品种名称Field;
+            }
+            set
+            {
+                this.hx_名片品种名称Field = value;
+            }
+        }
+        
+        public string hx_说明
+        {
+            get
+            {
+                return this.hx_说明Field;
+            }
+            set
+            {
+                this.hx_说明Field = value;
+            }
+        }
+        
+        public bool hx_是否启用
+        {
+            get
+            {
+                return this.hx_是否启用Field;
+            }
+            set
+            {
+                this.hx_是否启用Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> hx_序号
+        {
+            get
+            {
+                return this.hx_序号Field;
+            }
+            set
+            {
+                this.hx_序号Field = value;
+            }
+        }
+        
+        public string hx_产品编码
+        {
+            get
+            {
+                return this.hx_产品编码Field;
+            }
+            set
+            {
+                this.hx_产品编码Field = value;
+            }
+        }
+        
+        public string hx_内部编码
+        {
+            get
+            {
+                return this.hx_内部编码Field;
+            }
+            set
+            {
+                this.hx_内部编码Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> hx_页数
+        {
+            get
+            {
+                return this.hx_页数Field;
+            }
+            set
+            {
+                this.hx_页数Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<decimal> hx_尺寸_宽
+        {
+            get
+            {
+                return this.hx_尺寸_宽Field;
+            }
+            set
+            {
+                this.hx_尺寸_宽Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<decimal> hx_尺寸_高
+        {
+            get
+            {
+                return this.hx_尺寸_高Field;
+            }
+            set
+            {
+                this.hx_尺寸_高Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<decimal> hx_每盒重量
+        {
+            get
+            {
+                return this.hx_每盒重量Field;
+            }
+            set
+            {
+                this.hx_每盒重量Field = value;
+            }
+        }
+    }
+}

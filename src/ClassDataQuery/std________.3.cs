@@ -1,0 +1,95 @@
+#pragma warning disable 1591
+
+namespace mivetro.ClassDataQuery {
+    using System;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public class std_手提袋_纸张表 {
+        
+        private int idField;
+        
+        private string hx_纸张名称Field;
+        
+        private string hx_纸张_代码Field;
+        
+        private System.Nullable<int> hx_序号Field;
+        
+        private bool hx_是否启用Field;
+        
+        private System.Nullable<int> hx_通用纸张_idField;
+        
+        private string hx_通用_纸张名称Field;
+        
+        public int id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        public string hx_纸张名称 {
+            get {
+                return this.hx_纸张名称Field;
+            }
+            set {
+                this.hx_纸张名称Field = value;
+            }
+        }
+        
+        public string hx_纸张_代码 {
+            get {
+                return this.hx_纸张_代码Field;
+            }
+            set {
+                this.hx_纸张_代码Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> hx_序号 {
+            get {
+                return this.hx_序号Field;
+            }
+            set {
+                this.hx_序号Field = value;
+            }
+        }
+        
+        public bool hx_是否启用 {
+            get {
+                return this.hx_是否启用Field;
+            }
+            set {
+                this.hx_是否启用Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> hx_通用纸张_id {
+            get {
+                return this.hx_通用纸张_idField;
+            }
+            set {
+                this.hx_通用纸张_idField = value;
+            }
+        }
+        
+        public string hx_通用_纸张名称 {
+            get {
+                return this.hx_通用_纸张名称Field;
+            }
+            set {
+                this.hx_通用_纸张名称Field = value;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

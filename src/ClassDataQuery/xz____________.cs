@@ -1,0 +1,80 @@
+namespace mivetro.ClassDataQuery {
+    using System.Xml.Serialization;
+
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public class xz_写真类_展架_品种规格 {
+        
+        private int idField;
+        
+        private string hx_展架规格Field;
+        
+        private string hx_展架类型Field;
+        
+        private bool hx_是否启用Field;
+        
+        private System.Nullable<int> hx_序号Field;
+        
+        private System.Nullable<decimal> hx_重量Field;
+        
+        public int id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        public string hx_展架规格 {
+            get {
+                return this.hx_展架规格Field;
+            }
+            set {
+                this.hx_展架规格Field = value;
+            }
+        }
+        
+        public string hx_展架类型 {
+            get {
+                return this.hx_展架类型Field;
+            }
+            set {
+                this.hx_展架类型Field = value;
+            }
+        }
+        
+        public bool hx_是否启用 {
+            get {
+                return this.hx_是否启用Field;
+            }
+            set {
+                this.hx_是否启用Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> hx_序号 {
+            get {
+                return this.hx_序号Field;
+            }
+            set {
+                this.hx_序号Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<decimal> hx_重量 {
+            get {
+                return this.hx_重量Field;
+            }
+            set {
+                this.hx_重量Field = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Web.Services;
+using System.Web.Services.Protocols;
+using System.Xml.Serialization;
+using System.Data;
+
+namespace mivetro.bj_精装纪念册_报价记录表
+{
+  [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.33440")]
+  [System.Diagnostics.DebuggerStepThroughAttribute()]
+  [System.ComponentModel.DesignerCategoryAttribute("code")]
+  public partial class GetListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
+  {
+    private object[] results;
+    public System.Data.DataSet Result
+    {
+      [System.Runtime.CompilerServices.MethodImpl( System.Runtime.CompilerServices.MethodImplOptions.NoInlining  )]get
+      {
+        this.RaiseExceptionIfNecessary();
+        return (System.Data.DataSet)this.results[0];
+      }
+    }
+  }
+}

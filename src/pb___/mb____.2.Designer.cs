@@ -1,0 +1,79 @@
+namespace mivetro.pb_配版 {
+    
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34209")]
+    [global::System.SerializableAttribute()]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public class print_放数表 {
+        
+        private int idField;
+        
+        private System.Nullable<int> hx_放数Field;
+        
+        private System.Nullable<int> hx_正数Field;
+        
+        private string hx_大类名称Field;
+        
+        private bool hx_是否启用Field;
+        
+        private System.Nullable<int> hx_序号Field;
+        
+        public int id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [global::System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> hx_放数 {
+            get {
+                return this.hx_放数Field;
+            }
+            set {
+                this.hx_放数Field = value;
+            }
+        }
+        
+        [global::System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> hx_正数 {
+            get {
+                return this.hx_正数Field;
+            }
+            set {
+                this.hx_正数Field = value;
+            }
+        }
+        
+        public string hx_大类名称 {
+            get {
+                return this.hx_大类名称Field;
+            }
+            set {
+                this.hx_大类名称Field = value;
+            }
+        }
+        
+        public bool hx_是否启用 {
+            get {
+                return this.hx_是否启用Field;
+            }
+            set {
+                this.hx_是否启用Field = value;
+            }
+        }
+        
+        [global::System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> hx_序号 {
+            get {
+                return this.hx_序号Field;
+            }
+            set {
+                this.hx_序号Field = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,49 @@
+namespace mivetro.ui.bjclient.文件名选择类
+{
+     /// <summary>
+     /// Holds settings for one file chosen by name: page size, page count and output choices; every
+     /// property is a plain get and set with no checks.
+     /// </summary>
+     public class b_按文件名自动选择类
+    {
+        string cdr_文件名;
+        double cdr_页面宽;
+        /// <summary>
+        /// Width and height are stored as given; no unit or range is enforced here.
+        /// </summary>
+        double cdr_页面高;
+        int cdr_页数;
+        bool is_要PDF格式;
+        bool is_自动识别尺寸;
+         public string Cdr_文件名
+         {
+             get { return cdr_文件名; }
+             set { cdr_文件名 = value; }
+         }
+         public double Cdr_页面宽
+         {
+             get { return cdr_页面宽; }
+             set { cdr_页面宽 = value; }
+         }
+         public double Cdr_页面高
+         {
+             get { return cdr_页面高; }
+             set { cdr_页面高 = value; }
+         }
+         public int Cdr_页数
+         {
+             get { return cdr_页数; }
+             set { cdr_页数 = value; }
+         }
+         public bool Is_要PDF格式
+         {
+             get { return is_要PDF格式; }
+             set { is_要PDF格式 = value; }
+         }
+         public bool Is_自动识别尺寸
+         {
+             get { return is_自动识别尺寸; }
+             set { is_自动识别尺寸 = value; }
+         }
+    }
+}

@@ -1,0 +1,175 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using mivetro.win;
+using mivetro.Common;
+using MSplitContainer;
+using userControls;
+using mivetro.ui.user;
+using mivetro.ui.print.printer;
+
+namespace mivetro.ui.jindu.pvc工艺进度 {
+    public partial class pm_喷码扫描 : basic_one {
+
+        private System.ComponentModel.IContainer components;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.ComboBox comboBox1;
+        private System.Windows.Forms.CheckBox checkBox3;
+        private System.Windows.Forms.CheckBox checkBox2;
+        private System.Windows.Forms.CheckBox checkBox1;
+        private System.Windows.Forms.TextBox tb_real_num;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.TextBox tb_备注;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Label error_text;
+        private System.Windows.Forms.Button button15;
+        private System.Windows.Forms.Label fffont;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.TextBox order_订单号;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label7;
+
+        private string printname = "";
+        private string g_工艺备份 = "";
+        private string g_工艺实际完成数量 = "";
+        private int o_订单号;
+
+        private string s_完成工艺名称 = "";
+        private mivetro.tt_pvc工艺进度.tt_pvc工艺进度 jd_ser;
+        public mivetro.tt_工艺进度.tt_工艺进度 tt_工艺进度_server = new mivetro.tt_工艺进度.tt_工艺进度();
+        public pm_喷码扫描() {
+            InitializeComponent();
+
+            #region 初始化新的打印机名称
+            // The printer list is filled once, in the constructor, and the first entry is picked
+            // when there is one, so an empty table leaves nothing selected.
+            DataTable p_dt = mivetro.ui.print.printer.PrintHelper.getInstance.getPrintsName(1);
+            foreach (DataRow p_dr in p_dt.Rows) {
+
+                comboBox1.Items.Add(p_dr["name"].ToString());
+            }
+            if (comboBox1.Items.Count > 0) comboBox1.SelectedIndex = 0;
+            #endregion
+        }
+
+        private void order_codebar_Load(object sender, EventArgs e) {
+
+            order_订单号.SelectAll();
+
+            jd_ser = new mivetro.tt_pvc工艺进度.tt_pvc工艺进度();
+            this.tt_工艺进度_server.connectionStringHandler = TConfig.mysql_connectionString;
+        }
+
+
+        /// <summary>
+        /// Keys in the v_magic_char list play the OK sound and stop, and every other key runs a
+        /// server lookup on the current text.
+        /// </summary>
+        private void textBox1_KeyPress(object sender, KeyPressEventArgs e) {
+            foreach (char c_in in mivetro.soundplayer.PubSPlay.v_magic_char) {
+                if (e.KeyChar == c_in) {
+                    //播放音频
+                    play_ok();
+                    return;
+                }
+            }
+            // Empty or non-numeric text makes Convert.ToInt32 throw before any server call is
+            // made.
+            string s_id = order_订单号.Text.Trim();
+
+            // The result is named after the board number because on success the box text is
+            // replaced with the returned s_大版号.
+            mivetro.tt_pvc工艺进度.re_返回通用类 re_大版号 = is_ruku(Convert.ToInt32(s_id));
+            if (re_大版号.result == "0") {
+                //播放报错文件
+                play_no();
+                error_text.Visible = true;
+                error_text.Text = "编号错误";
+                order_订单号.SelectAll();
+            } else {
+                play_ok();
+                // Writing the board number back into the input box changes the text that the next
+                // key press will parse.
+                order_订单号.Text = re_大版号.s_大版号;
+                label5.Text = re_大版号.s_订单类型;
+            }
+        }
+
+        /// <summary>
+        /// Passes true as the eighth argument, which marks this call as the inkjet-coding variant
+        /// of the shared server method.
+        /// </summary>
+        public mivetro.tt_pvc工艺进度.re_返回通用类 is_ruku(int id) {
+            mivetro.tt_pvc工艺进度.re_返回通用类 re_ = jd_ser.pvc工艺_is_ruku(id,
+                                              s_完成工艺名称,
+                                              g_工艺备份,
+                                              g_工艺实际完成数量,
+                                              checkBox1.Checked,
+                                              checkBox2.Checked,
+                                              checkBox3.Checked,
+                                              true,
+                                              tb_real_num.Text,
+                                              tb_备注.Text,
+                                              o_订单号,
+                                              printname);
+            return re_;
+        }
+
+        /// <summary>
+        /// 点击扫描按钮
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void button1_Click(object sender, EventArgs e) {
+            // A click sends a carriage return through the key handler, so it takes the same path
+            // as a keyboard scan.
+            textBox1_KeyPress(sender, new KeyPressEventArgs((char)13));
+        }
+
+        private void button15_Click(object sender, EventArgs e) {
+            try {
+                this.Close();
+            } catch {
+            }
+        }
+
+        #region 音频播放
+
+        public void play_ok() {
+            mivetro.soundplayer.PubSPlay.play_ok();
+        }
+
+        public void play_no() {
+            mivetro.soundplayer.PubSPlay.play_no();
+        }
+        #endregion
+
+        /// <summary>
+        /// Only one of the three options can be ticked at once, because ticking one clears the
+        /// others.
+        /// </summary>
+        private void checkBox1_CheckedChanged(object sender, EventArgs e) {
+            if (checkBox1.Checked) {
+                checkBox2.Checked = false;
+                checkBox3.Checked = false;
+            }
+        }
+
+        private void checkBox2_CheckedChanged(object sender, EventArgs e) {
+            if (checkBox2.Checked) {
+                checkBox1.Checked = false;
+                checkBox3.Checked = false;
+            }
+        }
+
+        private void checkBox3_CheckedChanged(object sender, EventArgs e) {
+            if (checkBox3.Checked) {
+                checkBox1.Checked = false;
+                checkBox2.Checked = false;
+            }
+        }
+
+    }
+}
