@@ -14,7 +14,10 @@ namespace mivetro
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             newmain main = new newmain();
-            Application.Run(main);
+            if (new global::ui.Login(main).ShowDialog() == DialogResult.OK)
+            {
+                Application.Run(main);
+            }
         }
     }
 }

@@ -1,0 +1,10 @@
+namespace mivetro.Common
+{
+    /// <summary>
+    /// 登陆后的当前用户
+    /// </summary>
+    public static class Common
+    {
+        public static string UserName = "";
+    }
+}
