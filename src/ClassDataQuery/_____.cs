@@ -593,6 +593,11 @@ namespace mivetro.ClassDataQuery {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getAllClassCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal getAllClassCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
 
         public re_返回所有类 Result {
             get {
@@ -607,6 +612,11 @@ namespace mivetro.ClassDataQuery {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class gethcOrderClassCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal gethcOrderClassCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
 
         public re_画册订单参数 Result {
             get {
@@ -621,6 +631,11 @@ namespace mivetro.ClassDataQuery {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class get_basic_ClassCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal get_basic_ClassCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
 
         public re_通用不变的类 Result {
             get {
@@ -635,6 +650,11 @@ namespace mivetro.ClassDataQuery {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getPbClassCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal getPbClassCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
 
         public re_拼版通用类 Result {
             get {
@@ -649,6 +669,11 @@ namespace mivetro.ClassDataQuery {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getUserClassCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal getUserClassCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         public re_会员管理类 Result {
             get {

@@ -11,5 +11,17 @@ namespace mivetro.bj_PVC记录表
 	public class AddCompletedEventArgs : AsyncCompletedEventArgs
 	{
 		private object[] results;
+		internal AddCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+		{
+			this.results = results;
+		}
+		public int Result
+		{
+			get
+			{
+				this.RaiseExceptionIfNecessary();
+				return (int)this.results[0];
+			}
+		}
 	}
 }

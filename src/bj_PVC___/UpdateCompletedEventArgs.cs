@@ -11,5 +11,17 @@ namespace mivetro.bj_PVC记录表
 	public class UpdateCompletedEventArgs : AsyncCompletedEventArgs
 	{
 		private object[] results;
+		internal UpdateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+		{
+			this.results = results;
+		}
+		public bool Result
+		{
+			get
+			{
+				this.RaiseExceptionIfNecessary();
+				return (bool)this.results[0];
+			}
+		}
 	}
 }

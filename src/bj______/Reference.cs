@@ -764,6 +764,11 @@ namespace mivetro.bj_单张记录表
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class AddCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal AddCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
 
         /// <remarks/>
         public int Result {
@@ -780,6 +785,11 @@ namespace mivetro.bj_单张记录表
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class UpdateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal UpdateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
 
         /// <remarks/>
         public bool Result {
@@ -796,6 +806,11 @@ namespace mivetro.bj_单张记录表
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class DeleteCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal DeleteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
 
         /// <remarks/>
         public bool Result {

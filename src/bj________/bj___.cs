@@ -332,6 +332,11 @@ namespace mivetro.bj_海报单张记录表
     public class AddCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         private object[] results;
+        
+        internal AddCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         public System.Int32 Result { get { this.RaiseExceptionIfNecessary(); return (System.Int32)this.results[0]; } }
     }
 
@@ -341,6 +346,11 @@ namespace mivetro.bj_海报单张记录表
     public class UpdateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         private object[] results;
+        
+        internal UpdateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         public System.Boolean Result { get { this.RaiseExceptionIfNecessary(); return (System.Boolean)this.results[0]; } }
     }
 
@@ -350,6 +360,11 @@ namespace mivetro.bj_海报单张记录表
     public class DeleteCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         private object[] results;
+        
+        internal DeleteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         public System.Boolean Result { get { this.RaiseExceptionIfNecessary(); return (System.Boolean)this.results[0]; } }
     }
 
@@ -359,6 +374,11 @@ namespace mivetro.bj_海报单张记录表
     public class DeleteListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         private object[] results;
+        
+        internal DeleteListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         public System.Boolean Result { get { this.RaiseExceptionIfNecessary(); return (System.Boolean)this.results[0]; } }
     }
 
@@ -368,6 +388,11 @@ namespace mivetro.bj_海报单张记录表
     public class GetModelCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         private object[] results;
+        
+        internal GetModelCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         public bj_海报单张记录表1 Result { get { this.RaiseExceptionIfNecessary(); return (bj_海报单张记录表1)this.results[0]; } }
     }
 
@@ -377,6 +402,11 @@ namespace mivetro.bj_海报单张记录表
     public class GetListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         private object[] results;
+        
+        internal GetListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         public System.Data.DataSet Result { get { this.RaiseExceptionIfNecessary(); return (System.Data.DataSet)this.results[0]; } }
     }
 
@@ -386,6 +416,11 @@ namespace mivetro.bj_海报单张记录表
     public class GetList_topCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         private object[] results;
+        
+        internal GetList_topCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         public System.Data.DataSet Result { get { this.RaiseExceptionIfNecessary(); return (System.Data.DataSet)this.results[0]; } }
     }
 
@@ -395,6 +430,11 @@ namespace mivetro.bj_海报单张记录表
     public class GetList_ysCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         private object[] results;
+        
+        internal GetList_ysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         public byte[] Result { get { this.RaiseExceptionIfNecessary(); return (byte[])this.results[0]; } }
     }
 
@@ -404,6 +444,11 @@ namespace mivetro.bj_海报单张记录表
     public class GetList_top_ysCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         private object[] results;
+        
+        internal GetList_top_ysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         public byte[] Result { get { this.RaiseExceptionIfNecessary(); return (byte[])this.results[0]; } }
     }
 
@@ -413,6 +458,11 @@ namespace mivetro.bj_海报单张记录表
     public class GetModelListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         private object[] results;
+        
+        internal GetModelListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         public bj_海报单张记录表1[] Result { get { this.RaiseExceptionIfNecessary(); return (bj_海报单张记录表1[])this.results[0]; } }
     }
 
@@ -422,6 +472,11 @@ namespace mivetro.bj_海报单张记录表
     public class DataTableToListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         private object[] results;
+        
+        internal DataTableToListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         public bj_海报单张记录表1[] Result { get { this.RaiseExceptionIfNecessary(); return (bj_海报单张记录表1[])this.results[0]; } }
     }
 
@@ -431,6 +486,11 @@ namespace mivetro.bj_海报单张记录表
     public class GetAllListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
     {
         private object[] results;
+        
+        internal GetAllListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         public System.Data.DataSet Result { get { this.RaiseExceptionIfNecessary(); return (System.Data.DataSet)this.results[0]; } }
     }
 }

@@ -8,6 +8,11 @@ namespace mivetro.bj_卡套_报价记录表 {
         
         private object[] results;
         
+        internal AddCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public int Result {
             get {
                 return ((int)(this.results[0]));
@@ -21,6 +26,11 @@ namespace mivetro.bj_卡套_报价记录表 {
     public class UpdateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal UpdateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         public bool Result {
             get {
@@ -36,6 +46,11 @@ namespace mivetro.bj_卡套_报价记录表 {
         
         private object[] results;
         
+        internal DeleteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public bool Result {
             get {
                 return ((bool)(this.results[0]));
@@ -49,6 +64,11 @@ namespace mivetro.bj_卡套_报价记录表 {
     public class DeleteListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal DeleteListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         public bool Result {
             get {
@@ -64,6 +84,11 @@ namespace mivetro.bj_卡套_报价记录表 {
         
         private object[] results;
         
+        internal GetModelCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public mivetro.bj_卡套_报价记录表.bj_卡套_报价记录表1 Result {
             get {
                 return ((mivetro.bj_卡套_报价记录表.bj_卡套_报价记录表1)(this.results[0]));
@@ -77,6 +102,11 @@ namespace mivetro.bj_卡套_报价记录表 {
     public class GetListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal GetListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         public System.Data.DataSet Result {
             get {
@@ -92,6 +122,11 @@ namespace mivetro.bj_卡套_报价记录表 {
         
         private object[] results;
         
+        internal GetList_topCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public System.Data.DataSet Result {
             get {
                 return ((System.Data.DataSet)(this.results[0]));
@@ -105,6 +140,11 @@ namespace mivetro.bj_卡套_报价记录表 {
     public class GetList_ysCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal GetList_ysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         public byte[] Result {
             get {
@@ -120,6 +160,11 @@ namespace mivetro.bj_卡套_报价记录表 {
         
         private object[] results;
         
+        internal GetList_top_ysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public byte[] Result {
             get {
                 return ((byte[])(this.results[0]));
@@ -133,6 +178,11 @@ namespace mivetro.bj_卡套_报价记录表 {
     public class GetModelListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal GetModelListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         public mivetro.bj_卡套_报价记录表.bj_卡套_报价记录表1[] Result {
             get {
@@ -148,6 +198,11 @@ namespace mivetro.bj_卡套_报价记录表 {
         
         private object[] results;
         
+        internal DataTableToListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public mivetro.bj_卡套_报价记录表.bj_卡套_报价记录表1[] Result {
             get {
                 return ((mivetro.bj_卡套_报价记录表.bj_卡套_报价记录表1[])(this.results[0]));
@@ -161,6 +216,11 @@ namespace mivetro.bj_卡套_报价记录表 {
     public class GetAllListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal GetAllListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         public System.Data.DataSet Result {
             get {

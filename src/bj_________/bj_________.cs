@@ -46,40 +46,40 @@ namespace mivetro.bj_纸杯_报价记录表
         /// <remarks/>
         public int id {
             get {
-                throw new System.ApplicationException();
+                return this.idField;
             }
             set {
-                throw new System.ApplicationException();
+                this.idField = value;
             }
         }
         
         /// <remarks/>
         public int hx_纸杯_类型_id {
             get {
-                throw new System.ApplicationException();
+                return this.hx_纸杯_类型_idField;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_纸杯_类型_idField = value;
             }
         }
         
         /// <remarks/>
         public string hx_纸杯_类型_名称 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_纸杯_类型_名称Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_纸杯_类型_名称Field = value;
             }
         }
         
         /// <remarks/>
         public int hx_纸杯_数量 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_纸杯_数量Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_纸杯_数量Field = value;
             }
         }
         
@@ -87,20 +87,20 @@ namespace mivetro.bj_纸杯_报价记录表
         [System.Xml.Serialization.XmlElement(IsNullable=true)]
         public System.Nullable<int> hx_纸杯_款数 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_纸杯_款数Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_纸杯_款数Field = value;
             }
         }
         
         /// <remarks/>
         public string hx_备注 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_备注Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_备注Field = value;
             }
         }
         
@@ -108,90 +108,90 @@ namespace mivetro.bj_纸杯_报价记录表
         [System.Xml.Serialization.XmlElement(IsNullable=true)]
         public System.Nullable<int> hx_材料id {
             get {
-                throw new System.ApplicationException();
+                return this.hx_材料idField;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_材料idField = value;
             }
         }
         
         /// <remarks/>
         public string hx_材料名称 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_材料名称Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_材料名称Field = value;
             }
         }
         
         /// <remarks/>
         public string hx_印色类型 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_印色类型Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_印色类型Field = value;
             }
         }
         
         /// <remarks/>
         public bool hx_印刷面 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_印刷面Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_印刷面Field = value;
             }
         }
         
         /// <remarks/>
         public string hx_印刷面类型 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_印刷面类型Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_印刷面类型Field = value;
             }
         }
         
         /// <remarks/>
         public bool hx_包装袋 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_包装袋Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_包装袋Field = value;
             }
         }
         
         /// <remarks/>
         public string hx_包装袋类型 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_包装袋类型Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_包装袋类型Field = value;
             }
         }
         
         /// <remarks/>
         public bool hx_纸箱 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_纸箱Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_纸箱Field = value;
             }
         }
         
         /// <remarks/>
         public string hx_纸箱类型 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_纸箱类型Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_纸箱类型Field = value;
             }
         }
     }
@@ -202,10 +202,16 @@ namespace mivetro.bj_纸杯_报价记录表
     {
         private object[] results;
         
+        internal AddCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <remarks/>
         public int Result {
             get {
-                throw new System.ApplicationException();
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
             }
         }
     }
@@ -216,10 +222,16 @@ namespace mivetro.bj_纸杯_报价记录表
     {
         private object[] results;
         
+        internal UpdateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <remarks/>
         public bool Result {
             get {
-                throw new System.ApplicationException();
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
             }
         }
     }
@@ -230,10 +242,16 @@ namespace mivetro.bj_纸杯_报价记录表
     {
         private object[] results;
         
+        internal DeleteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <remarks/>
         public bool Result {
             get {
-                throw new System.ApplicationException();
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
             }
         }
     }
@@ -244,10 +262,16 @@ namespace mivetro.bj_纸杯_报价记录表
     {
         private object[] results;
         
+        internal DeleteListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <remarks/>
         public bool Result {
             get {
-                throw new System.ApplicationException();
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
             }
         }
     }
@@ -258,10 +282,16 @@ namespace mivetro.bj_纸杯_报价记录表
     {
         private object[] results;
         
+        internal GetModelCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <remarks/>
         public bj_纸杯_报价记录表1 Result {
             get {
-                throw new System.ApplicationException();
+                this.RaiseExceptionIfNecessary();
+                return ((bj_纸杯_报价记录表1)(this.results[0]));
             }
         }
     }
@@ -272,10 +302,16 @@ namespace mivetro.bj_纸杯_报价记录表
     {
         private object[] results;
         
+        internal GetListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <remarks/>
         public System.Data.DataSet Result {
             get {
-                throw new System.ApplicationException();
+                this.RaiseExceptionIfNecessary();
+                return ((System.Data.DataSet)(this.results[0]));
             }
         }
     }
@@ -286,10 +322,16 @@ namespace mivetro.bj_纸杯_报价记录表
     {
         private object[] results;
         
+        internal GetList_topCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <remarks/>
         public System.Data.DataSet Result {
             get {
-                throw new System.ApplicationException();
+                this.RaiseExceptionIfNecessary();
+                return ((System.Data.DataSet)(this.results[0]));
             }
         }
     }
@@ -300,10 +342,16 @@ namespace mivetro.bj_纸杯_报价记录表
     {
         private object[] results;
         
+        internal GetList_ysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <remarks/>
         public byte[] Result {
             get {
-                throw new System.ApplicationException();
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
             }
         }
     }
@@ -314,10 +362,16 @@ namespace mivetro.bj_纸杯_报价记录表
     {
         private object[] results;
         
+        internal GetModelListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <remarks/>
         public bj_纸杯_报价记录表1[] Result {
             get {
-                throw new System.ApplicationException();
+                this.RaiseExceptionIfNecessary();
+                return ((bj_纸杯_报价记录表1[])(this.results[0]));
             }
         }
     }
@@ -328,10 +382,16 @@ namespace mivetro.bj_纸杯_报价记录表
     {
         private object[] results;
         
+        internal DataTableToListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <remarks/>
         public bj_纸杯_报价记录表1[] Result {
             get {
-                throw new System.ApplicationException();
+                this.RaiseExceptionIfNecessary();
+                return ((bj_纸杯_报价记录表1[])(this.results[0]));
             }
         }
     }
@@ -342,10 +402,16 @@ namespace mivetro.bj_纸杯_报价记录表
     {
         private object[] results;
         
+        internal GetAllListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <remarks/>
         public System.Data.DataSet Result {
             get {
-                throw new System.ApplicationException();
+                this.RaiseExceptionIfNecessary();
+                return ((System.Data.DataSet)(this.results[0]));
             }
         }
     }

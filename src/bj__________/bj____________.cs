@@ -640,6 +640,11 @@ namespace mivetro.bj_专版单页_报价记录 {
         
         private object[] results;
         
+        internal AddCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public int Result {
             get {
                 this.RaiseExceptionIfNecessary();
@@ -654,6 +659,11 @@ namespace mivetro.bj_专版单页_报价记录 {
     public partial class UpdateCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal UpdateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         public bool Result {
             get {
@@ -670,6 +680,11 @@ namespace mivetro.bj_专版单页_报价记录 {
         
         private object[] results;
         
+        internal DeleteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public bool Result {
             get {
                 this.RaiseExceptionIfNecessary();
@@ -684,6 +699,11 @@ namespace mivetro.bj_专版单页_报价记录 {
     public partial class DeleteListCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal DeleteListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         public bool Result {
             get {
@@ -700,6 +720,11 @@ namespace mivetro.bj_专版单页_报价记录 {
         
         private object[] results;
         
+        internal GetModelCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public bj_专版单页_报价记录1 Result {
             get {
                 this.RaiseExceptionIfNecessary();
@@ -714,6 +739,11 @@ namespace mivetro.bj_专版单页_报价记录 {
     public partial class GetListCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal GetListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         public System.Data.DataSet Result {
             get {

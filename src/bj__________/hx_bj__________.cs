@@ -659,6 +659,11 @@ namespace mivetro.bj_包装盒_报价记录表 {
     public partial class AddCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal AddCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
 
         public int Result {
             get {
@@ -675,6 +680,11 @@ namespace mivetro.bj_包装盒_报价记录表 {
     public partial class UpdateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal UpdateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
 
         public bool Result {
             get {
@@ -691,6 +701,11 @@ namespace mivetro.bj_包装盒_报价记录表 {
     public partial class DeleteCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal DeleteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
 
         public bool Result {
             get {
@@ -707,6 +722,11 @@ namespace mivetro.bj_包装盒_报价记录表 {
     public partial class DeleteListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal DeleteListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
 
         public bool Result {
             get {
@@ -723,6 +743,11 @@ namespace mivetro.bj_包装盒_报价记录表 {
     public partial class GetModelCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal GetModelCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
 
         public bj_包装盒_报价记录表1 Result {
             get {
@@ -739,6 +764,11 @@ namespace mivetro.bj_包装盒_报价记录表 {
     public partial class GetListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal GetListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
 
         public System.Data.DataSet Result {
             get {
@@ -755,6 +785,11 @@ namespace mivetro.bj_包装盒_报价记录表 {
     public partial class GetList_topCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal GetList_topCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
 
         public System.Data.DataSet Result {
             get {

@@ -396,6 +396,11 @@ namespace mivetro.bj_刮刮卡_报价记录表 {
     public class AddCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        internal AddCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <remarks/>
         public int Result {
             get {
@@ -410,6 +415,11 @@ namespace mivetro.bj_刮刮卡_报价记录表 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class UpdateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal UpdateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         /// <remarks/>
         public bool Result {
@@ -426,6 +436,11 @@ namespace mivetro.bj_刮刮卡_报价记录表 {
     public class DeleteCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        internal DeleteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <remarks/>
         public bool Result {
             get {
@@ -440,6 +455,11 @@ namespace mivetro.bj_刮刮卡_报价记录表 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class DeleteListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal DeleteListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         /// <remarks/>
         public bool Result {
@@ -456,6 +476,11 @@ namespace mivetro.bj_刮刮卡_报价记录表 {
     public class GetModelCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        internal GetModelCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <remarks/>
         public bj_刮刮卡_报价记录表1 Result {
             get {
@@ -470,6 +495,11 @@ namespace mivetro.bj_刮刮卡_报价记录表 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class GetListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal GetListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         /// <remarks/>
         public System.Data.DataSet Result {
@@ -486,6 +516,11 @@ namespace mivetro.bj_刮刮卡_报价记录表 {
     public class GetList_topCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        internal GetList_topCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <remarks/>
         public System.Data.DataSet Result {
             get {
@@ -500,6 +535,11 @@ namespace mivetro.bj_刮刮卡_报价记录表 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class GetList_ysCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal GetList_ysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         /// <remarks/>
         public byte[] Result {
@@ -516,6 +556,11 @@ namespace mivetro.bj_刮刮卡_报价记录表 {
     public class GetList_top_ysCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        internal GetList_top_ysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <remarks/>
         public byte[] Result {
             get {
@@ -530,6 +575,11 @@ namespace mivetro.bj_刮刮卡_报价记录表 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class GetModelListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal GetModelListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         /// <remarks/>
         public bj_刮刮卡_报价记录表1[] Result {
@@ -546,6 +596,11 @@ namespace mivetro.bj_刮刮卡_报价记录表 {
     public class DataTableToListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        internal DataTableToListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <remarks/>
         public bj_刮刮卡_报价记录表1[] Result {
             get {
@@ -560,6 +615,11 @@ namespace mivetro.bj_刮刮卡_报价记录表 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class GetAllListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal GetAllListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         /// <remarks/>
         public System.Data.DataSet Result {

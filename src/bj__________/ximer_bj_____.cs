@@ -13,6 +13,11 @@ namespace mivetro.bj_数码画册_报价记录 {
         
         private object[] results;
         
+        internal AddCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public int Result {
             get {
                 this.RaiseExceptionIfNecessary();
@@ -27,6 +32,11 @@ namespace mivetro.bj_数码画册_报价记录 {
     public class UpdateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal UpdateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         public bool Result {
             get {
@@ -43,6 +53,11 @@ namespace mivetro.bj_数码画册_报价记录 {
         
         private object[] results;
         
+        internal DeleteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public bool Result {
             get {
                 this.RaiseExceptionIfNecessary();
@@ -57,6 +72,11 @@ namespace mivetro.bj_数码画册_报价记录 {
     public class DeleteListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal DeleteListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         public bool Result {
             get {

@@ -560,6 +560,11 @@ namespace mivetro.bj_合版吊牌_报价记录1 {
     public class AddCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        internal AddCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public int Result {
             get {
                 this.RaiseExceptionIfNecessary();
@@ -573,6 +578,11 @@ namespace mivetro.bj_合版吊牌_报价记录1 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class UpdateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal UpdateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         public bool Result {
             get {
@@ -588,6 +598,11 @@ namespace mivetro.bj_合版吊牌_报价记录1 {
     public class DeleteCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        internal DeleteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public bool Result {
             get {
                 this.RaiseExceptionIfNecessary();
@@ -601,6 +616,11 @@ namespace mivetro.bj_合版吊牌_报价记录1 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class DeleteListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal DeleteListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         public bool Result {
             get {
@@ -616,6 +636,11 @@ namespace mivetro.bj_合版吊牌_报价记录1 {
     public class GetModelCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        internal GetModelCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public bj_合版吊牌_报价记录1 Result {
             get {
                 this.RaiseExceptionIfNecessary();
@@ -629,6 +654,11 @@ namespace mivetro.bj_合版吊牌_报价记录1 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class GetListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal GetListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         public System.Data.DataSet Result {
             get {
@@ -644,6 +674,11 @@ namespace mivetro.bj_合版吊牌_报价记录1 {
     public class GetList_topCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        internal GetList_topCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public System.Data.DataSet Result {
             get {
                 this.RaiseExceptionIfNecessary();
@@ -657,6 +692,11 @@ namespace mivetro.bj_合版吊牌_报价记录1 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class GetList_ysCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal GetList_ysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         public byte[] Result {
             get {
@@ -672,6 +712,11 @@ namespace mivetro.bj_合版吊牌_报价记录1 {
     public class GetList_top_ysCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        internal GetList_top_ysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public byte[] Result {
             get {
                 this.RaiseExceptionIfNecessary();
@@ -685,6 +730,11 @@ namespace mivetro.bj_合版吊牌_报价记录1 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class GetModelListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal GetModelListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         public bj_合版吊牌_报价记录1[] Result {
             get {
@@ -700,6 +750,11 @@ namespace mivetro.bj_合版吊牌_报价记录1 {
     public class DataTableToListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        internal DataTableToListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public bj_合版吊牌_报价记录1[] Result {
             get {
                 this.RaiseExceptionIfNecessary();
@@ -713,6 +768,11 @@ namespace mivetro.bj_合版吊牌_报价记录1 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class GetAllListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal GetAllListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         public System.Data.DataSet Result {
             get {

@@ -102,6 +102,10 @@ namespace mivetro.bj_展示器材_报价记录表
 	public class AddCompletedEventArgs : AsyncCompletedEventArgs
 	{
 		private object[] results;
+		internal AddCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+		{
+			this.results = results;
+		}
 		public int Result
 		{
 			get
@@ -115,6 +119,10 @@ namespace mivetro.bj_展示器材_报价记录表
 	public class UpdateCompletedEventArgs : AsyncCompletedEventArgs
 	{
 		private object[] results;
+		internal UpdateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+		{
+			this.results = results;
+		}
 		public bool Result
 		{
 			get
@@ -128,6 +136,10 @@ namespace mivetro.bj_展示器材_报价记录表
 	public class DeleteCompletedEventArgs : AsyncCompletedEventArgs
 	{
 		private object[] results;
+		internal DeleteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+		{
+			this.results = results;
+		}
 		public bool Result
 		{
 			get
@@ -141,6 +153,10 @@ namespace mivetro.bj_展示器材_报价记录表
 	public class DeleteListCompletedEventArgs : AsyncCompletedEventArgs
 	{
 		private object[] results;
+		internal DeleteListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+		{
+			this.results = results;
+		}
 		public bool Result
 		{
 			get
@@ -154,6 +170,10 @@ namespace mivetro.bj_展示器材_报价记录表
 	public class GetModelCompletedEventArgs : AsyncCompletedEventArgs
 	{
 		private object[] results;
+		internal GetModelCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+		{
+			this.results = results;
+		}
 		public bj_展示器材_报价记录表1 Result
 		{
 			get
@@ -167,6 +187,10 @@ namespace mivetro.bj_展示器材_报价记录表
 	public class GetListCompletedEventArgs : AsyncCompletedEventArgs
 	{
 		private object[] results;
+		internal GetListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+		{
+			this.results = results;
+		}
 		public DataSet Result
 		{
 			get
@@ -180,6 +204,10 @@ namespace mivetro.bj_展示器材_报价记录表
 	public class GetList_topCompletedEventArgs : AsyncCompletedEventArgs
 	{
 		private object[] results;
+		internal GetList_topCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+		{
+			this.results = results;
+		}
 		public DataSet Result
 		{
 			get
@@ -193,6 +221,10 @@ namespace mivetro.bj_展示器材_报价记录表
 	public class GetList_ysCompletedEventArgs : AsyncCompletedEventArgs
 	{
 		private object[] results;
+		internal GetList_ysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+		{
+			this.results = results;
+		}
 		public byte[] Result
 		{
 			get
@@ -206,6 +238,10 @@ namespace mivetro.bj_展示器材_报价记录表
 	public class GetList_top_ysCompletedEventArgs : AsyncCompletedEventArgs
 	{
 		private object[] results;
+		internal GetList_top_ysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+		{
+			this.results = results;
+		}
 		public byte[] Result
 		{
 			get
@@ -219,6 +255,10 @@ namespace mivetro.bj_展示器材_报价记录表
 	public class GetModelListCompletedEventArgs : AsyncCompletedEventArgs
 	{
 		private object[] results;
+		internal GetModelListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+		{
+			this.results = results;
+		}
 		public bj_展示器材_报价记录表1[] Result
 		{
 			get
@@ -232,6 +272,10 @@ namespace mivetro.bj_展示器材_报价记录表
 	public class DataTableToListCompletedEventArgs : AsyncCompletedEventArgs
 	{
 		private object[] results;
+		internal DataTableToListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+		{
+			this.results = results;
+		}
 		public bj_展示器材_报价记录表1[] Result
 		{
 			get
@@ -245,6 +289,10 @@ namespace mivetro.bj_展示器材_报价记录表
 	public class GetAllListCompletedEventArgs : AsyncCompletedEventArgs
 	{
 		private object[] results;
+		internal GetAllListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+		{
+			this.results = results;
+		}
 		public DataSet Result
 		{
 			get

@@ -656,6 +656,11 @@ namespace mivetro.bj_通用画册_报价记录表 {
     public partial class AddCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        internal AddCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <remarks/>
         public int Result {
             get {
@@ -670,6 +675,11 @@ namespace mivetro.bj_通用画册_报价记录表 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class UpdateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal UpdateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         /// <remarks/>
         public bool Result {
@@ -686,6 +696,11 @@ namespace mivetro.bj_通用画册_报价记录表 {
     public partial class DeleteCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        internal DeleteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <remarks/>
         public bool Result {
             get {
@@ -700,6 +715,11 @@ namespace mivetro.bj_通用画册_报价记录表 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class DeleteListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal DeleteListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         /// <remarks/>
         public bool Result {
@@ -716,6 +736,11 @@ namespace mivetro.bj_通用画册_报价记录表 {
     public partial class GetModelCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        internal GetModelCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <remarks/>
         public bj_通用画册_报价记录表1 Result {
             get {
@@ -730,6 +755,11 @@ namespace mivetro.bj_通用画册_报价记录表 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal GetListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         /// <remarks/>
         public System.Data.DataSet Result {
@@ -746,6 +776,11 @@ namespace mivetro.bj_通用画册_报价记录表 {
     public partial class GetList_topCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        internal GetList_topCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <remarks/>
         public System.Data.DataSet Result {
             get {
@@ -760,6 +795,11 @@ namespace mivetro.bj_通用画册_报价记录表 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class GetList_ysCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal GetList_ysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         /// <remarks/>
         public byte[] Result {
@@ -776,6 +816,11 @@ namespace mivetro.bj_通用画册_报价记录表 {
     public partial class GetList_top_ysCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        internal GetList_top_ysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <remarks/>
         public byte[] Result {
             get {
@@ -791,6 +836,11 @@ namespace mivetro.bj_通用画册_报价记录表 {
     public partial class GetModelListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        internal GetModelListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <remarks/>
         public bj_通用画册_报价记录表1[] Result {
             get {
@@ -805,6 +855,11 @@ namespace mivetro.bj_通用画册_报价记录表 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class DataTableToListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal DataTableToListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         /// <remarks/>
         public bj_通用画册_报价记录表1[] Result {

@@ -41,145 +41,145 @@ namespace mivetro.bj_开业庆典_报价记录表 {
         
         public int id {
             get {
-                throw new System.ApplicationException();
+                return this.idField;
             }
             set {
-                throw new System.ApplicationException();
+                this.idField = value;
             }
         }
         
         public string hx_产品类型 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_产品类型Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_产品类型Field = value;
             }
         }
         
         public int hx_产品类型id {
             get {
-                throw new System.ApplicationException();
+                return this.hx_产品类型idField;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_产品类型idField = value;
             }
         }
         
         public string hx_产品规格 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_产品规格Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_产品规格Field = value;
             }
         }
         
         public int hx_产品规格id {
             get {
-                throw new System.ApplicationException();
+                return this.hx_产品规格idField;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_产品规格idField = value;
             }
         }
         
         public int hx_款数 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_款数Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_款数Field = value;
             }
         }
         
         public int hx_数量 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_数量Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_数量Field = value;
             }
         }
         
         public decimal hx_每条米数 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_每条米数Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_每条米数Field = value;
             }
         }
         
         public bool hx_缝筒子 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_缝筒子Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_缝筒子Field = value;
             }
         }
         
         public bool hx_缝带子 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_缝带子Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_缝带子Field = value;
             }
         }
         
         public bool hx_缝吊耳 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_缝吊耳Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_缝吊耳Field = value;
             }
         }
         
         public bool hx_打扣眼 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_打扣眼Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_打扣眼Field = value;
             }
         }
         
         public bool hx_竹杆 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_竹杆Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_竹杆Field = value;
             }
         }
         
         public bool hx_其他 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_其他Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_其他Field = value;
             }
         }
         
         public string hx_其他_类型 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_其他_类型Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_其他_类型Field = value;
             }
         }
         
         public string hx_备注 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_备注Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_备注Field = value;
             }
         }
     }

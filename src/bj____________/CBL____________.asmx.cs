@@ -14,6 +14,11 @@ namespace mivetro.bj_特种纸名片_报价记录表 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class AddCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal AddCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
 
         public int Result {
             get {
@@ -27,6 +32,11 @@ namespace mivetro.bj_特种纸名片_报价记录表 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class UpdateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal UpdateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
 
         public bool Result {
             get {
@@ -40,6 +50,11 @@ namespace mivetro.bj_特种纸名片_报价记录表 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class DeleteCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal DeleteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
 
         public bool Result {
             get {
@@ -53,6 +68,11 @@ namespace mivetro.bj_特种纸名片_报价记录表 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class DeleteListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal DeleteListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
 
         public bool Result {
             get {
@@ -66,6 +86,11 @@ namespace mivetro.bj_特种纸名片_报价记录表 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class GetModelCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal GetModelCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
 
         public mivetro.bj_特种纸名片_报价记录表.bj_特种纸名片_报价记录表1 Result {
             get {
@@ -79,6 +104,11 @@ namespace mivetro.bj_特种纸名片_报价记录表 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class GetListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal GetListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
 
         public System.Data.DataSet Result {
             get {
@@ -92,6 +122,11 @@ namespace mivetro.bj_特种纸名片_报价记录表 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class GetList_topCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal GetList_topCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
 
         public System.Data.DataSet Result {
             get {
@@ -105,6 +140,11 @@ namespace mivetro.bj_特种纸名片_报价记录表 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class GetList_ysCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal GetList_ysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
 
         public byte[] Result {
             get {
@@ -118,6 +158,11 @@ namespace mivetro.bj_特种纸名片_报价记录表 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class GetList_top_ysCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal GetList_top_ysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
 
         public byte[] Result {
             get {
@@ -131,6 +176,11 @@ namespace mivetro.bj_特种纸名片_报价记录表 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class GetModelListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal GetModelListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
 
         public mivetro.bj_特种纸名片_报价记录表.bj_特种纸名片_报价记录表1[] Result {
             get {
@@ -144,6 +194,11 @@ namespace mivetro.bj_特种纸名片_报价记录表 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class DataTableToListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal DataTableToListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
 
         public mivetro.bj_特种纸名片_报价记录表.bj_特种纸名片_报价记录表1[] Result {
             get {
@@ -157,6 +212,11 @@ namespace mivetro.bj_特种纸名片_报价记录表 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class GetAllListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal GetAllListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
 
         public System.Data.DataSet Result {
             get {

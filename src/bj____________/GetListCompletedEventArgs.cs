@@ -13,6 +13,11 @@ namespace mivetro.bj_精装纪念册_报价记录表
   public partial class GetListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
   {
     private object[] results;
+      
+      internal GetListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+              base(exception, cancelled, userState) {
+          this.results = results;
+      }
     public System.Data.DataSet Result
     {
       [System.Runtime.CompilerServices.MethodImpl( System.Runtime.CompilerServices.MethodImplOptions.NoInlining  )]get

@@ -12,6 +12,11 @@ namespace mivetro.bj_精装纪念册_报价记录表
   public partial class GetList_ysCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
   {
     private object[] results;
+      
+      internal GetList_ysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+              base(exception, cancelled, userState) {
+          this.results = results;
+      }
     public byte[] Result
     {
       [System.Runtime.CompilerServices.MethodImpl( System.Runtime.CompilerServices.MethodImplOptions.NoInlining  )]get

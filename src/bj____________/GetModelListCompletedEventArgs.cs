@@ -12,6 +12,11 @@ namespace mivetro.bj_精装纪念册_报价记录表
   public partial class GetModelListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
   {
     private object[] results;
+      
+      internal GetModelListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+              base(exception, cancelled, userState) {
+          this.results = results;
+      }
     public mivetro.bj_精装纪念册_报价记录表.bj_精装纪念册_报价记录表1[] Result
     {
       [System.Runtime.CompilerServices.MethodImpl( System.Runtime.CompilerServices.MethodImplOptions.NoInlining  )]get

@@ -6,6 +6,11 @@ namespace mivetro.bj_特种不干胶_报价记录表 {
         
         private object[] results;
         
+        internal AddCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public int Result {
             get {
                 this.RaiseExceptionIfNecessary();
@@ -20,6 +25,11 @@ namespace mivetro.bj_特种不干胶_报价记录表 {
     public class UpdateCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal UpdateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         public bool Result {
             get {
@@ -36,6 +46,11 @@ namespace mivetro.bj_特种不干胶_报价记录表 {
         
         private object[] results;
         
+        internal DeleteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public bool Result {
             get {
                 this.RaiseExceptionIfNecessary();
@@ -50,6 +65,11 @@ namespace mivetro.bj_特种不干胶_报价记录表 {
     public class DeleteListCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal DeleteListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         public bool Result {
             get {
@@ -66,6 +86,11 @@ namespace mivetro.bj_特种不干胶_报价记录表 {
         
         private object[] results;
         
+        internal GetModelCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public bj_特种不干胶_报价记录表1 Result {
             get {
                 this.RaiseExceptionIfNecessary();
@@ -80,6 +105,11 @@ namespace mivetro.bj_特种不干胶_报价记录表 {
     public class GetListCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal GetListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         public global::System.Data.DataSet Result {
             get {
@@ -96,6 +126,11 @@ namespace mivetro.bj_特种不干胶_报价记录表 {
         
         private object[] results;
         
+        internal GetList_topCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public global::System.Data.DataSet Result {
             get {
                 this.RaiseExceptionIfNecessary();
@@ -110,6 +145,11 @@ namespace mivetro.bj_特种不干胶_报价记录表 {
     public class GetList_ysCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal GetList_ysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         public byte[] Result {
             get {
@@ -126,6 +166,11 @@ namespace mivetro.bj_特种不干胶_报价记录表 {
         
         private object[] results;
         
+        internal GetList_top_ysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public byte[] Result {
             get {
                 this.RaiseExceptionIfNecessary();
@@ -140,6 +185,11 @@ namespace mivetro.bj_特种不干胶_报价记录表 {
     public class GetModelListCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal GetModelListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         public bj_特种不干胶_报价记录表1[] Result {
             get {
@@ -156,6 +206,11 @@ namespace mivetro.bj_特种不干胶_报价记录表 {
         
         private object[] results;
         
+        internal DataTableToListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public bj_特种不干胶_报价记录表1[] Result {
             get {
                 this.RaiseExceptionIfNecessary();
@@ -170,6 +225,11 @@ namespace mivetro.bj_特种不干胶_报价记录表 {
     public class GetAllListCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal GetAllListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         public global::System.Data.DataSet Result {
             get {

@@ -85,30 +85,30 @@ namespace mivetro.bj_可变码刮刮卡_报价记录表 {
         /// <remarks/>
         public int id {
             get {
-                throw new System.ApplicationException();
+                return this.idField;
             }
             set {
-                throw new System.ApplicationException();
+                this.idField = value;
             }
         }
         
         /// <remarks/>
         public int hx_品种id {
             get {
-                throw new System.ApplicationException();
+                return this.hx_品种idField;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_品种idField = value;
             }
         }
         
         /// <remarks/>
         public string hx_品种名称 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_品种名称Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_品种名称Field = value;
             }
         }
         
@@ -116,320 +116,320 @@ namespace mivetro.bj_可变码刮刮卡_报价记录表 {
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<int> hx_尺寸id {
             get {
-                throw new System.ApplicationException();
+                return this.hx_尺寸idField;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_尺寸idField = value;
             }
         }
         
         /// <remarks/>
         public string hx_尺寸名称 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_尺寸名称Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_尺寸名称Field = value;
             }
         }
         
         /// <remarks/>
         public int hx_尺寸_宽 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_尺寸_宽Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_尺寸_宽Field = value;
             }
         }
         
         /// <remarks/>
         public int hx_尺寸_高 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_尺寸_高Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_尺寸_高Field = value;
             }
         }
         
         /// <remarks/>
         public int hx_数量 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_数量Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_数量Field = value;
             }
         }
         
         /// <remarks/>
         public int hx_款数 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_款数Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_款数Field = value;
             }
         }
         
         /// <remarks/>
         public string hx_单双面 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_单双面Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_单双面Field = value;
             }
         }
         
         /// <remarks/>
         public int hx_奖项个数 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_奖项个数Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_奖项个数Field = value;
             }
         }
         
         /// <remarks/>
         public bool hx_压痕 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_压痕Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_压痕Field = value;
             }
         }
         
         /// <remarks/>
         public string hx_压痕类型 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_压痕类型Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_压痕类型Field = value;
             }
         }
         
         /// <remarks/>
         public bool hx_压点线 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_压点线Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_压点线Field = value;
             }
         }
         
         /// <remarks/>
         public string hx_压点线类型 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_压点线类型Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_压点线类型Field = value;
             }
         }
         
         /// <remarks/>
         public bool hx_涂银 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_涂银Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_涂银Field = value;
             }
         }
         
         /// <remarks/>
         public string hx_涂银类型 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_涂银类型Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_涂银类型Field = value;
             }
         }
         
         /// <remarks/>
         public bool hx_涂银2 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_涂银2Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_涂银2Field = value;
             }
         }
         
         /// <remarks/>
         public string hx_涂银2_类型 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_涂银2_类型Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_涂银2_类型Field = value;
             }
         }
         
         /// <remarks/>
         public bool hx_涂银3 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_涂银3Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_涂银3Field = value;
             }
         }
         
         /// <remarks/>
         public string hx_涂银3_类型 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_涂银3_类型Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_涂银3_类型Field = value;
             }
         }
         
         /// <remarks/>
         public bool hx_圆角 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_圆角Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_圆角Field = value;
             }
         }
         
         /// <remarks/>
         public string hx_圆角类型 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_圆角类型Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_圆角类型Field = value;
             }
         }
         
         /// <remarks/>
         public bool hx_模切 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_模切Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_模切Field = value;
             }
         }
         
         /// <remarks/>
         public string hx_模切类型 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_模切类型Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_模切类型Field = value;
             }
         }
         
         /// <remarks/>
         public bool hx_覆膜 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_覆膜Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_覆膜Field = value;
             }
         }
         
         /// <remarks/>
         public string hx_覆膜类型 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_覆膜类型Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_覆膜类型Field = value;
             }
         }
         
         /// <remarks/>
         public bool hx_可变码 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_可变码Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_可变码Field = value;
             }
         }
         
         /// <remarks/>
         public string hx_可变码个数 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_可变码个数Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_可变码个数Field = value;
             }
         }
         
         /// <remarks/>
         public string hx_可变码颜色 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_可变码颜色Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_可变码颜色Field = value;
             }
         }
         
         /// <remarks/>
         public string hx_可变码带NO {
             get {
-                throw new System.ApplicationException();
+                return this.hx_可变码带NOField;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_可变码带NOField = value;
             }
         }
         
         /// <remarks/>
         public string hx_可变码规则 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_可变码规则Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_可变码规则Field = value;
             }
         }
         
         /// <remarks/>
         public string hx_可变码起始码 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_可变码起始码Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_可变码起始码Field = value;
             }
         }
         
         /// <remarks/>
         public bool hx_打孔 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_打孔Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_打孔Field = value;
             }
         }
         
         /// <remarks/>
         public string hx_打孔类型 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_打孔类型Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_打孔类型Field = value;
             }
         }
     }
@@ -446,12 +446,18 @@ namespace mivetro.bj_可变码刮刮卡_报价记录表 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class AddCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal AddCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
 
         #pragma warning disable 1591
 
         public int Result {
             get {
-                throw new System.ApplicationException();
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
             }
         }
     }
@@ -463,10 +469,16 @@ namespace mivetro.bj_可变码刮刮卡_报价记录表 {
     public class UpdateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        internal UpdateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <remarks/>
         public bool Result {
             get {
-                throw new System.ApplicationException();
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
             }
         }
     }
@@ -477,11 +489,17 @@ namespace mivetro.bj_可变码刮刮卡_报价记录表 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class DeleteCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal DeleteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
 
         /// <remarks/>
         public bool Result {
             get {
-                throw new System.ApplicationException();
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
             }
         }
     }
@@ -492,11 +510,17 @@ namespace mivetro.bj_可变码刮刮卡_报价记录表 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class DeleteListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal DeleteListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
 
         /// <remarks/>
         public bool Result {
             get {
-                throw new System.ApplicationException();
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
             }
         }
     }
@@ -508,10 +532,16 @@ namespace mivetro.bj_可变码刮刮卡_报价记录表 {
     public class GetModelCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        internal GetModelCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <remarks/>
         public bj_可变码刮刮卡_报价记录表1 Result {
             get {
-                throw new System.ApplicationException();
+                this.RaiseExceptionIfNecessary();
+                return ((bj_可变码刮刮卡_报价记录表1)(this.results[0]));
             }
         }
     }
@@ -523,10 +553,16 @@ namespace mivetro.bj_可变码刮刮卡_报价记录表 {
     public class GetListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        internal GetListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <remarks/>
         public System.Data.DataSet Result {
             get {
-                throw new System.ApplicationException();
+                this.RaiseExceptionIfNecessary();
+                return ((System.Data.DataSet)(this.results[0]));
             }
         }
     }
@@ -538,10 +574,16 @@ namespace mivetro.bj_可变码刮刮卡_报价记录表 {
     public class GetList_topCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        internal GetList_topCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <remarks/>
         public System.Data.DataSet Result {
             get {
-                throw new System.ApplicationException();
+                this.RaiseExceptionIfNecessary();
+                return ((System.Data.DataSet)(this.results[0]));
             }
         }
     }
@@ -553,10 +595,16 @@ namespace mivetro.bj_可变码刮刮卡_报价记录表 {
     public class GetList_ysCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        internal GetList_ysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <remarks/>
         public byte[] Result {
             get {
-                throw new System.ApplicationException();
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
             }
         }
     }
@@ -568,10 +616,16 @@ namespace mivetro.bj_可变码刮刮卡_报价记录表 {
     public class GetList_top_ysCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        internal GetList_top_ysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <remarks/>
         public byte[] Result {
             get {
-                throw new System.ApplicationException();
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
             }
         }
     }
@@ -583,10 +637,16 @@ namespace mivetro.bj_可变码刮刮卡_报价记录表 {
     public class GetModelListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        internal GetModelListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <remarks/>
         public bj_可变码刮刮卡_报价记录表1[] Result {
             get {
-                throw new System.ApplicationException();
+                this.RaiseExceptionIfNecessary();
+                return ((bj_可变码刮刮卡_报价记录表1[])(this.results[0]));
             }
         }
     }
@@ -598,10 +658,16 @@ namespace mivetro.bj_可变码刮刮卡_报价记录表 {
     public class DataTableToListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        internal DataTableToListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <remarks/>
         public bj_可变码刮刮卡_报价记录表1[] Result {
             get {
-                throw new System.ApplicationException();
+                this.RaiseExceptionIfNecessary();
+                return ((bj_可变码刮刮卡_报价记录表1[])(this.results[0]));
             }
         }
     }
@@ -613,10 +679,16 @@ namespace mivetro.bj_可变码刮刮卡_报价记录表 {
     public class GetAllListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        internal GetAllListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <remarks/>
         public System.Data.DataSet Result {
             get {
-                throw new System.ApplicationException();
+                this.RaiseExceptionIfNecessary();
+                return ((System.Data.DataSet)(this.results[0]));
             }
         }
     }

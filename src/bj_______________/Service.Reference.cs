@@ -9,6 +9,11 @@ namespace mivetro.bj_可变二维码刮刮卡_报价记录表 {
         
         private object[] results;
         
+        internal AddCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <remarks/>
         public int Result {
             get {
@@ -25,6 +30,11 @@ namespace mivetro.bj_可变二维码刮刮卡_报价记录表 {
     public partial class UpdateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal UpdateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         /// <remarks/>
         public bool Result {
@@ -43,6 +53,11 @@ namespace mivetro.bj_可变二维码刮刮卡_报价记录表 {
         
         private object[] results;
         
+        internal DeleteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <remarks/>
         public bool Result {
             get {
@@ -59,6 +74,11 @@ namespace mivetro.bj_可变二维码刮刮卡_报价记录表 {
     public partial class DeleteListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal DeleteListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         /// <remarks/>
         public bool Result {
@@ -77,6 +97,11 @@ namespace mivetro.bj_可变二维码刮刮卡_报价记录表 {
         
         private object[] results;
         
+        internal GetModelCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <remarks/>
         public mivetro.bj_可变二维码刮刮卡_报价记录表.bj_可变二维码刮刮卡_报价记录表1 Result {
             get {
@@ -93,6 +118,11 @@ namespace mivetro.bj_可变二维码刮刮卡_报价记录表 {
     public partial class GetListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal GetListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         /// <remarks/>
         public System.Data.DataSet Result {
@@ -111,6 +141,11 @@ namespace mivetro.bj_可变二维码刮刮卡_报价记录表 {
         
         private object[] results;
         
+        internal GetList_topCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <remarks/>
         public System.Data.DataSet Result {
             get {
@@ -127,6 +162,11 @@ namespace mivetro.bj_可变二维码刮刮卡_报价记录表 {
     public partial class GetList_ysCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal GetList_ysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         /// <remarks/>
         public byte[] Result {
@@ -145,6 +185,11 @@ namespace mivetro.bj_可变二维码刮刮卡_报价记录表 {
         
         private object[] results;
         
+        internal GetList_top_ysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <remarks/>
         public byte[] Result {
             get {
@@ -161,6 +206,11 @@ namespace mivetro.bj_可变二维码刮刮卡_报价记录表 {
     public partial class GetModelListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal GetModelListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         /// <remarks/>
         public mivetro.bj_可变二维码刮刮卡_报价记录表.bj_可变二维码刮刮卡_报价记录表1[] Result {
@@ -179,6 +229,11 @@ namespace mivetro.bj_可变二维码刮刮卡_报价记录表 {
         
         private object[] results;
         
+        internal DataTableToListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <remarks/>
         public mivetro.bj_可变二维码刮刮卡_报价记录表.bj_可变二维码刮刮卡_报价记录表1[] Result {
             get {
@@ -195,6 +250,11 @@ namespace mivetro.bj_可变二维码刮刮卡_报价记录表 {
     public partial class GetAllListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal GetAllListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         /// <remarks/>
         public System.Data.DataSet Result {

@@ -351,6 +351,11 @@ namespace mivetro.check_twofile {
         
         private object[] results;
         
+        internal fileisokCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public re_文件名检查返回表 Result {
             get {
                 return ((re_文件名检查返回表)(this.results[0]));
@@ -364,6 +369,11 @@ namespace mivetro.check_twofile {
     public class file_size_isokCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal file_size_isokCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         public re_文件名检查返回表 Result {
             get {
@@ -379,6 +389,11 @@ namespace mivetro.check_twofile {
         
         private object[] results;
         
+        internal pinban_filenameokCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public re_文件名检查返回表 Result {
             get {
                 return ((re_文件名检查返回表)(this.results[0]));
@@ -393,6 +408,11 @@ namespace mivetro.check_twofile {
         
         private object[] results;
         
+        internal pinban_orderCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public re_返回通用类 Result {
             get {
                 return ((re_返回通用类)(this.results[0]));
@@ -406,6 +426,11 @@ namespace mivetro.check_twofile {
     public class getFileOkClassCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal getFileOkClassCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         public re_文件审稿返回类 Result {
             get {

@@ -7,7 +7,6 @@ using System.Data.SqlClient;
 using System.Xml.Serialization;
 using System.Windows.Forms;
 using System.Security.Cryptography;
-using hx.Common;
 using System.Net.NetworkInformation;
 namespace mivetro.dalrenor
 {

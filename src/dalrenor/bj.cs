@@ -299,5 +299,29 @@ namespace mivetro.dalrenor {
         public event hczb_orderCompletedEventHandler hczb_orderCompleted;
         
         public event dyzb_orderCompletedEventHandler dyzb_orderCompleted;
+        
+        public event bj_数码卷标不干胶CompletedEventHandler bj_数码卷标不干胶Completed;
+        
+        public event get_报价号得到小类IDCompletedEventHandler get_报价号得到小类IDCompleted;
+        
+        public event get_tid省市地址CompletedEventHandler get_tid省市地址Completed;
+        
+        public event get_报价号得到数量CompletedEventHandler get_报价号得到数量Completed;
+        
+        public event get_报价号得到简介CompletedEventHandler get_报价号得到简介Completed;
+        
+        public event get_报价号转订单CompletedEventHandler get_报价号转订单Completed;
+        
+        public event mpbj_名片命名返回CompletedEventHandler mpbj_名片命名返回Completed;
+        
+        public event add_下补单CompletedEventHandler add_下补单Completed;
+        
+        public event add_下补单_clientCompletedEventHandler add_下补单_clientCompleted;
+        
+        public event add_下退货_clientCompletedEventHandler add_下退货_clientCompleted;
+        
+        public event sn_生成命名CompletedEventHandler sn_生成命名Completed;
+        
+        public event sn_生成成本价CompletedEventHandler sn_生成成本价Completed;
     }
 }

@@ -360,6 +360,11 @@ namespace mivetro.filenamecheck {
     public class fileisokCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        internal fileisokCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public re_文件名检查返回表 Result {
             get {
                 this.RaiseExceptionIfNecessary();
@@ -373,6 +378,11 @@ namespace mivetro.filenamecheck {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class file_size_isokCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal file_size_isokCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         public re_文件名检查返回表 Result {
             get {
@@ -388,6 +398,11 @@ namespace mivetro.filenamecheck {
     public class get_bj_to_file_nameCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        internal get_bj_to_file_nameCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public string Result {
             get {
                 this.RaiseExceptionIfNecessary();
@@ -401,6 +416,11 @@ namespace mivetro.filenamecheck {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getfilename_threeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal getfilename_threeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         public re_命名方案 Result {
             get {
@@ -416,6 +436,11 @@ namespace mivetro.filenamecheck {
     public class get_通用产品图标地址CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
+        internal get_通用产品图标地址CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public string Result {
             get {
                 this.RaiseExceptionIfNecessary();
@@ -429,6 +454,11 @@ namespace mivetro.filenamecheck {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     public class getfilenameclassCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
+        
+        internal getfilenameclassCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         public re_返回命名类 Result {
             get {

@@ -11,7 +11,6 @@ using System.Web.Services;
 using System.ComponentModel;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
-using mivetro.Common;
 using System.Web.Services.Protocols;
 
 namespace mivetro.jd_进度确认

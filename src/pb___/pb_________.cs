@@ -2,10 +2,8 @@ using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using mivetro.Common;
 using System.Web.Services;
 using Newtonsoft.Json;
-using mivetro.订单查询;
 
 namespace mivetro.pb_配版
 {

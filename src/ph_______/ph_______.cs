@@ -183,6 +183,11 @@ namespace mivetro.ph_喷绘_加工表 {
         
         private object[] results;
         
+        internal AddCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <summary>
         ///获取 Add 操作的返回值。
         ///</summary>
@@ -203,6 +208,11 @@ namespace mivetro.ph_喷绘_加工表 {
     public partial class UpdateCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal UpdateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         /// <summary>
         ///获取 Update 操作的返回值。
@@ -225,6 +235,11 @@ namespace mivetro.ph_喷绘_加工表 {
         
         private object[] results;
         
+        internal DeleteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <summary>
         ///获取 Delete 操作的返回值。
         ///</summary>
@@ -245,6 +260,11 @@ namespace mivetro.ph_喷绘_加工表 {
     public partial class DeleteListCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal DeleteListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         /// <summary>
         ///获取 DeleteList 操作的返回值。
@@ -267,6 +287,11 @@ namespace mivetro.ph_喷绘_加工表 {
         
         private object[] results;
         
+        internal GetModelCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <summary>
         ///获取 GetModel 操作的返回值。
         ///</summary>
@@ -287,6 +312,11 @@ namespace mivetro.ph_喷绘_加工表 {
     public partial class GetListCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal GetListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         /// <summary>
         ///获取 GetList 操作的返回值。
@@ -309,6 +339,11 @@ namespace mivetro.ph_喷绘_加工表 {
         
         private object[] results;
         
+        internal GetList_topCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <summary>
         ///获取 GetList_top 操作的返回值。
         ///</summary>
@@ -329,6 +364,11 @@ namespace mivetro.ph_喷绘_加工表 {
     public partial class GetList_ysCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal GetList_ysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         /// <summary>
         ///获取 GetList_ys 操作的返回值。
@@ -351,6 +391,11 @@ namespace mivetro.ph_喷绘_加工表 {
         
         private object[] results;
         
+        internal GetList_top_ysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <summary>
         ///获取 GetList_top_ys 操作的返回值。
         ///</summary>
@@ -371,6 +416,11 @@ namespace mivetro.ph_喷绘_加工表 {
     public partial class GetModelListCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal GetModelListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         /// <summary>
         ///获取 GetModelList 操作的返回值。
@@ -393,6 +443,11 @@ namespace mivetro.ph_喷绘_加工表 {
         
         private object[] results;
         
+        internal DataTableToListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <summary>
         ///获取 DataTableToList 操作的返回值。
         ///</summary>
@@ -413,6 +468,11 @@ namespace mivetro.ph_喷绘_加工表 {
     public partial class GetAllListCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal GetAllListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         /// <summary>
         ///获取 GetAllList 操作的返回值。

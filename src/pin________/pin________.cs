@@ -94,6 +94,11 @@ namespace mivetro.pin_品质原因类型表
    public class AddCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs
    {
       private object[] results;
+       
+       internal AddCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+               base(exception, cancelled, userState) {
+           this.results = results;
+       }
 
       /// <remarks/>
       public int Result
@@ -112,6 +117,11 @@ namespace mivetro.pin_品质原因类型表
    public class UpdateCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs
    {
       private object[] results;
+       
+       internal UpdateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+               base(exception, cancelled, userState) {
+           this.results = results;
+       }
       
       /// <remarks/>
       public bool Result
@@ -130,6 +140,11 @@ namespace mivetro.pin_品质原因类型表
    public class DeleteCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs
    {
       private object[] results;
+       
+       internal DeleteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+               base(exception, cancelled, userState) {
+           this.results = results;
+       }
       
       /// <remarks/>
       public bool Result
@@ -148,6 +163,11 @@ namespace mivetro.pin_品质原因类型表
    public class DeleteListCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs
    {
       private object[] results;
+       
+       internal DeleteListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+               base(exception, cancelled, userState) {
+           this.results = results;
+       }
       
       /// <remarks/>
       public bool Result
@@ -166,6 +186,11 @@ namespace mivetro.pin_品质原因类型表
    public class GetModelCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs
    {
       private object[] results;
+       
+       internal GetModelCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+               base(exception, cancelled, userState) {
+           this.results = results;
+       }
       
       /// <remarks/>
       public pin_品质原因类型表1 Result
@@ -184,6 +209,11 @@ namespace mivetro.pin_品质原因类型表
    public class GetListCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs
    {
       private object[] results;
+       
+       internal GetListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+               base(exception, cancelled, userState) {
+           this.results = results;
+       }
       
       /// <remarks/>
       public global::System.Data.DataSet Result
@@ -202,6 +232,11 @@ namespace mivetro.pin_品质原因类型表
    public class GetList_topCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs
    {
       private object[] results;
+       
+       internal GetList_topCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+               base(exception, cancelled, userState) {
+           this.results = results;
+       }
 
       /// <remarks/>
       public global::System.Data.DataSet Result
@@ -220,6 +255,11 @@ namespace mivetro.pin_品质原因类型表
    public class GetList_ysCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs
    {
       private object[] results;
+       
+       internal GetList_ysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+               base(exception, cancelled, userState) {
+           this.results = results;
+       }
       
       /// <remarks/>
       public byte[] Result
@@ -238,6 +278,11 @@ namespace mivetro.pin_品质原因类型表
    public class GetModelListCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs
    {
       private object[] results;
+       
+       internal GetModelListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+               base(exception, cancelled, userState) {
+           this.results = results;
+       }
       
       /// <remarks/>
       public pin_品质原因类型表1[] Result
@@ -256,6 +301,11 @@ namespace mivetro.pin_品质原因类型表
    public class DataTableToListCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs
    {
       private object[] results;
+       
+       internal DataTableToListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+               base(exception, cancelled, userState) {
+           this.results = results;
+       }
       
       /// <remarks/>
       public pin_品质原因类型表1[] Result
@@ -274,6 +324,11 @@ namespace mivetro.pin_品质原因类型表
    public class GetAllListCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs
    {
       private object[] results;
+       
+       internal GetAllListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+               base(exception, cancelled, userState) {
+           this.results = results;
+       }
       
       /// <remarks/>
       public global::System.Data.DataSet Result
@@ -292,6 +347,11 @@ namespace mivetro.pin_品质原因类型表
    public class GetModelList_clientCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs
    {
       private object[] results;
+       
+       internal GetModelList_clientCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+               base(exception, cancelled, userState) {
+           this.results = results;
+       }
       
       /// <remarks/>
       public pin_品质原因类型表1[] Result

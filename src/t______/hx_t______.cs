@@ -12,6 +12,10 @@ namespace mivetro.t_发货方式表
     public class AddCompletedEventArgs : AsyncCompletedEventArgs
     {
         private object[] results;
+        internal AddCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
 
         public int Result
         {
@@ -27,6 +31,10 @@ namespace mivetro.t_发货方式表
     public class DataTableToListCompletedEventArgs : AsyncCompletedEventArgs
     {
         private object[] results;
+        internal DataTableToListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
 
         public t_发货方式表1[] Result
         {
@@ -42,6 +50,10 @@ namespace mivetro.t_发货方式表
     public class DeleteCompletedEventArgs : AsyncCompletedEventArgs
     {
         private object[] results;
+        internal DeleteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
 
         public bool Result
         {
@@ -57,6 +69,10 @@ namespace mivetro.t_发货方式表
     public class DeleteListCompletedEventArgs : AsyncCompletedEventArgs
     {
         private object[] results;
+        internal DeleteListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
 
         public bool Result
         {
@@ -72,6 +88,10 @@ namespace mivetro.t_发货方式表
     public class GetAllListCompletedEventArgs : AsyncCompletedEventArgs
     {
         private object[] results;
+        internal GetAllListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
 
         public DataSet Result
         {
@@ -87,6 +107,10 @@ namespace mivetro.t_发货方式表
     public class GetListCompletedEventArgs : AsyncCompletedEventArgs
     {
         private object[] results;
+        internal GetListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
 
         public DataSet Result
         {
@@ -102,6 +126,10 @@ namespace mivetro.t_发货方式表
     public class GetList_top_ysCompletedEventArgs : AsyncCompletedEventArgs
     {
         private object[] results;
+        internal GetList_top_ysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
 
         public byte[] Result
         {
@@ -117,6 +145,10 @@ namespace mivetro.t_发货方式表
     public class GetList_topCompletedEventArgs : AsyncCompletedEventArgs
     {
         private object[] results;
+        internal GetList_topCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
 
         public DataSet Result
         {
@@ -132,6 +164,10 @@ namespace mivetro.t_发货方式表
     public class GetList_ysCompletedEventArgs : AsyncCompletedEventArgs
     {
         private object[] results;
+        internal GetList_ysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
 
         public byte[] Result
         {
@@ -147,6 +183,10 @@ namespace mivetro.t_发货方式表
     public class GetModelCompletedEventArgs : AsyncCompletedEventArgs
     {
         private object[] results;
+        internal GetModelCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
 
         public t_发货方式表1 Result
         {
@@ -162,6 +202,10 @@ namespace mivetro.t_发货方式表
     public class GetModelListCompletedEventArgs : AsyncCompletedEventArgs
     {
         private object[] results;
+        internal GetModelListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
 
         public t_发货方式表1[] Result
         {
@@ -177,6 +221,10 @@ namespace mivetro.t_发货方式表
     public class UpdateCompletedEventArgs : AsyncCompletedEventArgs
     {
         private object[] results;
+        internal UpdateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
 
         public bool Result
         {

@@ -90,367 +90,367 @@ namespace mivetro.t_产品大类表 {
         
         public int id {
             get {
-                throw new System.ApplicationException();
+                return this.idField;
             }
             set {
-                throw new System.ApplicationException();
+                this.idField = value;
             }
         }
         
         public string hx_大类名称 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_大类名称Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_大类名称Field = value;
             }
         }
         
         public bool hx_是否系统默认 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_是否系统默认Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_是否系统默认Field = value;
             }
         }
         
         public bool hx_是否启用 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_是否启用Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_是否启用Field = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<int> hx_序号 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_序号Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_序号Field = value;
             }
         }
         
         public bool hx_审稿为PDF {
             get {
-                throw new System.ApplicationException();
+                return this.hx_审稿为PDFField;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_审稿为PDFField = value;
             }
         }
         
         public string hx_代码 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_代码Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_代码Field = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<int> hx_小数位数 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_小数位数Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_小数位数Field = value;
             }
         }
         
         public bool hx_文件审稿时自动审核订单 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_文件审稿时自动审核订单Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_文件审稿时自动审核订单Field = value;
             }
         }
         
         public bool hx_客户端启用 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_客户端启用Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_客户端启用Field = value;
             }
         }
         
         public bool hx_PDF文件自动审核文件并通过 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_PDF文件自动审核文件并通过Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_PDF文件自动审核文件并通过Field = value;
             }
         }
         
         public bool hx_插件外挂默认PDF {
             get {
-                throw new System.ApplicationException();
+                return this.hx_插件外挂默认PDFField;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_插件外挂默认PDFField = value;
             }
         }
         
         public bool hx_自动识别尺寸 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_自动识别尺寸Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_自动识别尺寸Field = value;
             }
         }
         
         public bool hx_生成处理 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_生成处理Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_生成处理Field = value;
             }
         }
         
         public bool hx_客户端上传只支持PDF {
             get {
-                throw new System.ApplicationException();
+                return this.hx_客户端上传只支持PDFField;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_客户端上传只支持PDFField = value;
             }
         }
         
         public bool hx_上传时审核PDF {
             get {
-                throw new System.ApplicationException();
+                return this.hx_上传时审核PDFField;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_上传时审核PDFField = value;
             }
         }
         
         public bool hx_报价上传时自动转命名 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_报价上传时自动转命名Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_报价上传时自动转命名Field = value;
             }
         }
         
         public bool hx_是否开通 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_是否开通Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_是否开通Field = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<int> hx_默认交货天数 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_默认交货天数Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_默认交货天数Field = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<decimal> hx_计件系数 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_计件系数Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_计件系数Field = value;
             }
         }
         
         public bool hx_生成原文件图片 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_生成原文件图片Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_生成原文件图片Field = value;
             }
         }
         
         public bool hx_拼版生成条码 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_拼版生成条码Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_拼版生成条码Field = value;
             }
         }
         
         public bool hx_网页不显示 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_网页不显示Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_网页不显示Field = value;
             }
         }
         
         public bool hx_分解原单不取消 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_分解原单不取消Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_分解原单不取消Field = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<decimal> hx_每边出血大小 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_每边出血大小Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_每边出血大小Field = value;
             }
         }
         
         public string hx_报价名称 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_报价名称Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_报价名称Field = value;
             }
         }
         
         public bool hx_报价不含运费 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_报价不含运费Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_报价不含运费Field = value;
             }
         }
         
         public bool hx_启用jpeg转pdf {
             get {
-                throw new System.ApplicationException();
+                return this.hx_启用jpeg转pdfField;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_启用jpeg转pdfField = value;
             }
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Nullable<int> hx_误差 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_误差Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_误差Field = value;
             }
         }
         
         public bool hx_pdf文件可以小 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_pdf文件可以小Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_pdf文件可以小Field = value;
             }
         }
         
         public bool hx_pdf大模可以小 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_pdf大模可以小Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_pdf大模可以小Field = value;
             }
         }
         
         public bool hx_是否计算运费 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_是否计算运费Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_是否计算运费Field = value;
             }
         }
         
         public bool hx_识别大括号为地址 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_识别大括号为地址Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_识别大括号为地址Field = value;
             }
         }
         
         public bool hx_系统开关 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_系统开关Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_系统开关Field = value;
             }
         }
         
         public string hx_报价说明 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_报价说明Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_报价说明Field = value;
             }
         }
         
         public bool hx_审稿时不开加工单 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_审稿时不开加工单Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_审稿时不开加工单Field = value;
             }
         }
         
         public bool hx_非PDF时也可以过 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_非PDF时也可以过Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_非PDF时也可以过Field = value;
             }
         }
         
         public bool hx_小秘书报价显示 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_小秘书报价显示Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_小秘书报价显示Field = value;
             }
         }
         
         public bool hx_外协新版命名 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_外协新版命名Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_外协新版命名Field = value;
             }
         }
         
         public bool hx_后台手工报价 {
             get {
-                throw new System.ApplicationException();
+                return this.hx_后台手工报价Field;
             }
             set {
-                throw new System.ApplicationException();
+                this.hx_后台手工报价Field = value;
             }
         }
     }
@@ -462,9 +462,15 @@ namespace mivetro.t_产品大类表 {
         
         private object[] results;
         
+        internal AddCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public int Result {
             get {
-                throw new System.ApplicationException();
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
             }
         }
     }
@@ -476,9 +482,15 @@ namespace mivetro.t_产品大类表 {
         
         private object[] results;
         
+        internal UpdateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public bool Result {
             get {
-                throw new System.ApplicationException();
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
             }
         }
     }
@@ -490,9 +502,15 @@ namespace mivetro.t_产品大类表 {
         
         private object[] results;
         
+        internal DeleteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public bool Result {
             get {
-                throw new System.ApplicationException();
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
             }
         }
     }
@@ -504,9 +522,15 @@ namespace mivetro.t_产品大类表 {
         
         private object[] results;
         
+        internal DeleteListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public bool Result {
             get {
-                throw new System.ApplicationException();
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
             }
         }
     }
@@ -518,9 +542,15 @@ namespace mivetro.t_产品大类表 {
         
         private object[] results;
         
+        internal GetModelCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public t_产品大类表1 Result {
             get {
-                throw new System.ApplicationException();
+                this.RaiseExceptionIfNecessary();
+                return ((t_产品大类表1)(this.results[0]));
             }
         }
     }
@@ -532,9 +562,15 @@ namespace mivetro.t_产品大类表 {
         
         private object[] results;
         
+        internal GetListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public System.Data.DataSet Result {
             get {
-                throw new System.ApplicationException();
+                this.RaiseExceptionIfNecessary();
+                return ((System.Data.DataSet)(this.results[0]));
             }
         }
     }
@@ -546,9 +582,15 @@ namespace mivetro.t_产品大类表 {
         
         private object[] results;
         
+        internal GetList_topCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public System.Data.DataSet Result {
             get {
-                throw new System.ApplicationException();
+                this.RaiseExceptionIfNecessary();
+                return ((System.Data.DataSet)(this.results[0]));
             }
         }
     }
@@ -560,9 +602,15 @@ namespace mivetro.t_产品大类表 {
         
         private object[] results;
         
+        internal GetList_ysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public byte[] Result {
             get {
-                throw new System.ApplicationException();
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
             }
         }
     }
@@ -574,9 +622,15 @@ namespace mivetro.t_产品大类表 {
         
         private object[] results;
         
+        internal GetList_top_ysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public byte[] Result {
             get {
-                throw new System.ApplicationException();
+                this.RaiseExceptionIfNecessary();
+                return ((byte[])(this.results[0]));
             }
         }
     }
@@ -588,9 +642,15 @@ namespace mivetro.t_产品大类表 {
         
         private object[] results;
         
+        internal GetModelListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public t_产品大类表1[] Result {
             get {
-                throw new System.ApplicationException();
+                this.RaiseExceptionIfNecessary();
+                return ((t_产品大类表1[])(this.results[0]));
             }
         }
     }
@@ -602,9 +662,15 @@ namespace mivetro.t_产品大类表 {
         
         private object[] results;
         
+        internal DataTableToListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public t_产品大类表1[] Result {
             get {
-                throw new System.ApplicationException();
+                this.RaiseExceptionIfNecessary();
+                return ((t_产品大类表1[])(this.results[0]));
             }
         }
     }
@@ -616,9 +682,15 @@ namespace mivetro.t_产品大类表 {
         
         private object[] results;
         
+        internal GetAllListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public System.Data.DataSet Result {
             get {
-                throw new System.ApplicationException();
+                this.RaiseExceptionIfNecessary();
+                return ((System.Data.DataSet)(this.results[0]));
             }
         }
     }

@@ -64,6 +64,11 @@ namespace mivetro.xz_写真类_展架类型 {
         
         private object[] results;
         
+        internal AddCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public int Result {
             get {
                 this.RaiseExceptionIfNecessary();
@@ -79,6 +84,11 @@ namespace mivetro.xz_写真类_展架类型 {
     public partial class UpdateCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal UpdateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         public bool Result {
             get {
@@ -96,6 +106,11 @@ namespace mivetro.xz_写真类_展架类型 {
         
         private object[] results;
         
+        internal DeleteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public bool Result {
             get {
                 this.RaiseExceptionIfNecessary();
@@ -111,6 +126,11 @@ namespace mivetro.xz_写真类_展架类型 {
     public partial class DeleteListCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal DeleteListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         public bool Result {
             get {
@@ -128,6 +148,11 @@ namespace mivetro.xz_写真类_展架类型 {
         
         private object[] results;
         
+        internal GetModelCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public mivetro.xz_写真类_展架类型.xz_写真类_展架类型1 Result {
             get {
                 this.RaiseExceptionIfNecessary();
@@ -143,6 +168,11 @@ namespace mivetro.xz_写真类_展架类型 {
     public partial class GetListCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal GetListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         public System.Data.DataSet Result {
             get {
@@ -160,6 +190,11 @@ namespace mivetro.xz_写真类_展架类型 {
         
         private object[] results;
         
+        internal GetList_topCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public System.Data.DataSet Result {
             get {
                 this.RaiseExceptionIfNecessary();
@@ -175,6 +210,11 @@ namespace mivetro.xz_写真类_展架类型 {
     public partial class GetList_ysCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal GetList_ysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         public byte[] Result {
             get {
@@ -192,6 +232,11 @@ namespace mivetro.xz_写真类_展架类型 {
         
         private object[] results;
         
+        internal GetList_top_ysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public byte[] Result {
             get {
                 this.RaiseExceptionIfNecessary();
@@ -207,6 +252,11 @@ namespace mivetro.xz_写真类_展架类型 {
     public partial class GetModelListCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal GetModelListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         public mivetro.xz_写真类_展架类型.xz_写真类_展架类型1[] Result {
             get {
@@ -224,6 +274,11 @@ namespace mivetro.xz_写真类_展架类型 {
         
         private object[] results;
         
+        internal DataTableToListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         public mivetro.xz_写真类_展架类型.xz_写真类_展架类型1[] Result {
             get {
                 this.RaiseExceptionIfNecessary();
@@ -239,6 +294,11 @@ namespace mivetro.xz_写真类_展架类型 {
     public partial class GetAllListCompletedEventArgs : global::System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal GetAllListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         public System.Data.DataSet Result {
             get {

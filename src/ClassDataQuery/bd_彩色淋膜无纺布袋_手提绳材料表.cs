@@ -1,0 +1,32 @@
+namespace mivetro.ClassDataQuery {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class bd_彩色淋膜无纺布袋_手提绳材料表 {
+        
+        private int idField;
+        
+        private string 文件名Field;
+        
+        public int id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        public string 文件名 {
+            get {
+                return this.文件名Field;
+            }
+            set {
+                this.文件名Field = value;
+            }
+        }
+    }
+}

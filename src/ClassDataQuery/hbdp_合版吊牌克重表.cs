@@ -1,0 +1,67 @@
+namespace mivetro.ClassDataQuery {
+    
+    // same shape as the class in mivetro.pb_配版 (pb___/__.cs)
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34209")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public class hbdp_合版吊牌克重表 {
+        
+        private int idField;
+        
+        private int hx_克重名称Field;
+        
+        private int hx_大类idField;
+        
+        private bool hx_是否启用Field;
+        
+        private System.Nullable<int> hx_序号Field;
+        
+        public int id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        public int hx_克重名称 {
+            get {
+                return this.hx_克重名称Field;
+            }
+            set {
+                this.hx_克重名称Field = value;
+            }
+        }
+        
+        public int hx_大类id {
+            get {
+                return this.hx_大类idField;
+            }
+            set {
+                this.hx_大类idField = value;
+            }
+        }
+        
+        public bool hx_是否启用 {
+            get {
+                return this.hx_是否启用Field;
+            }
+            set {
+                this.hx_是否启用Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> hx_序号 {
+            get {
+                return this.hx_序号Field;
+            }
+            set {
+                this.hx_序号Field = value;
+            }
+        }
+    }
+}

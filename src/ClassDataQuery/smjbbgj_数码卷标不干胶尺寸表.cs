@@ -1,0 +1,21 @@
+namespace mivetro.ClassDataQuery {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class smjbbgj_数码卷标不干胶尺寸表 {
+        
+        private string hx_尺寸名称Field;
+        
+        public string hx_尺寸名称 {
+            get {
+                return this.hx_尺寸名称Field;
+            }
+            set {
+                this.hx_尺寸名称Field = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,5 @@
+namespace mivetro.PVC_印刷方式 {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.33440")]
+    public delegate void GetList_topCompletedEventHandler(object sender, GetList_topCompletedEventArgs e);
+}

@@ -1,0 +1,5 @@
+namespace mivetro.bu_补印提交记录表 {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.33440")]
+    public delegate void GetList_top_ysCompletedEventHandler(object sender, GetList_top_ysCompletedEventArgs e);
+}

@@ -1,0 +1,146 @@
+namespace mivetro.bu_补印提交记录表 {
+    
+    // same shape as the class in mivetro.bj_报价记录总表 (bj_______/Reference.cs)
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4161.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://tempuri.org/", IsNullable=false)]
+    public class MySoapHeader : System.Web.Services.Protocols.SoapHeader {
+        
+        private string mac_idField;
+        
+        private string sn_当前类名称Field;
+        
+        private string sn_方法名称Field;
+        
+        private string sn_用户名Field;
+        
+        private int sn_uidField;
+        
+        private string sn_uid2Field;
+        
+        private int client_idField;
+        
+        private string client_psField;
+        
+        private string userIDField;
+        
+        private string passWordField;
+        
+        private System.Xml.XmlAttribute[] anyAttrField;
+        
+        /// <remarks/>
+        public string Mac_id {
+            get {
+                return this.mac_idField;
+            }
+            set {
+                this.mac_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Sn_当前类名称 {
+            get {
+                return this.sn_当前类名称Field;
+            }
+            set {
+                this.sn_当前类名称Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Sn_方法名称 {
+            get {
+                return this.sn_方法名称Field;
+            }
+            set {
+                this.sn_方法名称Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Sn_用户名 {
+            get {
+                return this.sn_用户名Field;
+            }
+            set {
+                this.sn_用户名Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int Sn_uid {
+            get {
+                return this.sn_uidField;
+            }
+            set {
+                this.sn_uidField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Sn_uid2 {
+            get {
+                return this.sn_uid2Field;
+            }
+            set {
+                this.sn_uid2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int Client_id {
+            get {
+                return this.client_idField;
+            }
+            set {
+                this.client_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Client_ps {
+            get {
+                return this.client_psField;
+            }
+            set {
+                this.client_psField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string UserID {
+            get {
+                return this.userIDField;
+            }
+            set {
+                this.userIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string PassWord {
+            get {
+                return this.passWordField;
+            }
+            set {
+                this.passWordField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAnyAttributeAttribute()]
+        public System.Xml.XmlAttribute[] AnyAttr {
+            get {
+                return this.anyAttrField;
+            }
+            set {
+                this.anyAttrField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,5 @@
+namespace mivetro.dalrenor {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.33440")]
+    public delegate void bj_水晶标CompletedEventHandler(object sender, bj_水晶标CompletedEventArgs e);
+}

@@ -1,0 +1,5 @@
+namespace mivetro.dalrenor {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.33440")]
+    public delegate void get_报价号转订单CompletedEventHandler(object sender, get_报价号转订单CompletedEventArgs e);
+}

@@ -1,0 +1,89 @@
+namespace mivetro.pb_配版 {
+    
+    // same shape as the class in mivetro.ClassDataQuery (ClassDataQuery/Class_dbsetEntiyEdit.cs)
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public class ld_联单_数量表 {
+        
+        private int idField;
+        
+        private System.Nullable<int> hx_数量Field;
+        
+        private string hx_数量代码Field;
+        
+        private bool hx_是否启用Field;
+        
+        private System.Nullable<int> hx_序号Field;
+        
+        /// <remarks/>
+        public int id
+        {
+            get
+            {
+                return this.idField;
+            }
+            set
+            {
+                this.idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> hx_数量
+        {
+            get
+            {
+                return this.hx_数量Field;
+            }
+            set
+            {
+                this.hx_数量Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string hx_数量代码
+        {
+            get
+            {
+                return this.hx_数量代码Field;
+            }
+            set
+            {
+                this.hx_数量代码Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool hx_是否启用
+        {
+            get
+            {
+                return this.hx_是否启用Field;
+            }
+            set
+            {
+                this.hx_是否启用Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> hx_序号
+        {
+            get
+            {
+                return this.hx_序号Field;
+            }
+            set
+            {
+                this.hx_序号Field = value;
+            }
+        }
+    }
+}

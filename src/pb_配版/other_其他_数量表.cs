@@ -1,0 +1,79 @@
+namespace mivetro.pb_配版 {
+    
+    // same shape as the class in mivetro.ClassDataQuery (ClassDataQuery/DataQuery.cs)
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public class other_其他_数量表 {
+        
+        private int idField;
+        
+        private System.Nullable<int> hx_数量Field;
+        
+        private System.Nullable<int> hx_序号Field;
+        
+        private bool hx_是否启用Field;
+        
+        private string hx_数量显示Field;
+        
+        private string hx_数量编码Field;
+        
+        public int id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> hx_数量 {
+            get {
+                return this.hx_数量Field;
+            }
+            set {
+                this.hx_数量Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> hx_序号 {
+            get {
+                return this.hx_序号Field;
+            }
+            set {
+                this.hx_序号Field = value;
+            }
+        }
+        
+        public bool hx_是否启用 {
+            get {
+                return this.hx_是否启用Field;
+            }
+            set {
+                this.hx_是否启用Field = value;
+            }
+        }
+        
+        public string hx_数量显示 {
+            get {
+                return this.hx_数量显示Field;
+            }
+            set {
+                this.hx_数量显示Field = value;
+            }
+        }
+        
+        public string hx_数量编码 {
+            get {
+                return this.hx_数量编码Field;
+            }
+            set {
+                this.hx_数量编码Field = value;
+            }
+        }
+    }
+}
