@@ -60,7 +60,7 @@ namespace 生成配版
             //首先将左右边平分
             float filewidth_new = filewidth / 2 + f_去掉出血;
             using (iTextSharp.text.Document document = new iTextSharp.text.Document(new iTextSharp.text.Rectangle(filewidth_new, fileheight), 0, 0, 0, 0))
-            using (iTextSharp.text.pdf.PdfCopy pdfwriter = new iTextSharp.text.pdf.PdfCopy(document, new FileStream(outPath, FileMode.Create)))
+            using (iTextSharp.text.pdf.PdfWriter pdfwriter = iTextSharp.text.pdf.PdfWriter.GetInstance(document, new FileStream(outPath, FileMode.Create)))
             {
                 document.Open();
                 int pdf页数 = reader.NumberOfPages;
@@ -92,10 +92,6 @@ namespace 生成配版
                         cb.AddTemplate(page, -(filewidth - f_去掉出血) / filewidth, 0f, 0f, 1, filewidth_new, 0);
                     }
                 }
-                // The reader passed in is closed here, so the caller cannot read from it after
-                // this call.
-                reader.Close();
-                pdfwriter.Close();
                 document.Close();
                 //生成临时pdf骑马钉封面封底
                 System.IO.File.Copy(outPath, tempPath, true);
@@ -120,7 +116,7 @@ namespace 生成配版
             // Bleed is removed from the width before halving. For example, 430 − 3 = 427 gives a
             // page 213.5 wide.
             using (iTextSharp.text.Document document = new iTextSharp.text.Document(new iTextSharp.text.Rectangle(filewidth_new, fileheight), 0, 0, 0, 0))
-            using (iTextSharp.text.pdf.PdfCopy pdfwriter = new iTextSharp.text.pdf.PdfCopy(document, new FileStream(outPath, FileMode.Create)))
+            using (iTextSharp.text.pdf.PdfWriter pdfwriter = iTextSharp.text.pdf.PdfWriter.GetInstance(document, new FileStream(outPath, FileMode.Create)))
             {
                 document.Open();
                 int pdf页数 = reader.NumberOfPages;
@@ -170,9 +166,6 @@ namespace 生成配版
                         }
                     }
                 }
-                // The reader is closed here as well, so it cannot serve a later call.
-                reader.Close();
-                pdfwriter.Close();
                 document.Close();
 
                 //生成临时pdf骑马钉封2
@@ -294,14 +287,14 @@ namespace 生成配版
                     pdf页码排版类 o_temppdf页码 = new pdf页码排版类();
                     o_temppdf页码.f_页码id = -1;
                     // For j = 0 this reads columns 0/1 and then 2/3. For j = 1 it reads columns
-                    // 2/3 and then 4/5. The output order is therefore four lists.
-                    o_temppdf页码.f_pdf页码 = f_得到指定列页码(o_pdf排版列表, i, 0+2*j);
+                    // 4/5 and then 6/7. The output order is therefore four lists.
+                    o_temppdf页码.f_pdf页码 = f_得到指定列页码(o_pdf排版列表, i, 0+4*j);
                     o_temppdf页码.f_pdf页码2 = 3;
-                    o_temppdf页码.f_背面页码 = f_得到指定列页码(o_pdf排版列表, i, 1+2*j);
+                    o_temppdf页码.f_背面页码 = f_得到指定列页码(o_pdf排版列表, i, 1+4*j);
                     o_temppdf页码.n_背面页码2 = 3;
                     // The blank-back flag is left at its default unless the looked-up column value
                     // is −1.
-                    if (f_得到指定列页码(o_pdf排版列表, i, 1) == -1)
+                    if (f_得到指定列页码(o_pdf排版列表, i, 1 + 4 * j) == -1)
                         o_temppdf页码.i_背面是否白片 = 1;
                     o_pdf页码列表.Add(o_temppdf页码);
                 }
@@ -312,11 +305,11 @@ namespace 生成配版
                 {
                     pdf页码排版类 o_temppdf页码 = new pdf页码排版类();
                     o_temppdf页码.f_页码id = -1;
-                    o_temppdf页码.f_pdf页码 = f_得到指定列页码(o_pdf排版列表, i, 2 + 2 * j);
+                    o_temppdf页码.f_pdf页码 = f_得到指定列页码(o_pdf排版列表, i, 2 + 4 * j);
                     o_temppdf页码.f_pdf页码2 = 3;
-                    o_temppdf页码.f_背面页码 = f_得到指定列页码(o_pdf排版列表, i, 3 + 2 * j);
+                    o_temppdf页码.f_背面页码 = f_得到指定列页码(o_pdf排版列表, i, 3 + 4 * j);
                     o_temppdf页码.n_背面页码2 = 3;
-                    if (f_得到指定列页码(o_pdf排版列表, i, 3) == -1)
+                    if (f_得到指定列页码(o_pdf排版列表, i, 3 + 4 * j) == -1)
                         o_temppdf页码.i_背面是否白片 = 1;
                     o_pdf页码列表_背面.Add(o_temppdf页码);
                 }

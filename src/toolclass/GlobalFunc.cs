@@ -6,9 +6,6 @@ using System.Windows.Forms;
 using System.Xml;
 
 using Microsoft.Win32;
-using hx.datamode;
-using hx.log;
-using mivetro.ui.工艺;
 
 
 namespace mivetro.toolclass
@@ -73,6 +70,31 @@ namespace mivetro.toolclass
             {
             }
             return 0;
+        }
+
+        /// <summary>
+        /// 文本转 float，四舍五入保留两位小数；不是数字返回 0
+        /// </summary>
+        public static float getfloat4(string s)
+        {
+            float f;
+            return float.TryParse(s, out f) ? getfloat4to5go(f) : 0;
+        }
+
+        /// <summary>
+        /// 记录从 nowTime 起到现在的加载用时
+        /// </summary>
+        public static void resloadlog(string name, DateTime nowTime)
+        {
+            mivetro.log.log.WriteLog(name, "加载用时：" + (DateTime.Now - nowTime).TotalMilliseconds + "毫秒");
+        }
+
+        /// <summary>
+        /// 管理端注册表位置（服务器、数据库名、密码）
+        /// </summary>
+        static string GetManagerRegPath()
+        {
+            return "software\\melbevo\\微帮客后台\\manager";
         }
 
         /// <summary>

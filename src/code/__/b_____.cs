@@ -16,7 +16,6 @@ namespace mivetro.code.解压
 
         public b_解压方法()
         {
-            throw new ApplicationException();
         }
     }
 }

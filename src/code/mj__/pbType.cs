@@ -1,9 +1,4 @@
-using mivetro.code.app_发件;
-using mivetro.log_日志表;
-using mivetro.ui.broken;
-using mivetro.ui.地址选择类;
 using System;
-using System.Windows.Forms;
 namespace mivetro.code.mj面积
 {
     #region 面积
@@ -21,7 +16,6 @@ namespace mivetro.code.mj面积
 
         public pbType()
         {
-            throw new ApplicationException();
         }
     }
     #endregion

@@ -1,37 +1,7 @@
-using System;
 using System.Collections.Generic;
-using System.Linq;
-using System.Windows.Forms;
-using BookCore;
-using System.Data.SqlClient;
-using System.Data.OleDb;
-using Microsoft.Win32;
-using System.Net.NetworkInformation;
-using hx.Common;
-using hx.Control;
-using System.Security.Cryptography;
-
-using BarcodeLib;
-using log4net;
-using PreBook;
-using PreBook.BL;
-using PreBook.DAL;
-using PreBook.Services;
-using PreBook.Services.Impl;
-using PreBook.Models;
-using PreBook.BL.Impl;
-using PreBook.BL.Enums;
-using PreBook.Services.Enums;
-
-using System.Collections.Generic;
-using System.Linq;
-using BookCore.BL.Enums;
-using BookCore.Models;
 using BookCore.BL;
 using iTextSharp.text.pdf;
-using iTextSharp.text;
-using System.Windows.Forms;
-using BookCore;
+
 
 namespace BookCore.Services.Impl
 {

@@ -87,7 +87,7 @@ namespace mivetro.code.快递面单.中通快递
             // followed by the key, so both sides must hash the same unencoded text.
             string sPostData = 圆通快递.b_圆通面单类.UrlEncode(data);
             string sPostData2 = "logistics_interface=" + sPostData
-                + "&data_digest=" + 圆通快递.b_圆通面单类.Encode32Md5Base64(data + key)
+                + "&data_digest=" + 圆通快递.b_圆通面单类.UrlEncode(圆通快递.b_圆通面单类.Encode32Md5Base64(data + key))
                 + "&company_id=" + company_id
                 + "&msg_type=" + msg_type;
 
@@ -98,13 +98,12 @@ namespace mivetro.code.快递面单.中通快递
 
             request = (System.Net.HttpWebRequest)WebRequest.Create(url);
             request.Method = "POST";   // 必须大写   不然无法完成post数据传输
-            // Uses the character count as the length; this matches the UTF-8 byte count only while
-            // every character is ASCII, as the percent-encoded data is.
-            request.ContentLength = sPostData2.Length;
+            byte[] postBytes = Encoding.UTF8.GetBytes(sPostData2);
+            request.ContentLength = postBytes.Length;
             request.ContentType = "application/x-www-form-urlencoded";
-            StreamWriter streamWriter = new StreamWriter(request.GetRequestStream(), System.Text.Encoding.UTF8);
-            streamWriter.Write(sPostData2);
-            streamWriter.Close();
+            Stream requestStream = request.GetRequestStream();
+            requestStream.Write(postBytes, 0, postBytes.Length);
+            requestStream.Close();
 
             // Network or HTTP errors throw from here to the caller; none of the request methods
             // catch them.

@@ -10,6 +10,8 @@ namespace mivetro.code.快递面单.极兔快递
         public string code { get; set; }
         public string msg { get; set; }
         public Result data { get; set; }
+        /// <summary>请求与回复原文，或出错信息</summary>
+        public string returnInfo { get; set; }
     }
     /// <summary>
     /// Marked Serializable so Result instances can go through binary serialization.

@@ -14,14 +14,14 @@ namespace mivetro.code.快递面单.圆通快递
         //圆通物流-新增面单
         public static Response to_提交面单(re_圆通面单提交实体类 order, string requestUrl)
         {
-            string ResXml = "";
+            string ResXml = postRequest(requestUrl, ToXMl(order.orderData));
             return Response.Deserialize(ResXml);
         }
 
         //生成请求XML
         public static string ToXMl(Content order)
         {
-            string xml = "";
+            string xml = mivetro.code.转换.XmlSerializeHelper.XmlSerialize<Content>(order);
             return xml;
 
         }

@@ -85,7 +85,6 @@ namespace mivetro.code.快递面单.天天快递
 
         public hx_天天快递()
         {
-            throw new ApplicationException();
         }
 
     }

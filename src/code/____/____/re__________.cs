@@ -26,7 +26,6 @@ namespace mivetro.code.快递面单.德邦快递
 
         public re_德邦面单提交实体类()
         {
-            throw new ApplicationException();
         }
     }
 
@@ -45,7 +44,6 @@ namespace mivetro.code.快递面单.德邦快递
 
         public User()
         {
-            throw new ApplicationException();
         }
     }
 
@@ -65,7 +63,6 @@ namespace mivetro.code.快递面单.德邦快递
 
         public PackageInfo()
         {
-            throw new ApplicationException();
         }
     }
 
@@ -80,7 +77,6 @@ namespace mivetro.code.快递面单.德邦快递
         public string backSignBill { get; set; }
         public AddServices()
         {
-            throw new ApplicationException();
         }
     }
 }

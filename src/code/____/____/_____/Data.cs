@@ -7,7 +7,6 @@ namespace mivetro.code.快递面单.中通快递.成功返回类
     {
         public re_中通快递面单提交＿返回成功类()
         {
-            throw new ApplicationException();
         }
 
         /// <summary>
@@ -22,7 +21,6 @@ namespace mivetro.code.快递面单.中通快递.成功返回类
     {
         public Data()
         {
-            throw new ApplicationException();
         }
 
         public string billCode { get; set; }

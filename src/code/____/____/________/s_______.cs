@@ -6,7 +6,6 @@ namespace mivetro.code.快递面单.中通快递.大头笔返回实体类
     {
         public re_大头笔返回实体类()
         {
-            throw new ApplicationException();
         }
 
         /// <summary>
@@ -28,7 +27,6 @@ namespace mivetro.code.快递面单.中通快递.大头笔返回实体类
     {
         public Result()
         {
-            throw new ApplicationException();
         }
 
         /// <summary>

@@ -6,7 +6,6 @@ namespace mivetro.code.快递面单.中通快递.返回类.余额
     {
         public re_中通余额返回类()
         {
-            throw new ApplicationException();
         }
 
         /// <summary>
@@ -21,7 +20,6 @@ namespace mivetro.code.快递面单.中通快递.返回类.余额
     {
         public Data()
         {
-            throw new ApplicationException();
         }
 
         public string available { get; set; }

@@ -1,0 +1,13 @@
+namespace mivetro
+{
+    public partial class newmain
+    {
+        /// <summary>
+        /// 工具菜单：折页与拼版
+        /// </summary>
+        void 菜单_工具()
+        {
+            菜单("工具", "折页拼版", () => new 生成配版.折页拼版());
+        }
+    }
+}
