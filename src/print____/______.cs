@@ -7,7 +7,7 @@ namespace mivetro.print_配版表 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="print_配版表", Namespace="http://tempuri.org/")]
-    public class print_配版表1 {
+    public partial class print_配版表1 {
         
         private int idField;
         

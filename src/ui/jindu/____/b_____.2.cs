@@ -2,7 +2,6 @@ using System;
 using DevComponents.DotNetBar;
 using mivetro.win;
 using System.Windows.Forms;
-using mivetro.Common.misc;
 using mivetro.ui.jindu.扫描进度.常用设置;
 
 namespace mivetro.ui.jindu.大版进度 {

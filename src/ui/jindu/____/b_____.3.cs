@@ -20,7 +20,7 @@ namespace mivetro.ui.jindu.大版进度
             get { return p_配版表; }
             set { p_配版表 = value; }
         }
-        mivetro.jd_进度确认.jd_进度确认 jd_ser;
+        mivetro.jd_进度确认.jd_进度确认 jd_ser = new mivetro.jd_进度确认.jd_进度确认();
         public mivetro.print_裁切机台表.print_裁切机台表 print_裁切机台表_server;
         mivetro.print_配版表.print_配版表1 p_配版表;
         private System.ComponentModel.IContainer components;
@@ -40,7 +40,8 @@ namespace mivetro.ui.jindu.大版进度
 
         public void ini_load()
         {
-
+            print_裁切机台表_server = new mivetro.print_裁切机台表.print_裁切机台表();
+            combo_裁切机台.Items.AddRange(print_裁切机台表_server.get_启用裁切机台名称());
 
         }
 

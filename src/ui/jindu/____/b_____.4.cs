@@ -9,7 +9,7 @@ namespace mivetro.ui.jindu.大版进度
     /// plate size, paper, quantities, priority, print method, process, die-cutting, planned hours
     /// and notes.
     /// </summary>
-    public class b_调度开单 : basic_one
+    public partial class b_调度开单 : basic_one
     {
         private IContainer components;
         private Label label2;

@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using hx.tt_工艺进度;
-using hx.tt_其他功能;
-using hx.tt_pvc工艺进度;
 
 namespace mivetro.ui.jindu.pvc工艺进度
 {

@@ -1,11 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using mivetro.win;
 using mivetro.Common;
-using MSplitContainer;
-using userControls;
-using mivetro.ui.user;
 using mivetro.ui.print.printer;
 
 namespace mivetro.ui.jindu.pvc工艺进度 {

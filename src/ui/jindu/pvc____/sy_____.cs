@@ -1,10 +1,6 @@
 using System;
 using System.Windows.Forms;
-using mivetro.win;
 using mivetro.Common;
-using MSplitContainer;
-using userControls;
-using mivetro.ui.user;
 using mivetro.ui.print.printer;
 
 namespace mivetro.ui.jindu.pvc工艺进度 {

@@ -1,0 +1,43 @@
+using System.Collections;
+using System.Windows.Forms;
+
+namespace mivetro
+{
+    public partial class basic_one
+    {
+        public mivetro.set_机台名称.set_机台名称 set_机台名称_server = new mivetro.set_机台名称.set_机台名称();
+        public mivetro.set_人员表.set_人员表 set_人员表_server = new mivetro.set_人员表.set_人员表();
+
+        /// <summary>
+        /// 批量调度的大版：键为大版号（打开窗体的界面放入）
+        /// </summary>
+        public Hashtable 哈希表 = new Hashtable();
+
+        /// <summary>
+        /// 把 哈希表 里的大版排到本窗体所选的机台（combo_机台名称）上
+        /// </summary>
+        public int set_批量调度(Hashtable 哈希表)
+        {
+            int[] 大版号 = new int[哈希表.Count];
+            哈希表.Keys.CopyTo(大版号, 0);
+            Control[] c = this.Controls.Find("combo_机台名称", true);
+            return new mivetro.print_大版进度表.print_大版进度表().set_批量调度(大版号, c[0].Text.Trim());
+        }
+
+        /// <summary>
+        /// 光标回到输入框：选中全部内容，或（保留内容时）放到第 位置 个字后
+        /// </summary>
+        public void set_cursor(Control c, int 位置, bool 保留内容)
+        {
+            c.Focus();
+            if (c is TextBox t)
+            {
+                if (保留内容) t.Select(位置, 0); else t.SelectAll();
+            }
+            else if (c is ComboBox b)
+            {
+                if (保留内容) b.Select(位置, 0); else b.SelectAll();
+            }
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using mivetro.ui.jindu.pvc工艺进度;
+using mivetro.ui.jindu.大版进度;
+
+namespace mivetro
+{
+    public partial class newmain
+    {
+        /// <summary>
+        /// 生产进度：大版进度和 PVC 工艺扫描
+        /// </summary>
+        void 菜单_jindu()
+        {
+            菜单("生产进度", "大版进度", () => { var s = new b_大版进度new(); s.ini_load(); return s; });
+            菜单("生产进度", "调度开单", () => new b_调度开单());
+            菜单("生产进度", "喷码扫描", () => new pm_喷码扫描());
+            菜单("生产进度", "丝印扫描", () => new sy_丝印扫描());
+            菜单("生产进度", "其它扫描", () => new qita_其它扫描());
+            菜单("生产进度", "凸码扫描", () => new tm_凸码扫描());
+            菜单("生产进度", "连体袋扫描", () => new ltd_连体袋扫描());
+        }
+    }
+}

@@ -1,0 +1,26 @@
+// 服务端：print_大版进度表（大版排产、调度）
+using System.Data;
+
+class print_大版进度表_服务
+{
+    /// <summary>
+    /// 未完成的大版
+    /// </summary>
+    public DataTable get_进度大版()
+    {
+        DataTable t = Db.Table("select 大版号, 机台名称, 印数, workstepNO from print_大版进度表 where 是否完成=0 order by 大版号");
+        t.TableName = "print_大版进度表";
+        return t;
+    }
+
+    /// <summary>
+    /// 大版 排到 机台名称 上，返回改了几条
+    /// </summary>
+    public int set_批量调度(int[] 大版号, string 机台名称)
+    {
+        int n = 0;
+        foreach (int d in 大版号)
+            n += Db.Exec("update print_大版进度表 set 机台名称=@m where 大版号=@d", ("@m", 机台名称), ("@d", d));
+        return n;
+    }
+}
