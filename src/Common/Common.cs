@@ -6,5 +6,6 @@ namespace mivetro.Common
     public static class Common
     {
         public static string UserName = "";
+        public static mivetro.move.model.u_管理_用户表1 userInfo;
     }
 }

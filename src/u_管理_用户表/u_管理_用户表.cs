@@ -64,5 +64,15 @@ namespace mivetro.u_管理_用户表 {
             object[] results = this.Invoke("get_base_info_by_select", new object[] {列, 值});
             return ((DataTable)(results[0]));
         }
+
+        /// <summary>
+        /// 把用户 id 的密码改为 hx_密码，返回改了几行
+        /// </summary>
+        [SoapHeader("MySoapHeaderValue")]
+        [SoapDocumentMethod("http://tempuri.org/set_密码", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public int set_密码(int id, string hx_密码) {
+            object[] results = this.Invoke("set_密码", new object[] {id, hx_密码});
+            return ((int)(results[0]));
+        }
     }
 }

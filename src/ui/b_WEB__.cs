@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using mivetro.pur_auto_code;
 using mivetro.tongyong;
-using mivetro.su_系统参数表;
 
 namespace mivetro.ui
 {

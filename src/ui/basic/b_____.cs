@@ -3,8 +3,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using hx.u_客户跟进表;
-using hx.u_客户跟进_类型表;
 
 namespace mivetro.ui.basic
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using mivetro.win;
 using mivetro.Common;
 namespace mivetro.ui.controls {
     public partial class c_省市县全部 : UserControl {

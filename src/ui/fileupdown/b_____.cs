@@ -272,7 +272,16 @@ namespace mivetro.ui.fileupdown {
             this.Close();
         }
 
+        /// <summary>
+        /// 表格每行 原文件 列的地址，下载到本地目录（同名文件）
+        /// </summary>
         private void button1_Click(object sender,EventArgs e) {
+            foreach (DataGridViewRow r in dataGridView1.Rows) {
+                string url = r.Cells["hx_原文件名"].Value + "";
+                if (url == "") continue;
+                re_返回通用类 re = DownloadFile_dd(url, text_本地目录.Text.TrimEnd('\\') + "\\" + url.Substring(url.LastIndexOf('/') + 1), down_pbar);
+                if (!re.is_success) WriteToLog(url + " " + re.message);
+            }
         }
 
 

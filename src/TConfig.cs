@@ -1,0 +1,18 @@
+namespace mivetro
+{
+    /// <summary>
+    /// 客户端的本地配置：MySQL 连接、车间
+    /// </summary>
+    public static class TConfig
+    {
+        /// <summary>
+        /// 本地 MySQL（MariaDB）连接字符串
+        /// </summary>
+        public static string mysql_connectionString = "server=127.0.0.1;port=3306;database=mivetro;uid=mivetro;pwd=mivetro;charset=utf8mb4";
+
+        /// <summary>
+        /// 其它车间：其它工艺框不能填
+        /// </summary>
+        public static bool is_其它车间;
+    }
+}

@@ -1,0 +1,23 @@
+using mivetro.ui;
+using mivetro.ui.basic;
+using mivetro.ui.controls;
+using mivetro.ui.fileupdown;
+using mivetro.ui.main;
+
+namespace mivetro
+{
+    public partial class newmain
+    {
+        /// <summary>
+        /// 设置、员工、客户、通知的界面
+        /// </summary>
+        void 菜单_basic()
+        {
+            菜单("系统", "系统参数设置", () => new b_参数设置(this));
+            菜单("系统", "修改密码", () => { var s = new b_修改密码(); s.ini_load(); return s; });
+            菜单("客户", "网站通知", () => new b_WEB通知(this));
+            菜单("客户", "省市县", () => new c_省市县全部());
+            菜单("系统", "文件下载", () => new b_多选下载());
+        }
+    }
+}

@@ -1,0 +1,16 @@
+namespace mivetro
+{
+    /// <summary>
+    /// 字符串的扩展
+    /// </summary>
+    public static class string_
+    {
+        /// <summary>
+        /// 取 值（空时为 ""），前面接上本字符串
+        /// </summary>
+        public static string equl(this string s, string 值)
+        {
+            return s + (值 ?? "");
+        }
+    }
+}

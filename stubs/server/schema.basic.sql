@@ -1,0 +1,20 @@
+-- Tables of the basic part (settings, staff, customers, notices); columns after the data classes' properties.
+CREATE TABLE IF NOT EXISTS u_会员表 (id INT AUTO_INCREMENT PRIMARY KEY, f_会员名称 VARCHAR(100));
+CREATE TABLE IF NOT EXISTS u_客户跟进表 (id INT AUTO_INCREMENT PRIMARY KEY, f_会员名称 VARCHAR(100), f_会员职业 VARCHAR(50),
+  客户跟进类别 VARCHAR(50), 客户类型 VARCHAR(50), 客户状态 VARCHAR(50), 跟进备注 TEXT, f_业务员 INT, f_创建时间 DATETIME);
+CREATE TABLE IF NOT EXISTS u_客户跟进_类型表 (id INT AUTO_INCREMENT PRIMARY KEY, 类型 VARCHAR(50));
+CREATE TABLE IF NOT EXISTS u_权限控件列表1 (id INT AUTO_INCREMENT PRIMARY KEY, code INT, hx_权限_名称 VARCHAR(100),
+  hx_权限_拥有没有 TINYINT(1) DEFAULT 0, hx_权限_备注说明 VARCHAR(200), hx_权限_删除 TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS u_权限_控制表1 (id INT AUTO_INCREMENT PRIMARY KEY, code INT, u_管理_用户表_id INT,
+  hx_权限_是否有 TINYINT(1) DEFAULT 0, hx_权限_备注说明 VARCHAR(200), hx_权限_删除 TINYINT(1) DEFAULT 0);
+CREATE TABLE IF NOT EXISTS u_会员_级别表1 (id INT AUTO_INCREMENT PRIMARY KEY, hx_会员级别名称 VARCHAR(50), fid_通用级别id INT,
+  hx_信用度 FLOAT, hx_欠款禁下单 TINYINT(1), hx_欠款禁审核 TINYINT(1));
+CREATE TABLE IF NOT EXISTS t_通用_价格_级别表 (id INT AUTO_INCREMENT PRIMARY KEY, hx_名称 VARCHAR(50), hx_顺序2 INT);
+CREATE TABLE IF NOT EXISTS o_通知文本 (名称 VARCHAR(50) PRIMARY KEY, 内容 TEXT, 次数 INT DEFAULT 0);
+CREATE TABLE IF NOT EXISTS u_短信通知 (id INT AUTO_INCREMENT PRIMARY KEY, 类型 VARCHAR(50), 用户 VARCHAR(50), 时间 DATETIME);
+CREATE TABLE IF NOT EXISTS t_省 (guid VARCHAR(40) PRIMARY KEY, 省 VARCHAR(40));
+CREATE TABLE IF NOT EXISTS t_市区 (guid VARCHAR(40) PRIMARY KEY, 市 VARCHAR(40), 省id VARCHAR(40));
+CREATE TABLE IF NOT EXISTS t_县区 (guid VARCHAR(40) PRIMARY KEY, 县 VARCHAR(40), 市id VARCHAR(40));
+CREATE TABLE IF NOT EXISTS sys_开关 (用户 VARCHAR(50), 开关 VARCHAR(50), 项 VARCHAR(50), 值 VARCHAR(10));
+-- the staff's sex, read by bd.is_女性 (the users table itself is created with the login handlers)
+ALTER TABLE IF EXISTS u_管理_用户表1 ADD COLUMN IF NOT EXISTS hx_性别 VARCHAR(4);

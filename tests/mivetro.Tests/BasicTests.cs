@@ -1,0 +1,143 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Threading;
+using System.Windows.Forms;
+using mivetro.statics;
+using mivetro.ui;
+using mivetro.ui.basic;
+using mivetro.ui.controls;
+using mivetro.ui.fileupdown;
+using mivetro.ui.main;
+using Xunit;
+
+namespace mivetro.Tests
+{
+    /// <summary>
+    /// 设置、员工、客户、通知的界面。除 省市县 外都要服务器替身（http://127.0.0.1:8733/hxws）
+    /// </summary>
+    public class BasicTests
+    {
+        static BasicTests()
+        {
+            global_static_服务器ip.s_业务服务器复制基础资料.服务器ip = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "aaa.config")).Trim();
+        }
+
+        /// 像菜单一样打开界面（停靠的界面放进主窗口）
+        static T 打开<T>(newmain main, Func<Control> open) where T : Control
+        {
+            var s = open();
+            if (!(s is Form)) main.打开(s);
+            return (T)s;
+        }
+
+        /// 界面的提示框出现时按下它的默认按钮，测试不会停在模态框上
+        static System.Windows.Forms.Timer 关闭提示()
+        {
+            var t = new System.Windows.Forms.Timer { Interval = 200 };
+            t.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) if (f.GetType().Name.Contains("MessageBox")) f.Close(); };
+            t.Start();
+            return t;
+        }
+
+        static T 控件<T>(Control c, string name) where T : Control
+        {
+            return (T)c.Controls.Find(name, true)[0];
+        }
+
+        [Fact]
+        public void 参数设置_标题带公司名且服务器设置隐藏()
+        {
+            global_static_名字.s_名字 = "测试印务";
+            using (var main = new newmain())
+            {
+                var s = 打开<b_参数设置>(main, () => new b_参数设置(main));
+                Assert.Equal("测试印务 - 系统参数设置", s.Text);
+                Assert.False(控件<Button>(s, "rt_sys_服务器设置").Visible);
+            }
+        }
+
+        [Fact]
+        public void 修改密码_旧密码对才改_新密码能登陆()
+        {
+            var 用户 = new u_管理_用户表.u_管理_用户表();
+            var re = 用户.login("13900000000", "123456");
+            global_static_账户.user = Common.Common.UserName = re.Mode.hx_用户名;
+            var f = new b_修改密码();
+            f.Show();
+            var t = 关闭提示();
+            控件<TextBox>(f, "text_旧密码").Text = "错的";
+            控件<TextBox>(f, "text_新密码").Text = "654321";
+            控件<Button>(f, "button1").PerformClick();
+            Assert.False(用户.login(re.Mode.hx_用户名, "654321").Isok);
+            控件<TextBox>(f, "text_旧密码").Text = "123456";
+            控件<Button>(f, "button1").PerformClick();
+            Assert.True(用户.login(re.Mode.hx_用户名, "654321").Isok);
+            用户.set_密码(re.Mode.id, "123456");
+            t.Stop();
+        }
+
+        [Fact]
+        public void WEB通知_文本复制到粘贴板()
+        {
+            using (var main = new newmain())
+            {
+                var s = 打开<b_WEB通知>(main, () => new b_WEB通知(main));
+                var t = 关闭提示();
+                控件<Button>(s, "rt_网页帮助说明").PerformClick();
+                t.Stop();
+                using (var op = new pur_auto_code.o_代付款处理公共方法())
+                    Assert.Equal(op.web_网页帮助说明(), Clipboard.GetText());
+            }
+        }
+
+        [Fact]
+        public void 省市县_选省后列出它的市()
+        {
+            using (var main = new newmain())
+            {
+                var s = 打开<c_省市县全部>(main, () => new c_省市县全部());
+                main.Show();
+                s.c_省.SelectedIndex = s.t_省_li.ToList().FindIndex(a => a.省 == "广东");
+                Assert.Equal(new[] { "广州市", "深圳市" }, s.t_市区_li.Select(a => a.市).ToArray());
+                Assert.Equal(2, s.c_市.Items.Count);
+            }
+        }
+
+        [Fact]
+        public void 多选下载_从给的地址下载文件()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "dl" + DateTime.Now.Ticks);
+            var http = new HttpListener();
+            http.Prefixes.Add("http://127.0.0.1:18733/");
+            http.Start();
+            new Thread(() =>
+            {
+                while (http.IsListening)
+                {
+                    try
+                    {
+                        var c = http.GetContext();
+                        byte[] b = System.Text.Encoding.UTF8.GetBytes("PDF-内容");
+                        c.Response.ContentLength64 = b.Length;
+                        if (c.Request.HttpMethod != "HEAD") c.Response.OutputStream.Write(b, 0, b.Length);
+                        c.Response.Close();
+                    }
+                    catch (Exception) { }
+                }
+            }) { IsBackground = true }.Start();
+            var f = new b_多选下载();
+            f.Show();
+            控件<TextBox>(f, "text_本地目录").Text = dir;
+            var dv = 控件<DataGridView>(f, "dataGridView1");
+            dv.Rows.Add("1", "客户", "http://127.0.0.1:18733/a.pdf", "", "");
+            控件<Button>(f, "button1").PerformClick();
+            string file = dir + "\\a.pdf";
+            for (int i = 0; i < 50 && !(File.Exists(file) || File.Exists(Path.Combine(dir, "a.pdf"))); i++) { Application.DoEvents(); Thread.Sleep(100); }
+            http.Stop();
+            Assert.Equal("PDF-内容", File.ReadAllText(File.Exists(file) ? file : Path.Combine(dir, "a.pdf")));
+        }
+    }
+}
