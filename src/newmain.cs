@@ -22,6 +22,8 @@ namespace mivetro
             Controls.Add(menuStrip1);
             MainMenuStrip = menuStrip1;
             菜单_工具();
+            菜单_jindu();
+            菜单_basic();
         }
 
         /// <summary>
