@@ -4,14 +4,9 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using DevComponents.DotNetBar;
 using mivetro.cai_收款方式表;
 using mivetro.dl_代理_交款记录表;
-using mivetro.jd_进度确认;
 using mivetro.order_订单表;
-using mivetro.order_收款;
-using mivetro.ss_运费;
-using mivetro.su_系统参数表;
 using mivetro.u_管理_用户表;
 
 namespace mivetro.ui.caiwu
@@ -22,9 +17,9 @@ namespace mivetro.ui.caiwu
     /// </summary>
     public class b_业务回款 : cbasic
     {
-        public mivetro.cai_收款方式表.cai_收款方式表 cai_收款方式表_server;
-        public mivetro.u_管理_用户表.u_管理_用户表 u_管理_用户表_server;
-        public mivetro.dl_代理_交款记录表.dl_代理_交款记录表 dl_代理_交款记录表_server;
+        public mivetro.cai_收款方式表.cai_收款方式表 cai_收款方式表_server = new mivetro.cai_收款方式表.cai_收款方式表();
+        public mivetro.u_管理_用户表.u_管理_用户表 u_管理_用户表_server = new mivetro.u_管理_用户表.u_管理_用户表();
+        public mivetro.dl_代理_交款记录表.dl_代理_交款记录表 dl_代理_交款记录表_server = new mivetro.dl_代理_交款记录表.dl_代理_交款记录表();
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.GroupBox groupBox2;

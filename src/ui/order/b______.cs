@@ -1,6 +1,4 @@
 using System;
-using mivetro.ui.userControls.user;
-using mivetro.win;
 using System.Windows.Forms;
 using mivetro.Common;
 

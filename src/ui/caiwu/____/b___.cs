@@ -1,4 +1,3 @@
-using mivetro.ui.universal;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,0 +1,56 @@
+namespace mivetro.order_订单表 {
+    using System.Web.Services;
+    using System.Web.Services.Protocols;
+    using mivetro.statics;
+
+    /// <summary>
+    /// 订单表服务代理（订单数量金额修改、财务备注的 SQL 执行）
+    /// </summary>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="order_订单表Soap", Namespace="http://tempuri.org/")]
+    public partial class order_订单表 : System.Web.Services.Protocols.SoapHttpClientProtocol {
+
+        /// <summary>
+        /// 最后一次失败调用的服务器错误
+        /// </summary>
+        public string LastError = "";
+
+        public order_订单表() {
+            this.Url = global_static_服务器ip.服务地址("order_订单表");
+        }
+
+        /// <summary>
+        /// 服务器执行一条 SQL，返回影响的行数
+        /// </summary>
+        [SoapDocumentMethod("http://tempuri.org/databaseOpenCommand", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public long databaseOpenCommand(string sql) {
+            object[] results = this.Invoke("databaseOpenCommand", new object[] {sql});
+            return ((long)(results[0]));
+        }
+
+        /// <summary>
+        /// 按订单ID取出订单，供修改
+        /// </summary>
+        [SoapDocumentMethod("http://tempuri.org/modify", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public order_订单表1 modify(int id) {
+            object[] results = this.Invoke("modify", new object[] {id});
+            return ((order_订单表1)(results[0]));
+        }
+
+        /// <summary>
+        /// 修改订单的总金额和数量，1 为成功；失败时 LastError 为服务器的错误
+        /// </summary>
+        [SoapDocumentMethod("http://tempuri.org/k_mod_订单总金额和数量", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public int k_mod_订单总金额和数量(order_订单表1 model, bool 选项) {
+            try {
+                object[] results = this.Invoke("k_mod_订单总金额和数量", new object[] {model, 选项});
+                return ((int)(results[0]));
+            }
+            catch (SoapException e) {
+                LastError = e.Message;
+                return 0;
+            }
+        }
+    }
+}

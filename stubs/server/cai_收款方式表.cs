@@ -1,0 +1,17 @@
+using System.Data;
+
+namespace server
+{
+    /// <summary>
+    /// 收款方式表服务（替代后台 cai_收款方式表.asmx）
+    /// </summary>
+    class cai_收款方式表_服务
+    {
+        public DataTable get_base_info()
+        {
+            DataTable t = Db.Table("select * from cai_收款方式表 order by id");
+            t.TableName = "cai_收款方式表";
+            return t;
+        }
+    }
+}

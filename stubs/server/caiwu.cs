@@ -1,0 +1,35 @@
+using System.Data;
+using System.Linq;
+using mivetro.r_request;
+
+namespace server
+{
+    /// <summary>
+    /// 财务服务（替代后台 caiwu.asmx）：一键消账、按对象查流水
+    /// </summary>
+    class caiwu_服务
+    {
+        /// <summary>
+        /// 订单时间在范围内、属所选产品大类、未消账的订单记为已消账
+        /// </summary>
+        public void 一键消账(r_一键消帐使用的参数集合 参数)
+        {
+            int[] ids = 参数.i_产品大类_ids ?? new int[0];
+            if (ids.Length == 0) return;
+            string 列表 = string.Join(",", ids.Select((x, i) => "@c" + i));
+            var ps = ids.Select((x, i) => ("c" + i, (object)x))
+                .Concat(new[] { ("起", (object)参数.dt_到账范围起), ("止", (object)参数.dt_到账范围止) }).ToArray();
+            Db.Exec("update order_订单表 set hx_是否消账=1 where hx_是否消账=0 and fid_产品大类id in (" + 列表 + ") and hx_订单时间 between @起 and @止", ps);
+        }
+
+        /// <summary>
+        /// 客户端给出的流水 SQL（SQL Server 的 财务.流水账）原样执行
+        /// </summary>
+        public DataTable fun_按对象ID查流水_DataTable(string id, string sql)
+        {
+            DataTable t = Db.Table(sql);
+            t.TableName = "流水账";
+            return t;
+        }
+    }
+}

@@ -1,0 +1,69 @@
+using System;
+using System.Data;
+using System.Linq;
+
+namespace server
+{
+    /// <summary>
+    /// 代理交款记录表服务（替代后台 dl_代理_交款记录表.asmx）：业务回款的登记、修改、列表
+    /// </summary>
+    class dl_代理_交款记录表_服务
+    {
+        const string 表 = "代理_交款记录表";
+
+        static DataSet 成集(DataTable t)
+        {
+            t.TableName = 表;
+            DataSet ds = new DataSet();
+            ds.Tables.Add(t);
+            return ds;
+        }
+
+        public DataSet get_ds()
+        {
+            return 成集(Db.Table("select * from " + 表));
+        }
+
+        public DataSet get_ds_bysql(string sql)
+        {
+            return 成集(Db.Table(sql));
+        }
+
+        public DataTable get_base_info_by_type(string type)
+        {
+            DataTable t = Db.Table("select * from " + 表 + " where t_method=@t", ("t", type));
+            t.TableName = 表;
+            return t;
+        }
+
+        public DataTable get_base_info_byselect(string 列, object 值)
+        {
+            DataTable all = Db.Table("select * from " + 表 + " where 1=0");
+            if (!all.Columns.Contains(列)) throw new Exception("没有列 " + 列);
+            DataTable t = Db.Table("select * from " + 表 + " where `" + 列 + "`=@v", ("v", 值));
+            t.TableName = 表;
+            return t;
+        }
+
+        /// <summary>
+        /// 新增行插入，修改行按 id 更新；返回保存的行数
+        /// </summary>
+        public int update(DataTable dt)
+        {
+            int n = 0;
+            foreach (DataRow r in dt.Rows)
+            {
+                var 列 = dt.Columns.Cast<DataColumn>().Where(c => c.ColumnName != "id").ToList();
+                var ps = 列.Select((c, i) => ("p" + i, r[c] == DBNull.Value ? null : r[c])).ToList();
+                if (r.RowState == DataRowState.Added)
+                    n += Db.Exec("insert into " + 表 + " (" + string.Join(",", 列.Select(c => "`" + c.ColumnName + "`")) + ") values (" + string.Join(",", 列.Select((c, i) => "@p" + i)) + ")", ps.ToArray());
+                else if (r.RowState == DataRowState.Modified)
+                {
+                    ps.Add(("id", r["id"]));
+                    n += Db.Exec("update " + 表 + " set " + string.Join(",", 列.Select((c, i) => "`" + c.ColumnName + "`=@p" + i)) + " where id=@id", ps.ToArray());
+                }
+            }
+            return n;
+        }
+    }
+}

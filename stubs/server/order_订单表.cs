@@ -1,0 +1,49 @@
+using System;
+using System.Data;
+using mivetro.order_订单表;
+
+namespace server
+{
+    /// <summary>
+    /// 订单表服务（替代后台 order_订单表.asmx）：订单数量金额修改、执行 SQL
+    /// </summary>
+    class order_订单表_服务
+    {
+        /// <summary>
+        /// 执行一条 SQL，返回影响的行数
+        /// </summary>
+        public long databaseOpenCommand(string sql)
+        {
+            return Db.Exec(sql);
+        }
+
+        /// <summary>
+        /// 按 id 取出订单
+        /// </summary>
+        public order_订单表1 modify(int id)
+        {
+            DataTable t = Db.Table("select * from order_订单表 where id=@id", ("id", id));
+            if (t.Rows.Count == 0) throw new Exception("订单不存在:" + id);
+            DataRow r = t.Rows[0];
+            return new order_订单表1
+            {
+                f_订单ID = Convert.ToInt32(r["id"]),
+                f_订单数量 = Convert.ToInt32(r["f_订单数量"]),
+                f_报价 = Convert.ToDecimal(r["f_报价"]),
+                f_总金额 = Convert.ToDecimal(r["f_总金额"]),
+                f_运费 = Convert.ToDecimal(r["f_运费"]),
+            };
+        }
+
+        /// <summary>
+        /// 改订单的数量和总金额，改到一行返回 1
+        /// </summary>
+        public int k_mod_订单总金额和数量(order_订单表1 model, bool 选项)
+        {
+            int n = Db.Exec("update order_订单表 set f_订单数量=@n, f_总金额=@t where id=@id",
+                ("n", model.f_订单数量), ("t", model.f_总金额), ("id", model.f_订单ID));
+            if (n != 1) throw new Exception("订单不存在:" + model.f_订单ID);
+            return 1;
+        }
+    }
+}

@@ -1,0 +1,41 @@
+-- 订单、财务界面（issue 9）用到的表
+CREATE TABLE IF NOT EXISTS order_订单表 (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  f_订单数量 INT NOT NULL DEFAULT 0,
+  f_报价 DECIMAL(12,2) NOT NULL DEFAULT 0,
+  f_总金额 DECIMAL(12,2) NOT NULL DEFAULT 0,
+  f_运费 DECIMAL(12,2) NOT NULL DEFAULT 0,
+  fid_产品大类id INT NULL,
+  hx_订单时间 DATETIME NULL,
+  hx_是否消账 TINYINT NOT NULL DEFAULT 0,
+  hx_issued_status VARCHAR(20) NULL,
+  hx_印刷文件名 VARCHAR(255) NULL,
+  hx_加工价格 DECIMAL(12,2) NULL,
+  hx_财务备注 VARCHAR(255) NULL,
+  hx_财务备注2 VARCHAR(255) NULL,
+  hx_备注 VARCHAR(255) NULL,
+  hx_补印 TINYINT(1) NOT NULL DEFAULT 0,
+  hx_原文件名 VARCHAR(255) NULL,
+  hx_财务人员 VARCHAR(50) NULL,
+  hx_财务时间 DATETIME NULL
+);
+CREATE TABLE IF NOT EXISTS ww_订单修改表 (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  fid_订单id INT, fid_nei INT, hx_备注 VARCHAR(255), hx_订单时间 DATETIME, hx_修改时间 DATETIME
+);
+CREATE TABLE IF NOT EXISTS d_打印平板执行总表 (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  fid_订单id INT
+);
+CREATE TABLE IF NOT EXISTS cai_收款方式表 (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  t_name VARCHAR(50) NOT NULL
+);
+CREATE TABLE IF NOT EXISTS 代理_交款记录表 (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  line_id INT NOT NULL DEFAULT 0,
+  t_method_name VARCHAR(50), t_money DECIMAL(12,2), t_old_msg VARCHAR(50), t_new_msg VARCHAR(50),
+  t_method VARCHAR(40), t_e4 VARCHAR(50), t_remarks VARCHAR(255), t_times VARCHAR(30)
+);
+-- 客户端给出的 SQL Server 语句里的 getdate()
+CREATE FUNCTION IF NOT EXISTS getdate() RETURNS DATETIME RETURN NOW();

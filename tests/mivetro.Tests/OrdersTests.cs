@@ -1,0 +1,178 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using mivetro;
+using mivetro.ui.caiwu;
+using mivetro.ui.order;
+using Xunit;
+
+namespace mivetro.Tests
+{
+    /// <summary>
+    /// 订单与财务界面（issue 9）；标 [需要服务器] 的要 stubs/server 在 127.0.0.1:8733 运行
+    /// </summary>
+    public class OrdersTests
+    {
+        static T 控件<T>(Control c, string name) where T : Control
+        {
+            return (T)c.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>
+        /// 主窗口的菜单项（主窗口构造时未加订单菜单则加上）
+        /// </summary>
+        static ToolStripMenuItem 菜单项(newmain main, string top, string text)
+        {
+            Func<ToolStripMenuItem> 找 = () => main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().Where(m => m.Text == top)
+                .SelectMany(m => m.DropDownItems.Cast<ToolStripMenuItem>()).FirstOrDefault(i => i.Text == text);
+            if (找() == null)
+                typeof(newmain).GetMethod("菜单_orders", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, null);
+            return 找();
+        }
+
+        /// <summary>
+        /// 点菜单打开对话框，在对话框里执行 drive，然后关闭它
+        /// </summary>
+        static void 在对话框中<T>(ToolStripMenuItem item, Action<T> drive) where T : Form
+        {
+            Exception err = null;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                T f = Application.OpenForms.OfType<T>().FirstOrDefault();
+                if (f == null) return;
+                timer.Stop();
+                try { drive(f); } catch (Exception ex) { err = ex; }
+                f.Close();
+            };
+            timer.Start();
+            item.PerformClick();
+            timer.Dispose();
+            if (err != null) throw err;
+        }
+
+        static void 连服务器()
+        {
+            foreach (string line in File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "aaa.config")))
+                if (line.Trim() != "") { mivetro.statics.global_static_服务器ip.s_业务服务器复制基础资料.服务器ip = line.Trim(); break; }
+        }
+
+        [Fact]
+        public void 已通知客户_查询发出总线消息()
+        {
+            string got = null;
+            Action<string, string> h = (to, cmd) => got = to + "|" + cmd;
+            mivetro.msg.MessageManager_New.getInstance.收到普通消息 += h;
+            try
+            {
+                using (var main = new newmain())
+                    在对话框中<b_已通知客户>(菜单项(main, "订单", "已通知客户"), f => 控件<Button>(f, "order_find").PerformClick());
+            }
+            finally { mivetro.msg.MessageManager_New.getInstance.收到普通消息 -= h; }
+            Assert.Equal("smt_order_table_manager|$com$c_aod_search", got);
+        }
+
+        [Fact]
+        public void 修改订单数量_重算金额_数量为零给出提示()
+        {
+            using (var f = new b_修改订单数量())
+            {
+                f.mode = new order_订单表.order_订单表1 { f_订单ID = 9001, f_订单数量 = 100, f_报价 = 12.5m, f_总金额 = 1300, f_运费 = 50 };
+                f.show_ui();
+                控件<TextBox>(f, "text_修改后数量").Text = "80";
+                Assert.Equal(1000m, decimal.Parse(控件<TextBox>(f, "texthx_总金额").Text));
+                Assert.Equal(1050m, decimal.Parse(控件<TextBox>(f, "text_修改后总金额").Text));
+
+                f.Show();
+                控件<TextBox>(f, "text_修改后数量").Text = "0";
+                控件<Button>(f, "r_订单编辑_提交修改").PerformClick();
+                var tips = Application.OpenForms.OfType<mivetro.ui.tools.b_提示框>().ToList();
+                Assert.Contains(tips, t => t.label_提示.Text == "输入数量小于等于0，请重新设置");
+                tips.ForEach(t => t.Close());
+            }
+        }
+
+        [Fact] // 需要服务器
+        public void 修改订单数量_提交后订单的数量和总金额已改()
+        {
+            连服务器();
+            var ser = new order_订单表.order_订单表();
+            using (var f = new b_修改订单数量())
+            {
+                f.mode = ser.modify(9002);
+                f.show_ui();
+                int 新数量 = f.mode.f_订单数量 == 400 ? 300 : 400;
+                控件<TextBox>(f, "text_修改后数量").Text = 新数量.ToString();
+                f.Show();
+                控件<Button>(f, "r_订单编辑_提交修改").PerformClick();
+            }
+            var m = ser.modify(9002);
+            Assert.Contains(m.f_订单数量, new[] { 300, 400 });
+            Assert.Equal(0.80m * m.f_订单数量 + m.f_运费, m.f_总金额);
+        }
+
+        [Fact]
+        public void 大图_缩略图按比例居中()
+        {
+            var src = new Bitmap(800, 600);
+            using (var g = Graphics.FromImage(src)) g.Clear(Color.Red);
+            using (var f = new mivetro.ui.caiwu.显示图片.b_大图(src))
+            {
+                Bitmap t = f.GetImageThumb(src, new Size(200, 200));
+                Assert.Equal(new Size(200, 200), t.Size);
+                Assert.Equal(0, t.GetPixel(100, 10).A);
+                Assert.Equal(Color.Red.ToArgb(), t.GetPixel(100, 100).ToArgb());
+                string file = Path.Combine(Path.GetTempPath(), "orders_大图.png");
+                t.Save(file, System.Drawing.Imaging.ImageFormat.Png);
+                Assert.True(new FileInfo(file).Length > 0);
+            }
+        }
+
+        [Fact]
+        public void 流量查询_查找把网址交给管理后台浏览器()
+        {
+            using (var main = new newmain())
+            {
+                main.Show();
+                菜单项(main, "财务", "流量查询").PerformClick();
+                var s = main.Controls.Find("b_流量查询", true).OfType<b_流量查询>().Single();
+                控件<Button>(s, "r_手工汇款查找").PerformClick();
+                Assert.Same(控件<WebBrowser>(s, "webBrowser1"), cbasic.logined_admin.webbrowser_admin);
+                Assert.StartsWith("http://cx.10086.cn/", cbasic.logined_admin.websiteuri_admin);
+            }
+        }
+
+        [Fact] // 需要服务器
+        public void 业务回款_登记后列表中有这笔回款()
+        {
+            连服务器();
+            using (var main = new newmain())
+            {
+                main.Show();
+                菜单项(main, "财务", "业务回款").PerformClick();
+                var s = main.Controls.Find("b_业务回款", true).OfType<b_业务回款>().Single();
+                var 方式 = 控件<ComboBox>(s, "comboBox_收款方式");
+                Assert.Contains("银行转账", 方式.Items.Cast<object>().Select(Convert.ToString));
+                string 备注 = "回款" + Guid.NewGuid().ToString("N").Substring(0, 8);
+                控件<ComboBox>(s, "comboBox_业务员").Text = "业务甲";
+                方式.Text = "银行转账";
+                控件<TextBox>(s, "textBox_金额").Text = "256.5";
+                控件<TextBox>(s, "textBox_备注").Text = 备注;
+                控件<TextBox>(s, "time_时间").Text = "2026-01-02";
+                var timer = new Timer { Interval = 200 };   // 关掉保存后的“回款登记完成”提示
+                timer.Tick += (o, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != main).ToList()) f.Close(); };
+                timer.Start();
+                控件<Button>(s, "b_center_业务回款保存").PerformClick();
+                timer.Dispose();
+                var dt = (DataTable)控件<DataGridView>(s, "dv_回款表").DataSource;
+                DataRow r = dt.Rows.Cast<DataRow>().Single(x => Convert.ToString(x["t_remarks"]) == 备注);
+                Assert.Equal(256.5m, Convert.ToDecimal(r["t_money"]));
+                Assert.Equal("业务甲", r["t_old_msg"]);
+            }
+        }
+    }
+}
