@@ -24,6 +24,7 @@ namespace mivetro
             菜单_工具();
             菜单_jindu();
             菜单_basic();
+            菜单_orders();
         }
 
         /// <summary>
