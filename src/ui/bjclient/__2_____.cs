@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using hx.GH;
 using hx.Properties;
 using hx.gd;
-using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar;
 
 using hx.az_操作员表;

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Metro;
 using mivetro;
 using mivetro.ui.bjclient.文件名选择类;
 using mivetro.ClassDataQuery;

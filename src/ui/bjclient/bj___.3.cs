@@ -1,8 +1,6 @@
 using mivetro.ClassDataQuery;
 using mivetro.ui.basic;
 using mivetro.ui.bjclient.文件名选择类;
-using hx_Stationery;
-using sfmiandan;
 using System;
 using System.Collections.Generic;
 using System.Web.Services.Protocols;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using PvLogiciels.DotNetProtector;
 using mivetro.dataFrom;
 using mivetro.Class;
 using mivetro.Common;

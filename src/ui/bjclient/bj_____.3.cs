@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using PvLogiciels.DotNetProtector;
 using mivetro.dataFrom;
 using mivetro.Class;
 using mivetro.Common;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using mivetro.ClassDataQuery;
-using PvLogiciels.DotNetProtector;
 using mivetro.dataFrom;
 using mivetro.Class;
 using mivetro.Common;

@@ -7,7 +7,6 @@ using mivetro;
 
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.Editors;
 using mivetro.ClassDataQuery;
 using mivetro.bj_报价记录总表;
 using mivetro.bj_精装纪念册_报价记录表;

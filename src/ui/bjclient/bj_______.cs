@@ -1,5 +1,3 @@
-using CefSharp;
-using CefSharp.WinForms;
 using mivetro.Common.ObjectModel;
 using mivetro.ui.bjclient.文件名选择类;
 using System;

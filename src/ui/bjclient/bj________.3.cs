@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using mivetro.ClassDataQuery;
 using mivetro.u_会员表;
 using System.Linq;
-using CefSharp;
 using mivetro.dalrenor;
 using mivetro.bj_报价记录总表;
 

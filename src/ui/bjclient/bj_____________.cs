@@ -7,7 +7,6 @@ using mivetro.u_会员表;
 using System.Linq;
 using System.Drawing;
 using System.Data;
-using CefSharp;
 using Sunny.UI;
 using mivetro.dalrenor;
 using mivetro.bj_报价记录总表;

@@ -4,7 +4,6 @@ using hx.GH;
 using System.Data;
 using hx.Properties;
 using hx.gd;
-using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar;
 
 using hx.az_操作员表;

@@ -4,7 +4,6 @@ using mivetro;
 using System.Net.Sockets;
 using System.Net.NetworkInformation;
 using hx.print;
-using log4net;
 using mivetro.ui.main;
 using BookCore;
 using PreBook;

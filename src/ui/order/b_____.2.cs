@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using mivetro;
-using CefSharp;
 
 namespace mivetro.ui.order
 {

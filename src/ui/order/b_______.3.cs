@@ -1,6 +1,5 @@
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using FastReport.Data;
 using mivetro.coating_ui;
 using mivetro.ECDS;
 using mivetro.ECDS.ClassConfig;
@@ -16,7 +15,6 @@ using mivetro.ui.basic;
 using mivetro.ui.controls;
 using mivetro.ui.order;
 using mivetro.ui.order.MesBasicProp;
-using HxLuxProductionCtrl;
 using System;
 using System.ComponentModel;
 using System.Data;

@@ -1,4 +1,3 @@
-using Com.Hx.Log;
 using mivetro.log_日志表;
 using Newtonsoft.Json;
 using System;

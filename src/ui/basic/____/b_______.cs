@@ -4,9 +4,7 @@ using System.Windows.Forms;
 using mivetro.client;
 using Newtonsoft.Json;
 using mivetro.code.快递面单.韵达电子面单;
-using FastReport;
 using mivetro.code.代码;
-using ZxingHx;
 using fastreport_自定义函数;
 using mivetro.ui.system_settings._1;
 

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using mivetro.toolclass;
 using hx.datamode;
-using FastReport;
 using mivetro.order_管理;
 using emojicolor;
 

@@ -31,7 +31,6 @@ using BookCore.BL;
 using iTextSharp.text.pdf;
 
 using System.Net.Sockets;
-using LinkLib;
 using hx.Common;
 using hx.Control;
 using PreBook.Models;

@@ -6,8 +6,6 @@ using DevComponents.DotNetBar;
 using mivetro.common;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
-using FastReport;
-using FastReport.Export.Pdf;
 
 public class b_数码流程开单 : basic_one
 {
