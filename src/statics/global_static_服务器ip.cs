@@ -7,7 +7,10 @@ namespace mivetro.statics
     {
         public static class s_业务服务器复制基础资料
         {
-            public static string 服务器ip = "";
+            /// <summary>
+            /// 缺省为本机的服务器替代；aaa.config 由 Login.load_ini 读入后覆盖（登陆窗的用户表代理建于其前，用缺省）
+            /// </summary>
+            public static string 服务器ip = "http://127.0.0.1:8733/hxws";
             public static string 文件夹名字 = "/hxws";
         }
 

@@ -1,0 +1,11 @@
+using mivetro.bu_补印提交记录表;
+
+namespace server
+{
+    /// <summary>
+    /// 补印提交记录：动软的表操作，表 bu_补印提交记录表
+    /// </summary>
+    public class bu_补印提交记录表_服务 : 表服务<bu_补印提交记录表1>
+    {
+    }
+}
