@@ -9,7 +9,7 @@ namespace server
     {
         public DataTable get_base_info()
         {
-            DataTable t = Db.Table("select * from cai_收款方式表 order by id");
+            DataTable t = 库.Table("Table", "select * from cai_收款方式表 order by id");
             t.TableName = "cai_收款方式表";
             return t;
         }

@@ -19,7 +19,7 @@ namespace server
             string 列表 = string.Join(",", ids.Select((x, i) => "@c" + i));
             var ps = ids.Select((x, i) => ("c" + i, (object)x))
                 .Concat(new[] { ("起", (object)参数.dt_到账范围起), ("止", (object)参数.dt_到账范围止) }).ToArray();
-            Db.Exec("update order_订单表 set hx_是否消账=1 where hx_是否消账=0 and fid_产品大类id in (" + 列表 + ") and hx_订单时间 between @起 and @止", ps);
+            库.执行("update order_订单表 set hx_是否消账=1 where hx_是否消账=0 and fid_产品大类id in (" + 列表 + ") and hx_订单时间 between @起 and @止", ps.Cast<object>().ToArray());
         }
 
         /// <summary>
@@ -27,7 +27,7 @@ namespace server
         /// </summary>
         public DataTable fun_按对象ID查流水_DataTable(string id, string sql)
         {
-            DataTable t = Db.Table(sql);
+            DataTable t = 库.Table("Table", sql);
             t.TableName = "流水账";
             return t;
         }

@@ -21,26 +21,26 @@ namespace server
 
         public DataSet get_ds()
         {
-            return 成集(Db.Table("select * from " + 表));
+            return 成集(库.Table("Table", "select * from " + 表));
         }
 
         public DataSet get_ds_bysql(string sql)
         {
-            return 成集(Db.Table(sql));
+            return 成集(库.Table("Table", sql));
         }
 
         public DataTable get_base_info_by_type(string type)
         {
-            DataTable t = Db.Table("select * from " + 表 + " where t_method=@t", ("t", type));
+            DataTable t = 库.Table("Table", "select * from " + 表 + " where t_method=@t", ("t", type));
             t.TableName = 表;
             return t;
         }
 
         public DataTable get_base_info_byselect(string 列, object 值)
         {
-            DataTable all = Db.Table("select * from " + 表 + " where 1=0");
+            DataTable all = 库.Table("Table", "select * from " + 表 + " where 1=0");
             if (!all.Columns.Contains(列)) throw new Exception("没有列 " + 列);
-            DataTable t = Db.Table("select * from " + 表 + " where `" + 列 + "`=@v", ("v", 值));
+            DataTable t = 库.Table("Table", "select * from " + 表 + " where `" + 列 + "`=@v", ("v", 值));
             t.TableName = 表;
             return t;
         }
@@ -56,11 +56,11 @@ namespace server
                 var 列 = dt.Columns.Cast<DataColumn>().Where(c => c.ColumnName != "id").ToList();
                 var ps = 列.Select((c, i) => ("p" + i, r[c] == DBNull.Value ? null : r[c])).ToList();
                 if (r.RowState == DataRowState.Added)
-                    n += Db.Exec("insert into " + 表 + " (" + string.Join(",", 列.Select(c => "`" + c.ColumnName + "`")) + ") values (" + string.Join(",", 列.Select((c, i) => "@p" + i)) + ")", ps.ToArray());
+                    n += 库.执行("insert into " + 表 + " (" + string.Join(",", 列.Select(c => "`" + c.ColumnName + "`")) + ") values (" + string.Join(",", 列.Select((c, i) => "@p" + i)) + ")", ps.Cast<object>().ToArray());
                 else if (r.RowState == DataRowState.Modified)
                 {
                     ps.Add(("id", r["id"]));
-                    n += Db.Exec("update " + 表 + " set " + string.Join(",", 列.Select((c, i) => "`" + c.ColumnName + "`=@p" + i)) + " where id=@id", ps.ToArray());
+                    n += 库.执行("update " + 表 + " set " + string.Join(",", 列.Select((c, i) => "`" + c.ColumnName + "`=@p" + i)) + " where id=@id", ps.Cast<object>().ToArray());
                 }
             }
             return n;

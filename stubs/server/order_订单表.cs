@@ -14,7 +14,7 @@ namespace server
         /// </summary>
         public long databaseOpenCommand(string sql)
         {
-            return Db.Exec(sql);
+            return 库.执行(sql);
         }
 
         /// <summary>
@@ -22,7 +22,7 @@ namespace server
         /// </summary>
         public order_订单表1 modify(int id)
         {
-            DataTable t = Db.Table("select * from order_订单表 where id=@id", ("id", id));
+            DataTable t = 库.Table("Table", "select * from order_订单表 where id=@id", ("id", id));
             if (t.Rows.Count == 0) throw new Exception("订单不存在:" + id);
             DataRow r = t.Rows[0];
             return new order_订单表1
@@ -40,7 +40,7 @@ namespace server
         /// </summary>
         public int k_mod_订单总金额和数量(order_订单表1 model, bool 选项)
         {
-            int n = Db.Exec("update order_订单表 set f_订单数量=@n, f_总金额=@t where id=@id",
+            int n = 库.执行("update order_订单表 set f_订单数量=@n, f_总金额=@t where id=@id",
                 ("n", model.f_订单数量), ("t", model.f_总金额), ("id", model.f_订单ID));
             if (n != 1) throw new Exception("订单不存在:" + model.f_订单ID);
             return 1;

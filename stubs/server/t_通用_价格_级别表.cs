@@ -1,11 +1,15 @@
+using System.Linq;
 // Server side of the client's mivetro.t_通用_价格_级别表 proxy: the price levels (table t_通用_价格_级别表, which the client's query names).
 using mivetro.t_通用_价格_级别表;
 
-class t_通用_价格_级别表_服务
+namespace server
 {
-    public long getModeArrayByWhere(string sql, out t_通用_价格_级别表1[] li)
+    class t_通用_价格_级别表_服务
     {
-        li = Db.Rows<t_通用_价格_级别表1>(sql);
-        return li.Length;
+        public long getModeArrayByWhere(string sql, out t_通用_价格_级别表1[] li)
+        {
+            li = 库.Rows<t_通用_价格_级别表1>(sql).ToArray();
+            return li.Length;
+        }
     }
 }

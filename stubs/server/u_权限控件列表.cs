@@ -1,10 +1,14 @@
+using System.Linq;
 // Server side of the client's mivetro.u_权限控件列表 proxy: the list of permission codes.
 using mivetro.u_权限控件列表;
 
-class u_权限控件列表_服务
+namespace server
 {
-    public u_权限控件列表1[] u_权限控件列表1_li()
+    class u_权限控件列表_服务
     {
-        return Db.Rows<u_权限控件列表1>("select * from u_权限控件列表1 order by code");
+        public u_权限控件列表1[] u_权限控件列表1_li()
+        {
+            return 库.Rows<u_权限控件列表1>("select * from u_权限控件列表1 order by code").ToArray();
+        }
     }
 }
