@@ -797,6 +797,11 @@ namespace mivetro.bj_报价记录总表 {
         
         private object[] results;
         
+        internal GetList_ys_leftuserCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <remarks/>
         public byte[] Result {
             get {
@@ -814,6 +819,11 @@ namespace mivetro.bj_报价记录总表 {
         
         private object[] results;
         
+        internal ok_确认状态CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
         /// <remarks/>
         public re_返回通用类 Result {
             get {
@@ -830,6 +840,11 @@ namespace mivetro.bj_报价记录总表 {
     public class AddCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
+        
+        internal AddCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         /// <remarks/>
         public int Result {

@@ -156,9 +156,9 @@ namespace mivetro.ui.bjclient
             }
 
             // All three combos show the "文件名" property of their rows.
-            comb_品种名称.DisplayMember = "文件名";
-            comb_数量.DisplayMember = "文件名";
-            comb_尺寸名称.DisplayMember = "文件名";
+            comb_品种名称.DisplayMember = "hx_品种名称";
+            comb_数量.DisplayMember = "hx_数量";
+            comb_尺寸名称.DisplayMember = "hx_尺寸名称";
 
             comb_品种名称.DataSource = mp_门票_品种表_list;
             comb_数量.DataSource = mp_门票_数量表_list;

@@ -45,5 +45,22 @@ namespace mivetro.ui.bjclient.文件名选择类
              get { return is_自动识别尺寸; }
              set { is_自动识别尺寸 = value; }
          }
+    
+         /// <summary>
+         /// 文件名中解读出的每一款（键为款的文件名部分）
+         /// </summary>
+         public System.Collections.Generic.Dictionary<string, s_按文件名自动选择类> dic = new System.Collections.Generic.Dictionary<string, s_按文件名自动选择类>();
+
+         /// <summary>
+         /// 一款的选项：款数、数量、主材料、目标说明（尺寸）、加工
+         /// </summary>
+         public class s_按文件名自动选择类
+         {
+             public int d_款数;
+             public int d_数量;
+             public string s_主材料名称;
+             public string s_目标说明;
+             public string s_加工 = "";
+         }
     }
 }

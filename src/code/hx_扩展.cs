@@ -1,0 +1,22 @@
+namespace mivetro.code
+{
+    public static class hx_扩展
+    {
+        /// <summary>
+        /// 转成 int（bool 为 1/0，空或不是数字为 0）
+        /// </summary>
+        public static int ObjToInt(this object o)
+        {
+            if (o is bool) return (bool)o ? 1 : 0;
+            int i; decimal d;
+            if (o == null) return 0;
+            if (int.TryParse(o.ToString(), out i)) return i;
+            return decimal.TryParse(o.ToString(), out d) ? (int)d : 0;
+        }
+
+        /// <summary>
+        /// 非 0 为 true
+        /// </summary>
+        public static bool ToBoolean(this int i) { return i != 0; }
+    }
+}

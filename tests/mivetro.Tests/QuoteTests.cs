@@ -1,0 +1,108 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using mivetro.ui.bjclient;
+using Xunit;
+
+namespace mivetro.Tests
+{
+    public class QuoteTests
+    {
+        /// <summary>
+        /// 主窗口的“报价/报价中心”打开报价中心，停靠在主窗口里，左边列出程序里的每种产品
+        /// </summary>
+        static bj_报价中心 打开报价中心(newmain main)
+        {
+            main.Show();
+            typeof(newmain).GetMethod("菜单_quote", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, null);
+            var top = main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().First(m => m.Text == "报价");
+            top.DropDownItems.Cast<ToolStripMenuItem>().First(m => m.Text == "报价中心").PerformClick();
+            return main.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<bj_报价中心>()).Single();
+        }
+
+        [Fact]
+        public void 报价中心从主菜单打开并列出产品种类()
+        {
+            using (var main = new newmain())
+            {
+                var c = 打开报价中心(main);
+                Assert.Equal(DockStyle.Fill, c.Dock);
+                Assert.Equal(bj_报价中心.产品列表.Select(kv => kv.Key).ToArray(), c.list_产品.Items.Cast<string>().ToArray());
+            }
+        }
+
+        [Fact]
+        public void 报价中心未选产品时不报价()
+        {
+            using (var main = new newmain())
+            {
+                var c = 打开报价中心(main);
+                c.btn_报价.PerformClick();
+                Assert.Equal("请选择产品", c.lab_提示.Text);
+                Assert.Equal("报价号：", c.lab_报价号.Text);
+            }
+        }
+
+        /// <summary>
+        /// 需要服务器：会员和发货方式从报价记录总表服务读入
+        /// </summary>
+        [Fact]
+        public void 报价中心读入会员和发货方式()
+        {
+            mivetro.statics.global_static_服务器ip.s_业务服务器复制基础资料.服务器ip = 服务器地址();
+            using (var main = new newmain())
+            {
+                var c = 打开报价中心(main);
+                Assert.Equal("", c.lab_提示.Text);
+                Assert.True(c.comb_会员.Items.Count > 0);
+                Assert.Equal("（不选）", ((mivetro.dalrenor.z_发货方式表)c.comb_发货方式.Items[0]).hx_名称);
+                Assert.True(c.comb_发货方式.Items.Count > 1);
+            }
+        }
+
+        static T 控件<T>(Control c, string name) where T : Control { return (T)c.Controls.Find(name, true)[0]; }
+
+        /// <summary>
+        /// 需要服务器：门票在报价中心读入选项，两种选择报出两个价格，款数为空时不报价，按报价号重新读回
+        /// </summary>
+        [Fact]
+        public void 门票报价保存并按报价号读回()
+        {
+            mivetro.statics.global_static_服务器ip.s_业务服务器复制基础资料.服务器ip = 服务器地址();
+            using (var main = new newmain())
+            {
+                var c = 打开报价中心(main);
+                c.list_产品.SelectedItem = "门票";
+                var p = c.panel_组件.Controls[0];
+                Assert.True(控件<ComboBox>(p, "comb_品种名称").Items.Count > 0);
+                控件<ComboBox>(p, "comb_款数").Text = "";
+                c.btn_报价.PerformClick();
+                Assert.StartsWith("报价失败，必须填写", c.lab_提示.Text);
+
+                控件<ComboBox>(p, "comb_款数").Text = "2";
+                c.btn_报价.PerformClick();
+                string 价格1 = c.lab_价格.Text, 报价号1 = c.txt_报价号.Text;
+                控件<CheckBox>(p, "cb_刮刮银").Checked = true;
+                c.btn_报价.PerformClick();
+                Assert.NotEqual(价格1, c.lab_价格.Text);
+                Assert.NotEqual(报价号1, c.txt_报价号.Text);
+
+                c.txt_报价号.Text = 报价号1;
+                c.btn_打开报价.PerformClick();
+                p = c.panel_组件.Controls[0];
+                Assert.Equal("2", 控件<ComboBox>(p, "comb_款数").Text);
+                Assert.False(控件<CheckBox>(p, "cb_刮刮银").Checked);
+            }
+        }
+
+        /// <summary>
+        /// aaa.config（输出目录）里的服务器地址
+        /// </summary>
+        static string 服务器地址()
+        {
+            string f = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "aaa.config");
+            var m = System.Text.RegularExpressions.Regex.Match(System.IO.File.ReadAllText(f), @"https?://[^<""\s]+");
+            return m.Value;
+        }
+    }
+}
