@@ -21,6 +21,7 @@ namespace mivetro
             Controls.Add(panel_主界面);
             Controls.Add(menuStrip1);
             MainMenuStrip = menuStrip1;
+            菜单_quote();
             菜单_工具();
             菜单_jindu();
             菜单_basic();
