@@ -9,7 +9,7 @@ using System.Drawing.Imaging;
 
 namespace 生成配版
 {
-    class 单拼转无线胶装_竖版上翻_拼多个
+    public class 单拼转无线胶装_竖版上翻_拼多个
     {
         #region 处理pdf
 
@@ -31,7 +31,7 @@ namespace 生成配版
             iTextSharp.text.pdf.PdfWriter writer = iTextSharp.text.pdf.PdfWriter.GetInstance(document, new FileStream(outPath, FileMode.Create));
             // The field text is parsed with 实型 before it is converted to a float. Reading it here,
             // before document.Open, means a missing field throws before any page is added.
-            float i_书脊 = Convert.ToSingle(reader.AcroFields.GetFieldItem("i_书脊").ToString().实型());
+            float i_书脊 = Convert.ToSingle(reader.AcroFields.GetField("i_书脊").实型());
             document.Open();
 
             int i_p = 0;
@@ -73,17 +73,9 @@ namespace 生成配版
                 float barcodeWidth = (fileheight / 3 - f_单边出血 + f_去掉出血 * 1);
                 iTextSharp.text.Image codeImage_source = iTextSharp.text.Image.GetInstance(tempPath + "1//" + i_p.ToString() + "pdf页码.jpg");
 
-                // This second writer is attached to the same Document, and document.Close then
-                // ends the document for both writers. Any edit to this order has to keep each
-                // page's NewPage and Add in line with whichever writer is still open.
-                iTextSharp.text.pdf.PdfWriter writerQrcode = iTextSharp.text.pdf.PdfWriter.GetInstance(document, new FileStream(tempPath + "1//" + i_p.ToString() + i_p.ToString() + ".jpg", FileMode.Create));
-                document.Open();
-
-                codeImage_source.SetAbsolutePosition(0, 0);
-                codeImage_source.ScaleAbsolute(barcodeWidth, bmheight);
-                document.Add(codeImage_source);
-
-                document.Close();
+                // The scaled page-number image is written as a JPEG of its own; the document
+                // stays open for the page below.
+                f_页码图缩放(codeQrcodeImage, tempPath + "1//" + i_p.ToString() + i_p.ToString() + ".jpg", barcodeWidth, bmheight);
 
                 // This pumps the Windows Forms message loop so the form stays responsive while the
                 // file that was just written is read back.
@@ -103,7 +95,6 @@ namespace 生成配版
             }
             // Page 4 is given 1.4 times the trimmed bleed instead of once. Its image scale factor
             // is also doubled.
-            i_p++;
             {
                 document.SetPageSize(new iTextSharp.text.Rectangle(fileheight / 3 - f_单边出血 + f_去掉出血 * 1.4f, height));
                 document.NewPage();
@@ -117,14 +108,7 @@ namespace 生成配版
                 float barcodeWidth = (fileheight / 3 - f_单边出血 + f_去掉出血 * 1.4f);
                 iTextSharp.text.Image codeImage_source = iTextSharp.text.Image.GetInstance(tempPath + "1//" + i_p.ToString() + "pdf页码.jpg");
 
-                iTextSharp.text.pdf.PdfWriter writerQrcode = iTextSharp.text.pdf.PdfWriter.GetInstance(document, new FileStream(tempPath + "1//" + i_p.ToString() + i_p.ToString() + ".jpg", FileMode.Create));
-                document.Open();
-
-                codeImage_source.SetAbsolutePosition(0, 0);
-                codeImage_source.ScaleAbsolute(barcodeWidth, bmheight);
-                document.Add(codeImage_source);
-
-                document.Close();
+                f_页码图缩放(codeQrcodeImage, tempPath + "1//" + i_p.ToString() + i_p.ToString() + ".jpg", barcodeWidth, bmheight);
 
                 System.Windows.Forms.Application.DoEvents();
 
@@ -152,14 +136,7 @@ namespace 生成配版
                 float barcodeWidth = (fileheight / 3 - f_单边出血 + f_去掉出血 * 1);
                 iTextSharp.text.Image codeImage_source = iTextSharp.text.Image.GetInstance(tempPath + "1//" + i_p.ToString() + "pdf页码.jpg");
 
-                iTextSharp.text.pdf.PdfWriter writerQrcode = iTextSharp.text.pdf.PdfWriter.GetInstance(document, new FileStream(tempPath + "1//" + i_p.ToString() + i_p.ToString() + ".jpg", FileMode.Create));
-                document.Open();
-
-                codeImage_source.SetAbsolutePosition(0, 0);
-                codeImage_source.ScaleAbsolute(barcodeWidth, bmheight);
-                document.Add(codeImage_source);
-
-                document.Close();
+                f_页码图缩放(codeQrcodeImage, tempPath + "1//" + i_p.ToString() + i_p.ToString() + ".jpg", barcodeWidth, bmheight);
 
                 System.Windows.Forms.Application.DoEvents();
 
@@ -189,6 +166,7 @@ namespace 生成配版
                 document.SetPageSize(new iTextSharp.text.Rectangle(fileheight / 3 - f_单边出血 + f_去掉出血 * 1, height));
             }
             document.NewPage();
+            i_p = reader.NumberOfPages;
             newPage = writer.GetImportedPage(reader, i_p);
             {
 
@@ -202,14 +180,7 @@ namespace 生成配版
 
                 // The temporary file name ends in "1.jpg" so that it cannot collide with the file
                 // written for the same page in the loops above.
-                iTextSharp.text.pdf.PdfWriter writerQrcode = iTextSharp.text.pdf.PdfWriter.GetInstance(document, new FileStream(tempPath + "1//" + i_p.ToString() + i_p.ToString() + "1.jpg", FileMode.Create));
-                document.Open();
-
-                codeImage_source.SetAbsolutePosition(0, 0);
-                codeImage_source.ScaleAbsolute(barcodeWidth, bmheight);
-                document.Add(codeImage_source);
-
-                document.Close();
+                f_页码图缩放(codeQrcodeImage, tempPath + "1//" + i_p.ToString() + i_p.ToString() + "1.jpg", barcodeWidth, bmheight);
 
                 System.Windows.Forms.Application.DoEvents();
 
@@ -230,8 +201,7 @@ namespace 生成配版
 
 
         /// <summary>
-        /// Every pass of the loop opens outPath again with FileMode.Create, so each page replaces
-        /// the one before it. When the loop ends, the file holds only the last page. The page size
+        /// Every page goes, in order, into the one document at outPath. The page size
         /// is the A5 height by the A5 width plus 4, which gives a landscape A5 page.
         /// </summary>
         public static void pdf_无线胶装封面封2封3封底处理_单拼(string tempPath, string outPath, iTextSharp.text.pdf.PdfReader reader, float filewidth, float fileheight, float f_去掉出血, float f_单边出血)
@@ -240,13 +210,13 @@ namespace 生成配版
             float widthTemp = PageSize.A5.Height + 4;
             float heightTemp = PageSize.A5.Width + 4;
 
+            iTextSharp.text.Document document = new iTextSharp.text.Document(new iTextSharp.text.Rectangle(widthTemp, heightTemp));
+            iTextSharp.text.pdf.PdfWriter writer = iTextSharp.text.pdf.PdfWriter.GetInstance(document, new FileStream(outPath, FileMode.Create));
+            document.Open();
             for (int i_p = 1; i_p <= reader.NumberOfPages; i_p++)
             {
-                iTextSharp.text.Document document = new iTextSharp.text.Document(new iTextSharp.text.Rectangle(widthTemp, heightTemp));
 
-                iTextSharp.text.pdf.PdfWriter writer = iTextSharp.text.pdf.PdfWriter.GetInstance(document, new FileStream(outPath, FileMode.Create));
 
-                document.Open();
                 document.SetPageSize(new iTextSharp.text.Rectangle(widthTemp, heightTemp));
                 document.NewPage();
 
@@ -256,13 +226,13 @@ namespace 生成配版
                 float lb_y = newPage.BoundingBox.Bottom;//底框下边
 
                 document.Add(new iTextSharp.text.Chunk(iTextSharp.text.Image.GetInstance(newPage), -lb_x - ((filewidth / 2) - widthTemp) / 2, -lb_y - ((fileheight / 3) - heightTemp) / 2));
-                document.Close();
             }
+            document.Close();
         }
 
         /// <summary>
-        /// The cover, page 1, is written to 封面outPath. The second block then reads page 4 +
-        /// NumberOfPages, and GetImportedPage only accepts page numbers from 1 to NumberOfPages.
+        /// The cover, page 1, is written to 封面outPath. The second block writes the back cover,
+        /// page 4, to outPath.
         /// The size is A4 corrected by how far the sheet's measurements differ from the A3 height.
         /// </summary>
         public static void pdf_无线胶装封面封底处理_单拼(string tempPath, string outPath, string 封面outPath, iTextSharp.text.pdf.PdfReader reader, float filewidth, float fileheight, float f_去掉出血)
@@ -288,7 +258,7 @@ namespace 生成配版
                 // Only the cover is moved by a further half of the trimmed bleed on each axis.
                 document.Add(new iTextSharp.text.Chunk(iTextSharp.text.Image.GetInstance(newPage), -lb_x - ((filewidth / 2) - widthTemp) / 2 - (f_去掉出血) / 2, -lb_y - ((fileheight / 3) - heightTemp) / 2 - (f_去掉出血) / 2));
                 document.Close();
-                i_p = 4 + reader.NumberOfPages;
+                i_p = 4;
             }
 
             for (int a = 0; a < 1; a++)
@@ -317,8 +287,7 @@ namespace 生成配版
         }
 
         /// <summary>
-        /// Pages 2 and 3 both go to outPath with FileMode.Create, so the file ends up holding page
-        /// 3 alone.
+        /// Pages 2 and 3 both go to outPath, one page each.
         /// </summary>
         public static void pdf_无线胶装封2封3处理_单拼(string tempPath, string outPath, string 封面outPath, iTextSharp.text.pdf.PdfReader reader, float filewidth, float fileheight, float f_去掉出血)
         {
@@ -327,13 +296,13 @@ namespace 生成配版
             float heightTemp = PageSize.A5.Width + 4;
 
             int i_p = 2;
+            iTextSharp.text.Document document = new iTextSharp.text.Document(new iTextSharp.text.Rectangle(widthTemp, heightTemp));
+            iTextSharp.text.pdf.PdfWriter writer = iTextSharp.text.pdf.PdfWriter.GetInstance(document, new FileStream(outPath, FileMode.Create));
+            document.Open();
             while (i_p < 4)
             {
-                iTextSharp.text.Document document = new iTextSharp.text.Document(new iTextSharp.text.Rectangle(widthTemp, heightTemp));
 
-                iTextSharp.text.pdf.PdfWriter writer = iTextSharp.text.pdf.PdfWriter.GetInstance(document, new FileStream(outPath, FileMode.Create));
 
-                document.Open();
                 document.SetPageSize(new iTextSharp.text.Rectangle(widthTemp, heightTemp));
                 document.NewPage();
 
@@ -343,10 +312,10 @@ namespace 生成配版
                 float lb_y = newPage.BoundingBox.Bottom;//底框下边
 
                 document.Add(new iTextSharp.text.Chunk(iTextSharp.text.Image.GetInstance(newPage), -lb_x - ((filewidth / 2) - widthTemp) / 2, -lb_y - ((fileheight / 3) - heightTemp) / 2));
-                document.Close();
 
                 i_p++;
             }
+            document.Close();
         }
 
 
@@ -354,8 +323,8 @@ namespace 生成配版
         /// <summary>
         /// The page here is two covers wide. Page 4 is centred against a width that grows with the
         /// thickness of the inner pages, which is the paper weight divided by 100 multiplied by the
-        /// number of pages beyond the first ten. Every other page uses the fixed offset. outPath is
-        /// recreated on each pass, so only the last page remains in the file.
+        /// number of pages beyond the first ten. Every other page uses the fixed offset. All pages go into
+        /// the one document at outPath.
         /// </summary>
         public static void pdf_无线胶装封面封2封3封底处理_单拼_封底拉伸(string tempPath, string outPath, iTextSharp.text.pdf.PdfReader reader, float filewidth, float fileheight, float f_去掉出血, int i_内页克重, float f_单边出血)
         {
@@ -363,13 +332,13 @@ namespace 生成配版
             float widthTemp = PageSize.A4.Width + fileheight - iTextSharp.text.PageSize.A3.Height + PageSize.A4.Width + fileheight - iTextSharp.text.PageSize.A3.Height;
             float heightTemp = PageSize.A4.Height + filewidth - iTextSharp.text.PageSize.A3.Height;
             {
+                iTextSharp.text.Document document = new iTextSharp.text.Document(new iTextSharp.text.Rectangle(widthTemp, heightTemp));
+                iTextSharp.text.pdf.PdfWriter writer = iTextSharp.text.pdf.PdfWriter.GetInstance(document, new FileStream(outPath, FileMode.Create));
+                document.Open();
                 for (int i_p = 1; i_p <= reader.NumberOfPages; i_p++)
                 {
-                    iTextSharp.text.Document document = new iTextSharp.text.Document(new iTextSharp.text.Rectangle(widthTemp, heightTemp));
 
-                    iTextSharp.text.pdf.PdfWriter writer = iTextSharp.text.pdf.PdfWriter.GetInstance(document, new FileStream(outPath, FileMode.Create));
 
-                    document.Open();
                     document.SetPageSize(new iTextSharp.text.Rectangle(widthTemp, heightTemp));
                     document.NewPage();
 
@@ -397,8 +366,8 @@ namespace 生成配版
                         }
                     }
 
-                    document.Close();
                 }
+                document.Close();
             }
 
         }
@@ -435,15 +404,14 @@ namespace 生成配版
             }
 
             {
-                // outPath is recreated on each pass, while the labels are pushed once per page, so
-                // the labels follow the loop even though the file keeps only the last page.
+                // Every page goes into the one document at outPath; a label is pushed per page.
+                iTextSharp.text.Document document = new iTextSharp.text.Document(new iTextSharp.text.Rectangle(widthTemp, heightTemp));
+                iTextSharp.text.pdf.PdfWriter writer = iTextSharp.text.pdf.PdfWriter.GetInstance(document, new FileStream(outPath, FileMode.Create));
+                document.Open();
                 for (int i_p2 = 1; i_p2 <= reader.NumberOfPages; i_p2++)
                 {
-                    iTextSharp.text.Document document = new iTextSharp.text.Document(new iTextSharp.text.Rectangle(widthTemp, heightTemp));
 
-                    iTextSharp.text.pdf.PdfWriter writer = iTextSharp.text.pdf.PdfWriter.GetInstance(document, new FileStream(outPath, FileMode.Create));
 
-                    document.Open();
                     document.SetPageSize(new iTextSharp.text.Rectangle(widthTemp, heightTemp));
                     document.NewPage();
 
@@ -470,13 +438,13 @@ namespace 生成配版
                     }
                     document.Add(new iTextSharp.text.Chunk(iTextSharp.text.Image.GetInstance(newPage), -lb_x - ((filewidth / 2) - widthTemp) / 2, -lb_y - ((fileheight / 3) - heightTemp) / 2));
 
-                    document.Close();
                 }
+                document.Close();
             }
         }
 
         /// <summary>
-        /// Pages 2 and 3 are both written to 封面outPath, so the file keeps page 3 only.
+        /// Pages 2 and 3 are both written to 封面outPath.
         /// </summary>
         public static void pdf_无线胶装封2封3处理_单拼_封底拉伸(string tempPath, string outPath, string 封面outPath, iTextSharp.text.pdf.PdfReader reader, float filewidth, float fileheight, float f_拉伸宽度, float f_去掉出血)
         {
@@ -484,14 +452,14 @@ namespace 生成配版
             float widthTemp = PageSize.A4.Width + fileheight - iTextSharp.text.PageSize.A3.Height + 4;
             float heightTemp = PageSize.A4.Height + filewidth - iTextSharp.text.PageSize.A3.Height + 4;
             int i_p = 2;
+            iTextSharp.text.Document document = new iTextSharp.text.Document(new iTextSharp.text.Rectangle(widthTemp, heightTemp));
+            iTextSharp.text.pdf.PdfWriter writer = iTextSharp.text.pdf.PdfWriter.GetInstance(document, new FileStream(封面outPath, FileMode.Create));
+            document.Open();
             while (i_p < 4)
             {
-                iTextSharp.text.Document document = new iTextSharp.text.Document(new iTextSharp.text.Rectangle(widthTemp, heightTemp));
 
 
-                iTextSharp.text.pdf.PdfWriter writer = iTextSharp.text.pdf.PdfWriter.GetInstance(document, new FileStream(封面outPath, FileMode.Create));
 
-                document.Open();
                 document.SetPageSize(new iTextSharp.text.Rectangle(widthTemp, heightTemp));
                 document.NewPage();
 
@@ -502,10 +470,10 @@ namespace 生成配版
 
                 document.Add(new iTextSharp.text.Chunk(iTextSharp.text.Image.GetInstance(newPage), -lb_x - ((filewidth / 2) - PageSize.A4.Width + fileheight - iTextSharp.text.PageSize.A3.Height) / 2, -lb_y - ((fileheight / 3) - PageSize.A4.Height + filewidth - iTextSharp.text.PageSize.A3.Height) / 2));
 
-                document.Close();
 
                 i_p++;
             }
+            document.Close();
         }
 
 
@@ -519,13 +487,13 @@ namespace 生成配版
             float widthTemp = PageSize.A4.Width + fileheight - iTextSharp.text.PageSize.A3.Height + PageSize.A4.Width + fileheight - iTextSharp.text.PageSize.A3.Height;
             float heightTemp = PageSize.A4.Height + filewidth - iTextSharp.text.PageSize.A3.Height;
             {
+                iTextSharp.text.Document document = new iTextSharp.text.Document(new iTextSharp.text.Rectangle(widthTemp, heightTemp));
+                iTextSharp.text.pdf.PdfWriter writer = iTextSharp.text.pdf.PdfWriter.GetInstance(document, new FileStream(outPath, FileMode.Create));
+                document.Open();
                 for (int i_p = 1; i_p <= reader.NumberOfPages; i_p++)
                 {
-                    iTextSharp.text.Document document = new iTextSharp.text.Document(new iTextSharp.text.Rectangle(widthTemp, heightTemp));
 
-                    iTextSharp.text.pdf.PdfWriter writer = iTextSharp.text.pdf.PdfWriter.GetInstance(document, new FileStream(outPath, FileMode.Create));
 
-                    document.Open();
                     document.SetPageSize(new iTextSharp.text.Rectangle(widthTemp, heightTemp));
                     document.NewPage();
 
@@ -550,8 +518,8 @@ namespace 生成配版
                         }
                     }
 
-                    document.Close();
                 }
+                document.Close();
             }
 
         }
@@ -621,8 +589,7 @@ namespace 生成配版
 
 
         /// <summary>
-        /// Pages from 4 to the end are each written in turn to outPath, so only the last page
-        /// survives.
+        /// Pages from 4 to the end are written in order to outPath.
         /// </summary>
         public static void pdf_无线胶装内页处理_单拼(string tempPath, string outPath, iTextSharp.text.pdf.PdfReader reader, float filewidth, float fileheight, float f_单边出血)
         {
@@ -630,13 +597,13 @@ namespace 生成配版
             float widthTemp = PageSize.A4.Width + 4;
             float heightTemp = PageSize.A4.Height + 4;
 
+            iTextSharp.text.Document document = new iTextSharp.text.Document(new iTextSharp.text.Rectangle(widthTemp, heightTemp));
+            iTextSharp.text.pdf.PdfWriter writer = iTextSharp.text.pdf.PdfWriter.GetInstance(document, new FileStream(outPath, FileMode.Create));
+            document.Open();
             for (int i_p = 4; i_p <= reader.NumberOfPages; i_p++)
             {
-                iTextSharp.text.Document document = new iTextSharp.text.Document(new iTextSharp.text.Rectangle(widthTemp, heightTemp));
 
-                iTextSharp.text.pdf.PdfWriter writer = iTextSharp.text.pdf.PdfWriter.GetInstance(document, new FileStream(outPath, FileMode.Create));
 
-                document.Open();
                 document.SetPageSize(new iTextSharp.text.Rectangle(widthTemp, heightTemp));
                 document.NewPage();
 
@@ -646,8 +613,8 @@ namespace 生成配版
                 float lb_y = newPage.BoundingBox.Bottom;//底框下边
 
                 document.Add(new iTextSharp.text.Chunk(iTextSharp.text.Image.GetInstance(newPage), -lb_x - ((filewidth / 2) - widthTemp) / 2, -lb_y - ((fileheight / 3) - heightTemp) / 2));
-                document.Close();
             }
+            document.Close();
         }
 
         /// <summary>
@@ -687,6 +654,15 @@ namespace 生成配版
         }
         #endregion
 
-        
+        /// <summary>
+        /// 页码图按 宽×高（pt，1mm=2.835pt 换成像素按 3.78 像素/mm）缩放后存成 JPEG 到 目标；源图随即释放，
+        /// 以便随后旋转的图能写回源文件名
+        /// </summary>
+        static void f_页码图缩放(System.Drawing.Image 源, string 目标, float 宽, float 高)
+        {
+            using (Bitmap bm = new Bitmap(源, Math.Max(1, (int)(宽 / 72f * 25.4f * 3.78f)), Math.Max(1, (int)(高 / 72f * 25.4f * 3.78f))))
+                bm.Save(目标, ImageFormat.Jpeg);
+            源.Dispose();
+        }
     }
 }

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using mivetro;
-using mivetro.t_联单产品属性表;
 
 
 namespace 文件命名

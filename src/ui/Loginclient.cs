@@ -4,11 +4,7 @@ using System.Windows.Forms;
 using Panel = System.Windows.Forms.Panel;
 using mivetro;
 using System.Net.NetworkInformation;
-using mivetro.c_菜单;
-using mivetro.c_取UUID;
-using mivetro.verify;
 using System.Timers;
-using mivetro.FastBase;
 using mivetro.wxlogin;
 using DevComponents.DotNetBar;
 using Microsoft.Win32;
@@ -17,7 +13,7 @@ using System.Security.Cryptography;
 
 namespace ui
 {
-    public class Loginclient : Form
+    public partial class Loginclient : Form
     {
         //拖动无框体的窗口
         public const int WM_SYSCOMMAND = 0x0112;

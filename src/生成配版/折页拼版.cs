@@ -7,7 +7,7 @@ using PreBook.Services;
 namespace 生成配版
 {
     /// <summary>
-    /// 折页与拼版：选一个 PDF，按折法和装订方式折页，或拼骑马钉内页，结果写在同目录
+    /// 折页与拼版：选一个 PDF，按折法和装订方式折页，或拼骑马钉内页、无线胶装（封面封底、内页），结果写在同目录
     /// </summary>
     public class 折页拼版 : Form
     {
@@ -19,7 +19,7 @@ namespace 生成配版
         public 折页拼版()
         {
             Text = "折页拼版";
-            Width = 300; Height = 150;
+            Width = 300; Height = 180;
             combo_折法.Items.AddRange(new object[] { "对开折", "十字折", "风琴折", "商业折" });
             combo_折法.SelectedIndex = 1;
             foreach (BindingType b in Enum.GetValues(typeof(BindingType)))
@@ -35,7 +35,16 @@ namespace 生成配版
                 单拼转骑马钉_竖版上翻_拼多个.pdf_骑马钉封面及内页处理(Path.GetTempFileName(), 输出(src, "_骑马钉"), reader, size.Width, size.Height, 0, "内页", 0);
                 reader.Close();
             });
-            Controls.AddRange(new Control[] { combo_折法, combo_装订, num_从, num_到, btn_折页, btn_拼版 });
+            var btn_胶装 = new Button { Text = "无线胶装…", Left = 150, Top = 70, Width = 125 };
+            btn_胶装.Click += (s, e) => 运行(src =>
+            {
+                var reader = new iTextSharp.text.pdf.PdfReader(src);
+                var size = reader.GetPageSize(1);
+                单拼转无线胶装_竖版上翻_拼多个.pdf_无线胶装封面封底处理_单拼(Path.GetTempPath(), 输出(src, "_胶装封底"), 输出(src, "_胶装封面"), reader, size.Width, size.Height, 0);
+                单拼转无线胶装_竖版上翻_拼多个.pdf_无线胶装内页处理_单拼(Path.GetTempPath(), 输出(src, "_胶装内页"), reader, size.Width, size.Height, 0);
+                reader.Close();
+            });
+            Controls.AddRange(new Control[] { combo_折法, combo_装订, num_从, num_到, btn_折页, btn_拼版, btn_胶装 });
         }
 
         static string 输出(string src, string 后缀)

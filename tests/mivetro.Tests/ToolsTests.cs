@@ -104,6 +104,35 @@ namespace mivetro.Tests
             Assert.Equal(new[] { 2, 7, 4, 5 }, pages[1]);
         }
 
+        /// <summary>需要服务器（文件上传.回答 接在 /hxws/ 的 multipart 请求上）</summary>
+        [Fact]
+        public void UploadOfTwoFiles()
+        {
+            var form = new mivetro.fileupload.http上传();
+            var upload = typeof(mivetro.fileupload.http上传).GetMethod("Upload_Request", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            string a = MakePdf(2), b = Tmp("order.txt");
+            File.WriteAllText(b, "订单 12 张");
+            foreach (var f in new[] { a, b })
+                Assert.Equal(1, upload.Invoke(form, new object[] { "http://127.0.0.1:8733/hxws/upload.aspx?path=tools_test", f, Path.GetFileName(f), null }));
+            Assert.Equal(0, upload.Invoke(form, new object[] { "http://127.0.0.1:1/upload.aspx", b, "order.txt", null }));
+            Assert.StartsWith("上传失败", form.Controls["lblState"].Text);
+        }
+
+        [Fact]
+        public void PerfectBindingOfEightPages()
+        {
+            string src = MakePdf(8); // 页放在 1191×1191 的大版上：封面、内页各为 A4
+            var reader = new PdfReader(src);
+            生成配版.单拼转无线胶装_竖版上翻_拼多个.pdf_无线胶装封面封底处理_单拼(Path.GetTempPath(), Tmp("pb_back.pdf"), Tmp("pb_cover.pdf"), reader, 1191, 1191, 0);
+            生成配版.单拼转无线胶装_竖版上翻_拼多个.pdf_无线胶装内页处理_单拼(Path.GetTempPath(), Tmp("pb_inner.pdf"), reader, 1191, 1191, 0);
+            生成配版.单拼转无线胶装_竖版上翻_拼多个.pdf_无线胶装封面封2封3封底处理_单拼(Path.GetTempPath(), Tmp("pb_all.pdf"), reader, 1191, 1191, 0, 0);
+            reader.Close();
+            Assert.Equal(new[] { 1 }, ReadOrder(Tmp("pb_cover.pdf")).SelectMany(p => p));
+            Assert.Equal(new[] { 4 }, ReadOrder(Tmp("pb_back.pdf")).SelectMany(p => p));
+            Assert.Equal(new[] { 4, 5, 6, 7, 8 }, ReadOrder(Tmp("pb_inner.pdf")).Select(p => p.Single()));
+            Assert.Equal(Enumerable.Range(1, 8), ReadOrder(Tmp("pb_all.pdf")).Select(p => p.Single()));
+        }
+
         [Fact]
         public void WaybillsForTwoOrdersAreSignedAndABadKeyIsRefused()
         {

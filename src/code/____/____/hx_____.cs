@@ -1,4 +1,3 @@
-using mivetro.log_日志表;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Specialized;

@@ -1,6 +1,4 @@
 using mivetro.bj_卷装不干胶_报价记录;
-using mivetro.code.天天面单;
-using mivetro.order;
 
 namespace mivetro.code.快递面单.天天面单2017
 {
