@@ -1,4 +1,5 @@
 using System.Collections;
+using mivetro.statics;
 using System.Windows.Forms;
 
 namespace mivetro
@@ -14,6 +15,13 @@ namespace mivetro
         public Hashtable 哈希表 = new Hashtable();
 
         /// <summary>
+        /// 窗体的工具条区 ribbonControl1、ribbonPanel1、panel_工具条（子窗体的设计器里恢复它们的布局）
+        /// </summary>
+        protected Panel ribbonControl1 = new Panel { Name = "ribbonControl1" };
+        protected Panel ribbonPanel1 = new Panel { Name = "ribbonPanel1" };
+        protected Panel panel_工具条 = new Panel { Name = "panel_工具条" };
+
+        /// <summary>
         /// 把 哈希表 里的大版排到本窗体所选的机台（combo_机台名称）上
         /// </summary>
         public int set_批量调度(Hashtable 哈希表)
@@ -22,6 +30,20 @@ namespace mivetro
             哈希表.Keys.CopyTo(大版号, 0);
             Control[] c = this.Controls.Find("combo_机台名称", true);
             return new mivetro.print_大版进度表.print_大版进度表().set_批量调度(大版号, c[0].Text.Trim());
+        }
+
+        /// <summary>
+        /// 操作员：登录账户的 id、用户名
+        /// </summary>
+        public int Operateid => global_static_账户.uid;
+        public string Operatename => global_static_账户.user;
+
+        /// <summary>
+        /// 去掉编号前的字母前缀（如 "DB20001" 为 "20001"）
+        /// </summary>
+        public string no_prefix(string 编号)
+        {
+            return (编号 ?? "").TrimStart().TrimStart("ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz-_".ToCharArray());
         }
 
         /// <summary>

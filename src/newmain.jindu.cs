@@ -1,4 +1,6 @@
+using mivetro.ui.jindu.codebar;
 using mivetro.ui.jindu.pvc工艺进度;
+using mivetro.ui.jindu.工艺进度.pvc工艺进度;
 using mivetro.ui.jindu.大版进度;
 
 namespace mivetro
@@ -12,6 +14,12 @@ namespace mivetro
         {
             菜单("生产进度", "大版进度", () => { var s = new b_大版进度new(); s.ini_load(); return s; });
             菜单("生产进度", "调度开单", () => new b_调度开单());
+            菜单("生产进度", "大版开加工单", () => new b_大版开加工单());
+            菜单("生产进度", "大版工艺确认", () => new scan_大版号确认的工艺());
+            菜单("出货打包", "订单号扫描快递单号", () => new 订单号扫描快递单号());
+            菜单("出货打包", "成品入库整版", () => { var s = new b_成品入库整版(); s.ini_load(); return s; });
+            菜单("出货打包", "合包打单", () => new b_合包打单());
+            菜单("出货打包", "打标签", () => new b_打标签());
             菜单("生产进度", "喷码扫描", () => new pm_喷码扫描());
             菜单("生产进度", "丝印扫描", () => new sy_丝印扫描());
             菜单("生产进度", "其它扫描", () => new qita_其它扫描());

@@ -23,5 +23,11 @@ namespace mivetro.tt_pvc工艺进度 {
             object[] results = this.Invoke("pvc工艺_is_ruku", new object[] {id, s_完成工艺名称, g_工艺备份, g_工艺实际完成数量, is_完成, is_部分完成, is_返工, is_喷码, s_实际数量, s_备注, o_订单号, printname});
             return ((re_返回通用类)(results[0]));
         }
+    
+        /// <summary>
+        /// PVC 工艺进度的 xml 记录
+        /// </summary>
+        public class mode_pvc工艺进度 {
+        }
     }
 }

@@ -31,3 +31,35 @@ CREATE TABLE IF NOT EXISTS jd_进度确认表 (
   jc_id INT PRIMARY KEY,         -- 大版号
   jc_大版号 INT, jc_机型 VARCHAR(50), jc_计数器 INT, jc_状态 VARCHAR(20)
 );
+-- 大版开加工单（本地 MySQL 的开单管理）
+CREATE TABLE IF NOT EXISTS kd_开单订单表 (
+  id INT PRIMARY KEY,            -- 订单号
+  hx_订单类型 VARCHAR(50), hx_会员列表 VARCHAR(200), hx_公司名列表 VARCHAR(200), hx_备注 VARCHAR(200), hx_订单状态 VARCHAR(20)
+);
+CREATE TABLE IF NOT EXISTS kd_开单基本信息 (
+  hx_订单号 INT PRIMARY KEY,
+  hx_会员号 VARCHAR(50), hx_客户名称 VARCHAR(100), hx_印件名称 VARCHAR(100), hx_大版号 VARCHAR(50), hx_产品名称 VARCHAR(100),
+  hx_成品尺寸 VARCHAR(50), hx_纸张名称 VARCHAR(50), hx_颜色 VARCHAR(50), hx_工艺名称 VARCHAR(100), hx_加工单号 INT, hx_款数 INT,
+  hx_数量 VARCHAR(20), hx_P数 INT, hx_模板名称 VARCHAR(100), hx_备注 VARCHAR(200), hx_交货备注 VARCHAR(200), hx_开单类型 INT,
+  hx_印刷方式 VARCHAR(50), hx_份数 INT, hx_跟样方式 VARCHAR(50), hx_纸张规格 VARCHAR(50),
+  hx_大版备注 VARCHAR(200), hx_加工数量 INT, hx_加工状态 VARCHAR(20), hx_计量单位 VARCHAR(20), hx_签数 INT, hx_大图 VARCHAR(255)
+);
+CREATE TABLE IF NOT EXISTS kd_开单加工明细表 (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  hx_订单号 INT, hx_工单号 VARCHAR(50), hx_加工类别 VARCHAR(50), hx_加工工序 VARCHAR(50), hx_加工总数 INT,
+  hx_计量单位 VARCHAR(20), hx_状态 VARCHAR(20), hx_确认人员 VARCHAR(50)
+);
+CREATE TABLE IF NOT EXISTS kd_开单选项 (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  hx_规则 VARCHAR(50), hx_列 VARCHAR(50), hx_名称 VARCHAR(50), hx_序号 INT
+);
+CREATE TABLE IF NOT EXISTS picture_原文件_图片表 (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  s_订单号 VARCHAR(50) UNIQUE, u_用户ID INT, u_用户姓名 VARCHAR(50), hx_加工数量 INT, hx_图片 LONGBLOB, hx_时间 DATETIME
+);
+-- 大版工艺确认（本地 MySQL 的工艺进度）
+CREATE TABLE IF NOT EXISTS tt_工艺进度 (
+  hx_id INT PRIMARY KEY,
+  hx_大版号 VARCHAR(50), hx_文件名 VARCHAR(255), hx_工艺名称 VARCHAR(50), hx_工艺完成名称 VARCHAR(50), hx_工艺未完成名称 VARCHAR(50),
+  hx_目标数量 INT DEFAULT 0, hx_工艺完成数量 INT DEFAULT 0
+);

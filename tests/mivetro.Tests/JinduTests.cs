@@ -3,9 +3,12 @@ using System.Data;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using mivetro.ui.jindu.codebar;
 using mivetro.ui.jindu.pvc工艺进度;
+using mivetro.ui.jindu.工艺进度.pvc工艺进度;
 using mivetro.ui.jindu.大版进度;
 using mivetro.ui.jindu.扫描进度.常用设置;
+using MySqlConnector;
 using Xunit;
 
 namespace mivetro.Tests
@@ -97,6 +100,94 @@ namespace mivetro.Tests
             var qt = new qita_其它扫描();
             调用(qt, "order_codebar_Load", null, EventArgs.Empty);
             Assert.Equal("1", qt.is_ruku(10002).result);
+        }
+
+        static DataTable 查(string sql)
+        {
+            DataTable t = new DataTable();
+            using (var cn = new MySqlConnection(TConfig.mysql_connectionString)) new MySqlDataAdapter(sql, cn).Fill(t);
+            return t;
+        }
+
+        [Fact]
+        public void 主界面有出货打包和开加工单的菜单()
+        {
+            using (var main = new newmain())
+            {
+                var m = 控件<MenuStrip>(main, "menuStrip1");
+                ToolStripMenuItem 出货 = null, 生产 = null;
+                foreach (ToolStripMenuItem i in m.Items) { if (i.Text == "出货打包") 出货 = i; if (i.Text == "生产进度") 生产 = i; }
+                Assert.Equal(new[] { "订单号扫描快递单号", "成品入库整版", "合包打单", "打标签" }, System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(System.Linq.Enumerable.Cast<ToolStripItem>(出货.DropDownItems), i => i.Text)));
+                Assert.Contains(System.Linq.Enumerable.Cast<ToolStripItem>(生产.DropDownItems), i => i.Text == "大版开加工单");
+            }
+        }
+
+        [Fact]
+        public void 大版开加工单保存加工信息_找不到订单时显示非法订单()
+        {
+            var f = new b_大版开加工单(); f.Show();
+            Assert.Equal("非法订单", 控件<Label>(f, "l_订单类型").Text);
+            Assert.Contains("覆膜", 控件<DataGridView>(f, "dv_加工").Columns["hg_加工工序"] is DataGridViewComboBoxColumn c ? System.Linq.Enumerable.Cast<string>(c.Items) : new string[0]);
+            f.mode.order_订单号 = 10001; f.set_订单信息();
+            Assert.Equal("PVC卡", 控件<Label>(f, "l_订单类型").Text);
+            控件<TextBox>(f, "t_大版号").Text = "20001";
+            控件<TextBox>(f, "t_工艺名称").Text = "覆膜";
+            调用(f, "kd__order_开单保存_Click", null, EventArgs.Empty);
+            Assert.True(f.IsDisposed);
+            DataRow r = 查("select * from kd_开单基本信息 where hx_订单号=10001").Rows[0];
+            Assert.Equal("20001", r["hx_大版号"]);
+            Assert.Equal(2, Convert.ToInt32(r["hx_加工数量"]));
+            Assert.Equal(1, Convert.ToInt32(r["hx_签数"]));
+        }
+
+        [Fact]
+        public void 订单号扫描快递单号打开时有它的输入项()
+        {
+            using (var f = new 订单号扫描快递单号())
+            {
+                Assert.NotEmpty(f.Controls.Find("text_条码", false));
+                Assert.NotEmpty(f.Controls.Find("t_单号", false));
+            }
+        }
+
+        [Fact]
+        public void 成品入库整版和合包打单按按钮关闭()
+        {
+            var f = new b_成品入库整版(); f.ini_load(); f.Show();
+            调用(f, "button1_Click", null, EventArgs.Empty);
+            Assert.True(f.IsDisposed);
+            var h = new b_合包打单 { Re_说明 = "三件合包" }; h.Show();
+            调用(h, "btnOK_Click", null, EventArgs.Empty);
+            Assert.True(h.IsDisposed);
+        }
+
+        [Fact]
+        public void 打标签回车不清条码()
+        {
+            using (var f = new b_打标签())
+            {
+                控件<TextBox>(f, "text_条码").Text = "10001";
+                调用(f, "text_条码_KeyPress", null, new KeyPressEventArgs((char)13));
+                Assert.Equal("10001", 控件<TextBox>(f, "text_条码").Text);
+            }
+        }
+
+        [Fact]
+        public void 大版工艺确认按大版号取工艺_查不到和未选状态时提示()
+        {
+            using (var f = new scan_大版号确认的工艺())
+            {
+                var re = f.is_ruku(30001);
+                Assert.True(re.Is_能完成);
+                Assert.Equal("覆膜完成", re.sn完成现);
+                Assert.Equal("20001", 控件<TextBox>(f, "order_大版号").Text);
+                Assert.True(File.Exists(re.hx_file_name_xml));
+                Assert.False(f.is_ruku(30002).Is_能完成);
+                Assert.False(f.is_ruku(99999).Is_能完成);
+                Assert.Equal("查找大版号:99999  错误!", 控件<Label>(f, "error_text").Text);
+                调用(f, "button1_Click", null, EventArgs.Empty);
+                Assert.Equal("请选择工艺状态:完成，跳过，出库", 控件<Label>(f, "error_text").Text);
+            }
         }
     }
 }

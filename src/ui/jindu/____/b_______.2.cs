@@ -5,13 +5,8 @@ using System.Windows.Forms;
 using mivetro.win;
 using mivetro.Common;
 using userControls.datagridview;
-using mivetro.user_system;
 using DevComponents.DotNetBar.Controls;
-using mivetro.ui.r103打印扫描.打印扫描浮窗;
-using OFFICE_SERVER_COM;
 using System.IO;
-using mivetro.ui.userControls;
-using mivetro.ui.print.correlation_plate;
 using userControls;
 
 

@@ -4,9 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using mivetro.toolclass;
-using hx.datamode;
 using mivetro.order_管理;
-using emojicolor;
 
 namespace mivetro.ui.jindu.codebar
 {

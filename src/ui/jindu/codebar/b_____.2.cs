@@ -3,21 +3,14 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Timers;
 using System.Windows.Forms;
-using mivetro.hx_print_server;
 using mivetro.jd_进度确认;
-using mivetro.order_收货地址;
 using mivetro.order_订单表;
 using mivetro.pur_auto_code;
-using mivetro.ss_订单商品表;
 using mivetro.tongyong;
-using mivetro.u_昨日生产的数量;
 
 using mivetro.print_配版表;
 
-using mivetro.t_客户测试状态表;
 using mivetro.tt_pvc工艺进度;
-using mivetro.wav; 
-using mivetro.b_df设计_魔术字互动;
 
 namespace mivetro.ui.jindu.codebar
 {

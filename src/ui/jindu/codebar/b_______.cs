@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using mivetro.jd_进度确认;
-using mivetro.order_收货地址;
 using mivetro.order_订单表;
 using mivetro.print_配版表;
 using mivetro.tt_pvc工艺进度;

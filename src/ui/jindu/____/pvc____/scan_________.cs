@@ -3,20 +3,10 @@ using System.ComponentModel;
 using mivetro.ui;
 using mivetro.toolclass;
 using System.Drawing.Printing;
-using hx.datamode;
 using System.Windows.Forms;
 using System.Drawing;
-using hx.log;
-using emojicolor;
-using Zxing.one.tool;
-using Zxing.one.lib;
-using accounthook;
-using Ebill.Sdk.Demo;
 using System.Xml.Serialization;
-using hx.kaiguan;
 using Newtonsoft.Json;
-using sollatra.printing;
-using ebillhelper;
 
 namespace mivetro.ui.jindu.工艺进度.pvc工艺进度
 {
