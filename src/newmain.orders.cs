@@ -25,6 +25,11 @@ namespace mivetro
                 return s;
             });
             菜单("订单", "已通知客户", () => new b_已通知客户());
+            菜单("订单", "订单管理", () => new b_订单管理(this));
+            菜单("订单", "出货管理", () => new b_出货管理(this));
+            菜单("订单", "品质处理", () => new b_品质处理());
+            菜单("财务", "收款", () => new b_收款(this));
+            菜单("财务", "一键消账", () => { var s = new b_一键消账(); s.ini_load(); return s; });
             菜单("财务", "流量查询", () => { var s = new b_流量查询(); s.initcontrols(); return s; });
             菜单("财务", "流水账", () => { var s = new b_流水账(); s.ini_load(); return s; });
             菜单("财务", "业务回款", () => { var s = new b_业务回款(); s.ini_load(); return s; });

@@ -88,6 +88,21 @@ namespace mivetro.t_产品大类表 {
         
         private bool hx_后台手工报价Field;
         
+        private int i_是否标准展示Field;
+        
+        /// <summary>
+        /// 一键消账列出的大类是否按标准展示（0 否）
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public int i_是否标准展示 {
+            get {
+                return this.i_是否标准展示Field;
+            }
+            set {
+                this.i_是否标准展示Field = value;
+            }
+        }
+        
         public int id {
             get {
                 return this.idField;

@@ -174,5 +174,107 @@ namespace mivetro.Tests
                 Assert.Equal("业务甲", r["t_old_msg"]);
             }
         }
+
+        /// <summary>
+        /// 点菜单打开停靠在主窗口中的界面
+        /// </summary>
+        static T 打开界面<T>(newmain main, string top, string text) where T : Control
+        {
+            main.Show();
+            菜单项(main, top, text).PerformClick();
+            return main.Controls.Find(typeof(T).Name, true).OfType<T>().Single();
+        }
+
+        [Fact]
+        public void 订单管理_打开后有订单表格与右击菜单()
+        {
+            using (var main = new newmain())
+            {
+                var s = 打开界面<b_订单管理>(main, "订单", "订单管理");
+                Assert.Same(s.da_order, 控件<DataGridView>(s, "da_order"));
+                Assert.Contains(s.da_order.ContextMenuStrip.Items.Cast<ToolStripItem>(), m => m.Name == "r_edit_order");
+                Assert.True(控件<CheckedListBox>(s, "list_状态").CheckOnClick);
+            }
+        }
+
+        [Fact]
+        public void 出货管理_打开后出货单总表有出货单列()
+        {
+            using (var main = new newmain())
+            {
+                var s = 打开界面<b_出货管理>(main, "订单", "出货管理");
+                var cols = s.da_出货单总表.Columns.Cast<DataGridViewColumn>().Select(c => c.DataPropertyName).ToList();
+                Assert.Equal(23, cols.Count);
+                Assert.Contains("hx_出货单号", cols);
+                Assert.NotNull(s.t_出库方式表_server);
+            }
+        }
+
+        [Fact] // 需要服务器
+        public void 出货管理_出库方式表列出渠道()
+        {
+            连服务器();
+            using (var main = new newmain())
+            {
+                var s = 打开界面<b_出货管理>(main, "订单", "出货管理");
+                var names = s.t_出库方式表_server.get_base_info().Rows.Cast<DataRow>().Select(r => Convert.ToString(r["t_name"])).ToList();
+                Assert.Contains("快递", names);
+            }
+        }
+
+        [Fact]
+        public void 品质处理_打开后有六个页签()
+        {
+            using (var main = new newmain())
+            {
+                var s = 打开界面<b_品质处理>(main, "订单", "品质处理");
+                Assert.Equal(6, 控件<TabControl>(s, "tabControl1").TabPages.Count);
+                Assert.Same(s.dv_补印, 控件<DataGridView>(s, "dv_补印"));
+            }
+        }
+
+        [Fact]
+        public void 收款_打开后订单列表有收款列()
+        {
+            using (var main = new newmain())
+            {
+                var s = 打开界面<b_收款>(main, "财务", "收款");
+                var cols = 控件<DataGridView>(s, "da_order_list").Columns.Cast<DataGridViewColumn>().Select(c => c.Name).ToList();
+                Assert.Contains("sn_本次消账金额", cols);
+                Assert.Equal(18, cols.Count);
+            }
+        }
+
+        [Fact] // 需要服务器
+        public void 一键消账_所选大类的订单已消账_未选的不动()
+        {
+            连服务器();
+            string cs = "Server=127.0.0.1;Port=3306;User ID=mivetro;Password=mivetro;Database=mivetro;CharacterSet=utf8mb4";
+            Func<int, int> 消账 = id =>
+            {
+                using (var c = new MySqlConnector.MySqlConnection(cs))
+                {
+                    c.Open();
+                    return Convert.ToInt32(new MySqlConnector.MySqlCommand("SELECT hx_是否消账 FROM order_订单表 WHERE id=" + id, c).ExecuteScalar());
+                }
+            };
+            using (var c = new MySqlConnector.MySqlConnection(cs))
+            {
+                c.Open();
+                new MySqlConnector.MySqlCommand("UPDATE order_订单表 SET hx_是否消账=0 WHERE id IN (9001,9002)", c).ExecuteNonQuery();
+            }
+            using (var main = new newmain())
+                在对话框中<b_一键消账>(菜单项(main, "财务", "一键消账"), f =>
+                {
+                    var boxes = 控件<GroupBox>(f, "group_产品类别").Controls.OfType<CheckBox>().ToList();
+                    Assert.Contains(boxes, b => b.Text == "名片");
+                    boxes.Single(b => b.Text == "传单").Checked = false;
+                    控件<DateTimePicker>(f, "dateTimeInput8").Value = new DateTime(2000, 1, 1);
+                    控件<DateTimePicker>(f, "dateTimeInput9").Value = DateTime.Now.AddDays(1);
+                    控件<Button>(f, "order_find").PerformClick();
+                });
+            Assert.Equal(1, 消账(9001));
+            Assert.Equal(0, 消账(9002));
+        }
     }
 }

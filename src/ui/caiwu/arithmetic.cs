@@ -1,9 +1,6 @@
-using mivetro.bjclient;
 using mivetro.ClassDataQuery;
-using mivetro.order;
 using mivetro.r_request;
 using mivetro.ui.caiwu;
-using mivetro.ui.online;
 using mivetro.ui.order;
 using System;
 using System.ComponentModel;
@@ -24,6 +21,8 @@ namespace mivetro.ui.caiwu
         private System.Windows.Forms.CheckedListBox check_list_产品;
         private System.Windows.Forms.Label label2;
         private DevComponents.DotNetBar.ButtonX order_find;
+        private System.Windows.Forms.DateTimePicker dateTimeInput8;
+        private System.Windows.Forms.DateTimePicker dateTimeInput9;
         
         mivetro.caiwu.caiwu caiwu_server = new mivetro.caiwu.caiwu();
         mivetro.t_产品大类表.t_产品大类表 t_产品大类表_server = new mivetro.t_产品大类表.t_产品大类表();
@@ -52,6 +51,8 @@ namespace mivetro.ui.caiwu
             this.check_list_产品 = new System.Windows.Forms.CheckedListBox();
             this.label2 = new System.Windows.Forms.Label();
             this.order_find = new DevComponents.DotNetBar.ButtonX();
+            this.dateTimeInput8 = new System.Windows.Forms.DateTimePicker();
+            this.dateTimeInput9 = new System.Windows.Forms.DateTimePicker();
             this.panel3.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -87,6 +88,8 @@ namespace mivetro.ui.caiwu
             this.panel3.Controls.Add(this.check_list_产品);
             this.panel3.Controls.Add(this.label2);
             this.panel3.Controls.Add(this.order_find);
+            this.panel3.Controls.Add(this.dateTimeInput8);
+            this.panel3.Controls.Add(this.dateTimeInput9);
             this.panel3.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel3.Name = "panel3";
             // 
@@ -131,8 +134,8 @@ namespace mivetro.ui.caiwu
                 cb_产品大类.Location = new Point(10+i*100, 15);                
                 
                 t_产品大类表_li[i] = new mivetro.t_产品大类表.t_产品大类表1();
-                t_产品大类表_li[i].i_产品大类_id = Convert.ToInt32( tt.Value);
-                t_产品大类表_li[i].s_产品大类名称 = tt.Text.ToString();
+                t_产品大类表_li[i].id = Convert.ToInt32( tt.Value);
+                t_产品大类表_li[i].hx_大类名称 = tt.Text.ToString();
                 t_产品大类表_li[i].i_是否标准展示 = 0;
 
                 cb_产品大类.Checked = true;
@@ -157,15 +160,15 @@ namespace mivetro.ui.caiwu
             cs_参数集合.dt_到账范围止 = this.dateTimeInput9.Value.ToString("yyyy-MM-dd HH:mm:ss");
 
             //用来姐去匹配消账的产品大类参数
-            cs_参数集合.i_产品大类_ids = new int[check_list_产品.CheckedItems.Count];
+            cs_参数集合.i_产品大类_ids = new int[group_产品类别.Controls.OfType<CheckBox>().Count(c => c.Checked)];
             int k = 0;
-            for (int i = 0; i < check_list_产品.Items.Count; i++)
+            for (int i = 0; i < group_产品类别.Controls.Count; i++)
             {
-                if (check_list_产品.GetItemChecked(i))
+                if (((CheckBox)group_产品类别.Controls[i]).Checked)
                 {
                     // Index i into t_产品大类表_li assumes the checked list holds the categories in the
                     // same order as ini_load built the array.
-                    cs_参数集合.i_产品大类_ids[k] = t_产品大类表_li[i].i_产品大类_id;
+                    cs_参数集合.i_产品大类_ids[k] = t_产品大类表_li[i].id;
                     k++;
                 }
             }

@@ -1,7 +1,4 @@
 using mivetro;
-using mivetro.dyna;
-using mivetro.util;
-using mivetro.ws;
 using Microsoft.VisualBasic;
 using Microsoft.Win32;
 using Newtonsoft.Json;
@@ -108,5 +105,14 @@ namespace mivetro.ui.caiwu
 
         private newmain main = null;
         private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 收款界面，随主窗口建
+        /// </summary>
+        public b_收款(newmain main2)
+        {
+            InitializeComponent();
+            main = main2;
+        }
     }
 }

@@ -8,7 +8,7 @@ namespace mivetro.ui.order
     /// <summary>
     /// 订单管理
     /// </summary>
-    public class b_出货管理 : cbasic
+    public partial class b_出货管理 : cbasic
     {
         /// <summary>
         /// These fields are public, so code outside this class can reach the service objects and
@@ -39,7 +39,7 @@ namespace mivetro.ui.order
 
         public mivetro.chuhou_出货单总表.chuhou_出货单总表 chuhou_出货单总表_server;
         mivetro.chuhuo_出货单明细表.chuhuo_出货单明细表 chuhuo_出货单明细表_server;
-        mivetro.t_出库方式表.t_出库方式表 t_出库方式表_server;
+        public mivetro.t_出库方式表.t_出库方式表 t_出库方式表_server;
         /// <summary>
         /// Array of delivery-method rows kept on the form. Its length is zero or unset until it is
         /// filled, so code that walks it must allow for both.
@@ -49,6 +49,16 @@ namespace mivetro.ui.order
         mivetro.jd_进度确认.jd_进度确认 jd_ser;
         mivetro.u_业务表.u_业务表1[] u_业务表_li;
         newmain main;
+
+        /// <summary>
+        /// 出货管理界面，随主窗口建（出库方式选择用到出库方式表服务）
+        /// </summary>
+        public b_出货管理(newmain main2)
+        {
+            InitializeComponent();
+            main = main2;
+            t_出库方式表_server = new mivetro.t_出库方式表.t_出库方式表();
+        }
 
         /// <summary>
         /// One parameter array per courier type, kept separate because each courier has its own

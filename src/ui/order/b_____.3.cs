@@ -15,7 +15,7 @@ namespace mivetro.ui.order
 	/// product, shipping method, customer, size and number range), the order grid, the right-click
 	/// order actions, and the service clients those actions call.
 	/// </summary>
-	public class b_订单管理 : cbasic
+	public partial class b_订单管理 : cbasic
 	{
 		private IContainer components;
 
@@ -607,6 +607,8 @@ namespace mivetro.ui.order
 		/// </summary>
 		public b_订单管理(newmain main2)
         {
+			InitializeComponent();
+			main = main2;
 		}
 
 		/// <summary>

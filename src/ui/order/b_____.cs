@@ -14,8 +14,14 @@ namespace mivetro.ui.order {
     /// their reports; each area has its own grid, filters and context menu, and the fields below
     /// are grouped that way.
     /// </summary>
-    public class b_品质处理 : cbasic {
+    public partial class b_品质处理 : cbasic {
 
+        /// <summary>
+        /// 品质处理界面：投诉、补印、退货、售后与报表
+        /// </summary>
+        public b_品质处理() {
+            InitializeComponent();
+        }
         private System.ComponentModel.IContainer components;
         private Panel panel5;
         /// <summary>

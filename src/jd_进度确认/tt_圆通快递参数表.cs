@@ -1,0 +1,10 @@
+namespace mivetro.jd_进度确认 {
+    /// <summary>
+    /// 圆通快递电子面单的参数（订单管理、出货管理按承运商各存一组）
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class tt_圆通快递参数表 {
+    }
+}

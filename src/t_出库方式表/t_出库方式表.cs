@@ -1,0 +1,28 @@
+namespace mivetro.t_出库方式表 {
+    using System.Data;
+    using System.Web.Services;
+    using System.Web.Services.Protocols;
+    using mivetro.statics;
+
+    /// <summary>
+    /// 出库方式表服务代理（出库渠道）
+    /// </summary>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="t_出库方式表Soap", Namespace="http://tempuri.org/")]
+    public partial class t_出库方式表 : System.Web.Services.Protocols.SoapHttpClientProtocol {
+
+        public t_出库方式表() {
+            this.Url = global_static_服务器ip.服务地址("t_出库方式表");
+        }
+
+        /// <summary>
+        /// 全部出库方式（列 t_name 为渠道名）
+        /// </summary>
+        [SoapDocumentMethod("http://tempuri.org/get_base_info", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public DataTable get_base_info() {
+            object[] results = this.Invoke("get_base_info", new object[] {});
+            return ((DataTable)(results[0]));
+        }
+    }
+}

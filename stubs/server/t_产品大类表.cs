@@ -1,0 +1,20 @@
+using System.Data;
+
+namespace server
+{
+    /// <summary>
+    /// 产品大类表服务
+    /// </summary>
+    public class t_产品大类表_服务 : 服务
+    {
+        /// <summary>
+        /// 专属客户业务类型（单选）：启用的产品大类，列 编号、大类名称，按序号
+        /// </summary>
+        public DataSet get_专属客户业务类型单选()
+        {
+            DataSet ds = new DataSet("ds");
+            ds.Tables.Add(库.Table("t_产品大类表", "SELECT id AS `编号`, hx_大类名称 AS `大类名称` FROM `t_产品大类表` WHERE hx_是否启用=1 ORDER BY hx_序号, id"));
+            return ds;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System.Data;
+
+namespace server
+{
+    /// <summary>
+    /// 出库方式表服务：出库渠道（出货管理的出库方式选择）
+    /// </summary>
+    public class t_出库方式表_服务 : 服务
+    {
+        /// <summary>
+        /// 全部出库方式，列 t_name 为渠道名
+        /// </summary>
+        public DataTable get_base_info()
+        {
+            return 库.Table("t_出库方式表", "SELECT * FROM `t_出库方式表` ORDER BY id");
+        }
+    }
+}
