@@ -2,6 +2,7 @@ using mivetro.ui;
 using mivetro.ui.basic;
 using mivetro.ui.controls;
 using mivetro.ui.fileupdown;
+using mivetro.ui.kc.库存;
 using mivetro.ui.main;
 
 namespace mivetro
@@ -19,6 +20,10 @@ namespace mivetro
             菜单("客户", "省市县", () => new c_省市县全部());
             菜单("系统", "文件下载", () => new b_多选下载());
             菜单("会员", "新建会员级别", () => new fu_会员_级别表 { Mode = new u_会员_级别表.u_会员_级别表1(), Is_修改 = false });
+            菜单("系统", "员工资料", () => new b_员工资料());
+            菜单("工具", "PDF文件自动缩放", () => new b_PDF文件自动缩放());
+            菜单("库存", "纸张产品查找", () => new b_纸张产品查找());
+            菜单("客户", "客户跟进", () => { var s = new b_客户跟进(); s.ini_laod(); return s; });
         }
     }
 }

@@ -12,5 +12,13 @@ namespace mivetro
         {
             return s + (值 ?? "");
         }
+
+        /// <summary>
+        /// 前 n 位（不足 n 位取全部）的数
+        /// </summary>
+        public static int FY(this string s, int n)
+        {
+            return int.Parse(s.Length > n ? s.Substring(0, n) : s);
+        }
     }
 }

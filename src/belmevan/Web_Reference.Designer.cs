@@ -11,7 +11,7 @@ namespace mivetro.belmevan {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="WebService1Soap", Namespace="http://tempuri.org/")]
-    public class WebService1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
+    public partial class WebService1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private System.Threading.SendOrPostCallback get_nameListOperationCompleted;
         
@@ -36,7 +36,7 @@ namespace mivetro.belmevan {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public WebService1() {
-            this.Url = "http://reports.example/WebService1.asmx";
+            this.Url = mivetro.statics.global_static_服务器ip.服务地址("WebService1");
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
                 this.UseDefaultCredentials = true;
                 this.useDefaultCredentialsSetExplicitly = false;
@@ -482,7 +482,7 @@ namespace mivetro.belmevan {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class pub_公共云表 {
+    public partial class pub_公共云表 {
         
         private int idField;
 

@@ -20,5 +20,37 @@ namespace mivetro.u_权限_控制表 {
             object[] results = this.Invoke("u_权限_控制表1_li", new object[0]);
             return ((u_权限_控制表1[])(results[0]));
         }
+
+        /// <summary>
+        /// 直接对库读写本表
+        /// </summary>
+        public mivetro.DBHelper.u_DBhelper u_DBhelper = new mivetro.DBHelper.u_DBhelper();
+
+        /// <summary>
+        /// 新增一行，返回新 id
+        /// </summary>
+        [SoapDocumentMethod("http://tempuri.org/u_权限_控制表_i", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public int u_权限_控制表_i(u_权限_控制表1 model) {
+            object[] results = this.Invoke("u_权限_控制表_i", new object[] {model});
+            return ((int)(results[0]));
+        }
+
+        /// <summary>
+        /// 按 id 改一行
+        /// </summary>
+        [SoapDocumentMethod("http://tempuri.org/u_权限_控制表_u", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public int u_权限_控制表_u(u_权限_控制表1 model) {
+            object[] results = this.Invoke("u_权限_控制表_u", new object[] {model});
+            return ((int)(results[0]));
+        }
+
+        /// <summary>
+        /// 删除用户 u_管理_用户表_id 的全部权限行
+        /// </summary>
+        [SoapDocumentMethod("http://tempuri.org/u_权限_控制表_删", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public int u_权限_控制表_删(u_权限_控制表1 model) {
+            object[] results = this.Invoke("u_权限_控制表_删", new object[] {model});
+            return ((int)(results[0]));
+        }
     }
 }

@@ -10,5 +10,23 @@ namespace mivetro.u_权限_控制表 {
         public bool hx_权限_是否有 { get; set; }
         public string hx_权限_备注说明 { get; set; }
         public bool hx_权限_删除 { get; set; }
+
+        /// <summary>
+        /// 列的称呼
+        /// </summary>
+        public enum 类 { 编号 }
+
+        /// <summary>
+        /// u_DBhelper.M_SELECT 读进来的整张表
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore]
+        public System.Data.DataTable table { get; set; }
+
+        /// <summary>
+        /// 称呼 对应的列名
+        /// </summary>
+        public string GETOBJetEnum(类 称呼) {
+            return 称呼 == 类.编号 ? "id" : 称呼.ToString();
+        }
     }
 }

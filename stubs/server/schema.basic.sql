@@ -18,3 +18,14 @@ CREATE TABLE IF NOT EXISTS t_县区 (guid VARCHAR(40) PRIMARY KEY, 县 VARCHAR(4
 CREATE TABLE IF NOT EXISTS sys_开关 (用户 VARCHAR(50), 开关 VARCHAR(50), 项 VARCHAR(50), 值 VARCHAR(10));
 -- the staff's sex, read by bd.is_女性 (the users table itself is created with the login handlers)
 ALTER TABLE IF EXISTS u_管理_用户表1 ADD COLUMN IF NOT EXISTS hx_性别 VARCHAR(4);
+CREATE TABLE IF NOT EXISTS u_管理_用户组1 (id INT AUTO_INCREMENT PRIMARY KEY, hx_管理_用户组_名称 VARCHAR(50), c_管理_用户组_级别列表 INT NOT NULL DEFAULT 0);
+-- the staff level set on the staff screen (u_管理_用户表1.u_管理_用户表_级别)
+ALTER TABLE IF EXISTS `u_管理_用户表` ADD COLUMN IF NOT EXISTS u_管理_用户表_级别 INT NOT NULL DEFAULT 0;
+-- named procedure run by variable.ypdhelper.runsql: after refused rows are deleted the ids continue from the highest left
+CREATE PROCEDURE IF NOT EXISTS 重置下权限表序号(p VARCHAR(100)) ALTER TABLE u_权限_控制表1 AUTO_INCREMENT = 1;
+-- the sizes the PDF hot folder rescales to (read by the client straight from MariaDB): 名称 "宽x高-纸型" in cm, 备注 AB正反
+CREATE TABLE IF NOT EXISTS tt_PDF缩放尺寸表 (id INT AUTO_INCREMENT PRIMARY KEY, 名称 VARCHAR(50), 备注 VARCHAR(50));
+-- paper stock picker (b_纸张产品查找)
+CREATE TABLE IF NOT EXISTS ku_cun_纸张名称表 (id INT AUTO_INCREMENT PRIMARY KEY, hx_名称 VARCHAR(50), is_合版 INT, hx_顺序2 INT);
+CREATE TABLE IF NOT EXISTS ku_cun_克重表 (id INT AUTO_INCREMENT PRIMARY KEY, fid_纸张名称id INT, hx_克重 INT, hx_顺序2 INT);
+CREATE TABLE IF NOT EXISTS ku_cun_库存纸张产品表 (id INT AUTO_INCREMENT PRIMARY KEY, hx_产品名称 VARCHAR(100), fid_纸张名称id INT, hx_克重 INT, hx_规格 VARCHAR(50), hx_库存数量 INT);

@@ -1,15 +1,20 @@
-// Server side of the client's mivetro.u_客户跟进_类型表 proxy: the follow-up types.
 using System.Data;
 
-class u_客户跟进_类型表_服务
+namespace server
 {
-    public DataTable get_类型()
+    /// <summary>
+    /// 客户跟进类型表服务：跟进的类型
+    /// </summary>
+    public class u_客户跟进_类型表_服务 : 服务
     {
-        return Db.Table("select id, 类型 from u_客户跟进_类型表 order by id");
-    }
+        public DataTable get_类型()
+        {
+            return 库.Table("u_客户跟进_类型表", "select id, 类型 from u_客户跟进_类型表 order by id");
+        }
 
-    public int add_类型(string 类型)
-    {
-        return Db.Exec("insert into u_客户跟进_类型表(类型) values(@t)", ("t", 类型));
+        public int add_类型(string 类型)
+        {
+            return 库.执行("insert into u_客户跟进_类型表(类型) values(@p0)", 类型);
+        }
     }
 }

@@ -1,10 +1,16 @@
-// Server side of the client's mivetro.u_权限控件列表 proxy: the list of permission codes.
+using System.Linq;
 using mivetro.u_权限控件列表;
 
-class u_权限控件列表_服务
+namespace server
 {
-    public u_权限控件列表1[] u_权限控件列表1_li()
+    /// <summary>
+    /// 权限控件列表服务：权限编号与名称，数据在表 u_权限控件列表1
+    /// </summary>
+    public class u_权限控件列表_服务 : 服务
     {
-        return Db.Rows<u_权限控件列表1>("select * from u_权限控件列表1 order by code");
+        public u_权限控件列表1[] u_权限控件列表1_li()
+        {
+            return 库.Rows<u_权限控件列表1>("SELECT * FROM `u_权限控件列表1` ORDER BY code").ToArray();
+        }
     }
 }

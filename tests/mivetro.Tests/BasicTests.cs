@@ -10,6 +10,7 @@ using mivetro.ui;
 using mivetro.ui.basic;
 using mivetro.ui.controls;
 using mivetro.ui.fileupdown;
+using mivetro.ui.kc.库存;
 using mivetro.ui.main;
 using Xunit;
 
@@ -152,6 +153,88 @@ namespace mivetro.Tests
             控件<Button>(f, "bt_saveok").PerformClick();
             Assert.True(f.IsDisposed);
             Assert.Equal(5000f, f.Mode.hx_信用度);
+        }
+
+        [Fact]
+        public void 客户跟进_新记录按客户名查得到()
+        {
+            string 名 = "客户" + DateTime.Now.Ticks;
+            using (var main = new newmain())
+            {
+                var s = 打开<b_客户跟进>(main, () => { var x = new b_客户跟进(); x.ini_laod(); return x; });
+                main.Show();
+                s.u_客户跟进表_server.Insert(名);
+                控件<TextBox>(s, "text_会员号").Text = 名;
+                控件<Button>(s, "order_find").PerformClick();
+                Assert.Equal(名, s.da_order.Rows[0].Cells["客户名称"].Value);
+                Assert.True(s.u_客户跟进表_server.exists_name(名));
+            }
+        }
+        [Fact]
+        public void 员工资料_新增组后列出_空名不加()
+        {
+            string 名 = "组" + DateTime.Now.Ticks % 100000000;
+            using (var main = new newmain())
+            {
+                var t = 关闭提示();
+                var s = 打开<b_员工资料>(main, () => new b_员工资料());
+                main.Show();
+                控件<TabControl>(s, "tabControl1").SelectedIndex = 1;
+                var dv = 控件<DataGridView>(s, "mp_size");
+                int n = dv.Rows.Count;
+                控件<Button>(s, "button16").PerformClick();
+                Assert.Equal(n, dv.Rows.Count);
+                控件<TextBox>(s, "mp_sizename").Text = 名;
+                控件<Button>(s, "button16").PerformClick();
+                t.Stop();
+                Assert.Contains(dv.Rows.Cast<DataGridViewRow>(), r => 名.Equals(r.Cells["hx_管理_用户组_名称"].Value));
+            }
+        }
+        [Fact]
+        public void PDF缩放_许可被拒就关闭_许可后的缩放把小页放成A4()
+        {
+            var f = new b_PDF文件自动缩放();
+            f.Show();
+            控件<Button>(f, "btn_执行缩放").PerformClick();
+            Assert.True(f.IsDisposed);
+            string pdf = Path.Combine(Path.GetTempPath(), "s" + DateTime.Now.Ticks + ".pdf");
+            var doc = new iTextSharp.text.Document(new iTextSharp.text.Rectangle(300, 300));
+            iTextSharp.text.pdf.PdfWriter.GetInstance(doc, new FileStream(pdf, FileMode.Create));
+            doc.Open();
+            doc.Add(new iTextSharp.text.Paragraph("x"));
+            doc.Close();
+            var g = new b_PDF文件自动缩放();
+            g.Show();
+            var m = typeof(b_PDF文件自动缩放).GetMethod("Execute_PDF文件缩放", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                // Mono 没有 KERNEL32 的 ini 函数：缩放停在 PreBook 的 IniDocument，文件不动
+                var ex = Assert.Throws<System.Reflection.TargetInvocationException>(() => m.Invoke(g, new object[] { pdf }));
+                Assert.IsType<DllNotFoundException>(ex.InnerException);
+                Assert.Equal(300, (int)new iTextSharp.text.pdf.PdfReader(pdf).GetPageSize(1).Width);
+            }
+            else
+            {
+                var r = (mivetro.ECDS.PDFResult)m.Invoke(g, new object[] { pdf });
+                Assert.Equal("21x29.7-A4", r.Title);
+                var 页 = new iTextSharp.text.pdf.PdfReader(pdf).GetPageSize(1);
+                Assert.Equal(595, (int)页.Width);
+                Assert.InRange(页.Height, 841f, 842f);
+            }
+            g.Close();
+        }
+        [Fact]
+        public void 纸张产品查找_选纸张列出它的产品_按克重筛()
+        {
+            var f = new b_纸张产品查找();
+            f.Show();
+            var tree = 控件<TreeView>(f, "treeView_发货方式");
+            tree.SelectedNode = tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => n.Text == "铜版纸");
+            Assert.Equal(new[] { "全部", "157g", "250g" }, 控件<ComboBox>(f, "combo_规格").Items.Cast<string>().ToArray());
+            Assert.Equal(new[] { "157g铜版纸 大度" }, f.da_产品表.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["hx_产品名称"].Value).ToArray());
+            控件<ComboBox>(f, "combo_规格").SelectedIndex = 0;
+            Assert.Equal(2, f.da_产品表.Rows.Count);
+            f.Dispose();
         }
     }
 }

@@ -230,9 +230,9 @@ namespace mivetro.ui.basic
             else
             {
                 u_管理_用户表1 cu = new u_管理_用户表1();
-                cu.u_管理_用户表_登陆名 = t_客户名.Text.Trim();
+                cu.hx_用户名 = t_客户名.Text.Trim();
                 // Every new account starts with the same fixed password.
-                cu.u_管理_用户表_登录密码 = "111";
+                cu.hx_密码 = "111";
                 // The user level is the 0-based index of the selected entry in c_级别.
                 cu.u_管理_用户表_级别 = c_级别.SelectedIndex;
 

@@ -14,7 +14,7 @@ using System.Windows.Forms;
 
 namespace mivetro.ui.main
 {
-    public class b_PDF文件自动缩放 : basic_one
+    public partial class b_PDF文件自动缩放 : basic_one
     {
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Button btn_后退;

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using mivetro.toolclass;
-using hx.datamode;
 
 namespace mivetro.ui.kc.库存
 {

@@ -1,0 +1,17 @@
+using System.Linq;
+using mivetro.ku_cun_克重表;
+
+namespace server
+{
+    /// <summary>
+    /// ku_cun_克重表 服务：客户端送来的 SQL 原样执行，行填进 ku_cun_克重表1
+    /// </summary>
+    public class ku_cun_克重表_服务 : 服务
+    {
+        public long getModeArrayByWhere(string s_sql, out ku_cun_克重表1[] li)
+        {
+            li = 库.Rows<ku_cun_克重表1>(s_sql).ToArray();
+            return li.Length;
+        }
+    }
+}
