@@ -53,6 +53,11 @@ namespace server
         /// </summary>
         static void 回答(HttpListenerContext ctx)
         {
+            if ((ctx.Request.ContentType ?? "").StartsWith("multipart/form-data"))
+            {
+                文件上传.回答(ctx);
+                return;
+            }
             byte[] body;
             try
             {

@@ -9,7 +9,6 @@ namespace server
     /// 文件上传（非 SOAP）：客户端 S_HttpUploadHelper.Upload_Request 以 multipart/form-data POST 到
     /// http://127.0.0.1:8733/hxws/upload.aspx[?path=子目录]，字段 file 的文件名即保存名。
     /// 文件存到 服务器目录\upload\[子目录\]保存名，回复一行 "Success"（出错回 "Error"）。
-    /// 接法：Program.回答 开头，ctx.Request.ContentType 以 "multipart/form-data" 开头时交给 文件上传.回答(ctx) 并返回。
     /// </summary>
     public static class 文件上传
     {
