@@ -14,13 +14,13 @@ using System.Xml.Serialization;
 namespace server
 {
     /// <summary>
-    /// 后台服务器的替代：在 127.0.0.1:8733/hxws/ 回答客户端代理的 SOAP 调用（document/literal，tempuri.org）。
+    /// 后台服务器的替代：在客户端的 aaa.config 所指的地址（本机 127.0.0.1:8733/hxws/）回答客户端代理的 SOAP 调用（document/literal，tempuri.org）。
     /// 地址 /hxws/&lt;服务&gt;.asmx 找到客户端里的代理类，SOAPAction 找到它的方法；请求和回复按该方法的参数
     /// 序列化（与 SoapHttpClientProtocol 相同），交给本程序里同名的处理类 &lt;服务&gt;_服务 的同名方法。
     /// </summary>
     static class Program
     {
-        const string 前缀 = "http://127.0.0.1:8733/hxws/";
+        static readonly string 前缀 = mivetro.statics.global_static_服务器ip.s_业务服务器复制基础资料.服务器ip.TrimEnd('/') + "/";
         const string tempuri = "http://tempuri.org/";
         const string soap = "http://schemas.xmlsoap.org/soap/envelope/";
 

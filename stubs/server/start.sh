@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Starts the server replacement on http://127.0.0.1:8733/hxws/ and the MariaDB it keeps its data in
+# Starts the server replacement on the address in src/aaa.config (http://127.0.0.1:8733/hxws) and the MariaDB it keeps its data in
 # (database mivetro, user mivetro), both on this machine only. Idempotent: what already runs is left.
 # Builds the server first when its exe is missing or older than its sources.
 # Log: stubs/server/server.log, pid: stubs/server/server.pid (stop: kill $(cat stubs/server/server.pid)).
@@ -14,12 +14,13 @@ mysql -e "CREATE USER IF NOT EXISTS 'mivetro'@'localhost' IDENTIFIED BY 'mivetro
   CREATE USER IF NOT EXISTS 'mivetro'@'127.0.0.1' IDENTIFIED BY 'mivetro';
   GRANT ALL ON mivetro.* TO 'mivetro'@'localhost'; GRANT ALL ON mivetro.* TO 'mivetro'@'127.0.0.1';"
 
-answers() { (exec 3<>/dev/tcp/127.0.0.1/8733) 2>/dev/null; }
+port=$(sed -E 's|.*:([0-9]+)/.*|\1|' "$here/../../src/aaa.config")
+answers() { (exec 3<>/dev/tcp/127.0.0.1/$port) 2>/dev/null; }
 answers && exit 0
 
 built="$here/bin/built"
 if [ ! -f "$built" ] || [ -n "$(find "$here" "$here/../../src" \( -name '*.cs' -o -name '*.sql' -o -name '*.csproj' -o -name '*.config' \) -not -path '*/obj/*' -not -path '*/bin/*' -not -path '*/run/*' -newer "$built" | head -1)" ]; then
-  dotnet build "$here/server.csproj" -nologo -v q
+  dotnet build "$here/server.csproj" -nologo -v q -clp:ErrorsOnly
   touch "$built"
 fi
 # runs from a copy, so that a later build can replace bin/ while the server runs

@@ -101,7 +101,8 @@ namespace server
 
         public static string 表名(Type t)
         {
-            return t.GetCustomAttribute<XmlTypeAttribute>()?.TypeName ?? t.Name;
+            string n = t.GetCustomAttribute<XmlTypeAttribute>()?.TypeName;
+            return string.IsNullOrEmpty(n) ? t.Name : n;
         }
 
         /// <summary>

@@ -64,7 +64,9 @@ namespace mivetro.Tests
         public void 修改密码_旧密码对才改_新密码能登陆()
         {
             var 用户 = new u_管理_用户表.u_管理_用户表();
-            var re = 用户.login("13900000000", "123456");
+            string 名 = "改密" + DateTime.Now.Ticks;
+            用户.u_管理_用户表_i(new u_管理_用户表.u_管理_用户表1 { hx_用户名 = 名, hx_密码 = "123456", hx_是否启用 = true });
+            var re = 用户.login(名, "123456");
             global_static_账户.user = Common.Common.UserName = re.Mode.hx_用户名;
             var f = new b_修改密码();
             f.Show();
@@ -76,7 +78,7 @@ namespace mivetro.Tests
             控件<TextBox>(f, "text_旧密码").Text = "123456";
             控件<Button>(f, "button1").PerformClick();
             Assert.True(用户.login(re.Mode.hx_用户名, "654321").Isok);
-            用户.set_密码(re.Mode.id, "123456");
+            用户.u_管理_用户表_d(re.Mode);
             t.Stop();
         }
 

@@ -58,12 +58,12 @@ namespace mivetro.ui.caiwu
         {
             comboBox_业务员.Items.Clear();
 
-            // Only users whose ST_yewu_profit is "1" are listed as salespeople.
-            DataTable native_table = u_管理_用户表_server.get_base_info_by_select("ST_yewu_profit", "1");
+            // Only users whose hx_业务员 is set are listed as salespeople.
+            DataTable native_table = u_管理_用户表_server.get_base_info_by_select("hx_业务员", "1");
             foreach (DataRow row in native_table.Rows)
             {
                 {
-                    comboBox_业务员.Items.Add(row["t_loginname"]);
+                    comboBox_业务员.Items.Add(row["hx_用户名"]);
                 }
             }
 
