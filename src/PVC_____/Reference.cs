@@ -66,39 +66,41 @@ namespace mivetro.PVC_印刷方式 {
         /// <remarks/>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public PVC_印刷方式() {
-            throw new System.ApplicationException();
+            this.Url = mivetro.statics.global_static_服务器ip.服务地址("PVC_印刷方式");
+            this.MySoapHeaderValue = new MySoapHeader { UserID = mivetro.statics.global_static_账户.user, PassWord = mivetro.statics.global_static_账户.pass, Sn_uid = mivetro.statics.global_static_账户.uid, Sn_用户名 = mivetro.statics.global_static_账户.user, Sn_当前类名称 = "PVC_印刷方式" };
         }
         
         public MySoapHeader MySoapHeaderValue {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                throw new System.ApplicationException();
+                return this.mySoapHeaderValueField;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                throw new System.ApplicationException();
+                this.mySoapHeaderValueField = value;
             }
         }
         
         public new string Url {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                throw new System.ApplicationException();
+                return base.Url;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                throw new System.ApplicationException();
+                base.Url = value;
             }
         }
 
         public new bool UseDefaultCredentials {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                throw new System.ApplicationException();
+                return base.UseDefaultCredentials;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set {
-                throw new System.ApplicationException();
+                base.UseDefaultCredentials = value;
+                this.useDefaultCredentialsSetExplicitly = true;
             }
         }
         
@@ -106,11 +108,11 @@ namespace mivetro.PVC_印刷方式 {
         public event AddCompletedEventHandler AddCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
-                throw new System.ApplicationException();
+                this.addCompletedField += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
-                throw new System.ApplicationException();
+                this.addCompletedField -= value;
             }
         }
         
@@ -118,11 +120,11 @@ namespace mivetro.PVC_印刷方式 {
         public event UpdateCompletedEventHandler UpdateCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
-                throw new System.ApplicationException();
+                this.updateCompletedField += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
-                throw new System.ApplicationException();
+                this.updateCompletedField -= value;
             }
         }
         
@@ -130,11 +132,11 @@ namespace mivetro.PVC_印刷方式 {
         public event DeleteCompletedEventHandler DeleteCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
-                throw new System.ApplicationException();
+                this.deleteCompletedField += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
-                throw new System.ApplicationException();
+                this.deleteCompletedField -= value;
             }
         }
         
@@ -142,11 +144,11 @@ namespace mivetro.PVC_印刷方式 {
         public event DeleteListCompletedEventHandler DeleteListCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
-                throw new System.ApplicationException();
+                this.deleteListCompletedField += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
-                throw new System.ApplicationException();
+                this.deleteListCompletedField -= value;
             }
         }
         
@@ -154,11 +156,11 @@ namespace mivetro.PVC_印刷方式 {
         public event GetModelCompletedEventHandler GetModelCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
-                throw new System.ApplicationException();
+                this.getModelCompletedField += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
-                throw new System.ApplicationException();
+                this.getModelCompletedField -= value;
             }
         }
         
@@ -166,11 +168,11 @@ namespace mivetro.PVC_印刷方式 {
         public event GetListCompletedEventHandler GetListCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
-                throw new System.ApplicationException();
+                this.getListCompletedField += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
-                throw new System.ApplicationException();
+                this.getListCompletedField -= value;
             }
         }
         
@@ -178,11 +180,11 @@ namespace mivetro.PVC_印刷方式 {
         public event GetList_topCompletedEventHandler GetList_topCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
-                throw new System.ApplicationException();
+                this.getList_topCompletedField += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
-                throw new System.ApplicationException();
+                this.getList_topCompletedField -= value;
             }
         }
         
@@ -190,11 +192,11 @@ namespace mivetro.PVC_印刷方式 {
         public event GetList_ysCompletedEventHandler GetList_ysCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
-                throw new System.ApplicationException();
+                this.getList_ysCompletedField += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
-                throw new System.ApplicationException();
+                this.getList_ysCompletedField -= value;
             }
         }
         
@@ -202,11 +204,11 @@ namespace mivetro.PVC_印刷方式 {
         public event GetModelListCompletedEventHandler GetModelListCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
-                throw new System.ApplicationException();
+                this.getModelListCompletedField += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
-                throw new System.ApplicationException();
+                this.getModelListCompletedField -= value;
             }
         }
         
@@ -214,11 +216,11 @@ namespace mivetro.PVC_印刷方式 {
         public event DataTableToListCompletedEventHandler DataTableToListCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
-                throw new System.ApplicationException();
+                this.dataTableToListCompletedField += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
-                throw new System.ApplicationException();
+                this.dataTableToListCompletedField -= value;
             }
         }
         
@@ -226,11 +228,11 @@ namespace mivetro.PVC_印刷方式 {
         public event GetAllListCompletedEventHandler GetAllListCompleted {
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             add {
-                throw new System.ApplicationException();
+                this.getAllListCompletedField += value;
             }
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             remove {
-                throw new System.ApplicationException();
+                this.getAllListCompletedField -= value;
             }
         }
 
@@ -239,24 +241,31 @@ namespace mivetro.PVC_印刷方式 {
         [System.Web.Services.Protocols.SoapHeaderAttribute("MySoapHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Add", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int Add(PVC_印刷方式1 model) {
-            throw new System.ApplicationException();
+            object[] results = this.Invoke("Add", new object[] {model});
+            return ((int)(results[0]));
         }
         
         /// <remarks/>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void AddAsync(PVC_印刷方式1 model) {
-            throw new System.ApplicationException();
+            this.AddAsync(model, null);
         }
         
         /// <remarks/>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void AddAsync(PVC_印刷方式1 model, object userState) {
-            throw new System.ApplicationException();
+            if ((this.AddOperationCompleted == null)) {
+                this.AddOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAddOperationCompleted);
+            }
+            this.InvokeAsync("Add", new object[] {model}, this.AddOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnAddOperationCompleted(object arg) {
-            throw new System.ApplicationException();
+            if ((this.addCompletedField != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.addCompletedField(this, new AddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
 
         /// <remarks/>
@@ -264,24 +273,31 @@ namespace mivetro.PVC_印刷方式 {
         [System.Web.Services.Protocols.SoapHeaderAttribute("MySoapHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Update", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool Update(PVC_印刷方式1 model) {
-            throw new System.ApplicationException();
+            object[] results = this.Invoke("Update", new object[] {model});
+            return ((bool)(results[0]));
         }
         
         /// <remarks/>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void UpdateAsync(PVC_印刷方式1 model) {
-            throw new System.ApplicationException();
+            this.UpdateAsync(model, null);
         }
         
         /// <remarks/>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void UpdateAsync(PVC_印刷方式1 model, object userState) {
-            throw new System.ApplicationException();
+            if ((this.UpdateOperationCompleted == null)) {
+                this.UpdateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateOperationCompleted);
+            }
+            this.InvokeAsync("Update", new object[] {model}, this.UpdateOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnUpdateOperationCompleted(object arg) {
-            throw new System.ApplicationException();
+            if ((this.updateCompletedField != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.updateCompletedField(this, new UpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
 
         /// <remarks/>
@@ -289,24 +305,31 @@ namespace mivetro.PVC_印刷方式 {
         [System.Web.Services.Protocols.SoapHeaderAttribute("MySoapHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool Delete(int id) {
-            throw new System.ApplicationException();
+            object[] results = this.Invoke("Delete", new object[] {id});
+            return ((bool)(results[0]));
         }
         
         /// <remarks/>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void DeleteAsync(int id) {
-            throw new System.ApplicationException();
+            this.DeleteAsync(id, null);
         }
         
         /// <remarks/>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void DeleteAsync(int id, object userState) {
-            throw new System.ApplicationException();
+            if ((this.DeleteOperationCompleted == null)) {
+                this.DeleteOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteOperationCompleted);
+            }
+            this.InvokeAsync("Delete", new object[] {id}, this.DeleteOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnDeleteOperationCompleted(object arg) {
-            throw new System.ApplicationException();
+            if ((this.deleteCompletedField != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.deleteCompletedField(this, new DeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
 
         /// <remarks/>
@@ -314,24 +337,31 @@ namespace mivetro.PVC_印刷方式 {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DeleteList", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("MySoapHeaderValue")]
         public bool DeleteList(string idlist) {
-            throw new System.ApplicationException();
+            object[] results = this.Invoke("DeleteList", new object[] {idlist});
+            return ((bool)(results[0]));
         }
         
         /// <remarks/>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void DeleteListAsync(string idlist) {
-            throw new System.ApplicationException();
+            this.DeleteListAsync(idlist, null);
         }
         
         /// <remarks/>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void DeleteListAsync(string idlist, object userState) {
-            throw new System.ApplicationException();
+            if ((this.DeleteListOperationCompleted == null)) {
+                this.DeleteListOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteListOperationCompleted);
+            }
+            this.InvokeAsync("DeleteList", new object[] {idlist}, this.DeleteListOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnDeleteListOperationCompleted(object arg) {
-            throw new System.ApplicationException();
+            if ((this.deleteListCompletedField != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.deleteListCompletedField(this, new DeleteListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
 
         /// <remarks/>
@@ -339,24 +369,31 @@ namespace mivetro.PVC_印刷方式 {
         [System.Web.Services.Protocols.SoapHeaderAttribute("MySoapHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetModel", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PVC_印刷方式1 GetModel(int id) {
-            throw new System.ApplicationException();
+            object[] results = this.Invoke("GetModel", new object[] {id});
+            return ((PVC_印刷方式1)(results[0]));
         }
         
         /// <remarks/>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void GetModelAsync(int id) {
-            throw new System.ApplicationException();
+            this.GetModelAsync(id, null);
         }
         
         /// <remarks/>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void GetModelAsync(int id, object userState) {
-            throw new System.ApplicationException();
+            if ((this.GetModelOperationCompleted == null)) {
+                this.GetModelOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetModelOperationCompleted);
+            }
+            this.InvokeAsync("GetModel", new object[] {id}, this.GetModelOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnGetModelOperationCompleted(object arg) {
-            throw new System.ApplicationException();
+            if ((this.getModelCompletedField != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getModelCompletedField(this, new GetModelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
 
         /// <remarks/>
@@ -364,24 +401,31 @@ namespace mivetro.PVC_印刷方式 {
         [System.Web.Services.Protocols.SoapHeaderAttribute("MySoapHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetList", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet GetList(string strWhere) {
-            throw new System.ApplicationException();
+            object[] results = this.Invoke("GetList", new object[] {strWhere});
+            return ((System.Data.DataSet)(results[0]));
         }
         
         /// <remarks/>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void GetListAsync(string strWhere) {
-            throw new System.ApplicationException();
+            this.GetListAsync(strWhere, null);
         }
         
         /// <remarks/>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void GetListAsync(string strWhere, object userState) {
-            throw new System.ApplicationException();
+            if ((this.GetListOperationCompleted == null)) {
+                this.GetListOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetListOperationCompleted);
+            }
+            this.InvokeAsync("GetList", new object[] {strWhere}, this.GetListOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnGetListOperationCompleted(object arg) {
-            throw new System.ApplicationException();
+            if ((this.getListCompletedField != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getListCompletedField(this, new GetListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
 
         /// <remarks/>
@@ -389,24 +433,31 @@ namespace mivetro.PVC_印刷方式 {
         [System.Web.Services.Protocols.SoapHeaderAttribute("MySoapHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetList_top", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet GetList_top(int Top, string strWhere, string filedOrder) {
-            throw new System.ApplicationException();
+            object[] results = this.Invoke("GetList_top", new object[] {Top, strWhere, filedOrder});
+            return ((System.Data.DataSet)(results[0]));
         }
         
         /// <remarks/>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void GetList_topAsync(int Top, string strWhere, string filedOrder) {
-            throw new System.ApplicationException();
+            this.GetList_topAsync(Top, strWhere, filedOrder, null);
         }
         
         /// <remarks/>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void GetList_topAsync(int Top, string strWhere, string filedOrder, object userState) {
-            throw new System.ApplicationException();
+            if ((this.GetList_topOperationCompleted == null)) {
+                this.GetList_topOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetList_topOperationCompleted);
+            }
+            this.InvokeAsync("GetList_top", new object[] {Top, strWhere, filedOrder}, this.GetList_topOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnGetList_topOperationCompleted(object arg) {
-            throw new System.ApplicationException();
+            if ((this.getList_topCompletedField != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getList_topCompletedField(this, new GetList_topCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
 
         /// <remarks/>
@@ -415,24 +466,31 @@ namespace mivetro.PVC_印刷方式 {
         [System.Web.Services.Protocols.SoapHeaderAttribute("MySoapHeaderValue")]
         [return: System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] GetList_ys(string strWhere) {
-            throw new System.ApplicationException();
+            object[] results = this.Invoke("GetList_ys", new object[] {strWhere});
+            return ((byte[])(results[0]));
         }
         
         /// <remarks/>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void GetList_ysAsync(string strWhere) {
-            throw new System.ApplicationException();
+            this.GetList_ysAsync(strWhere, null);
         }
         
         /// <remarks/>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void GetList_ysAsync(string strWhere, object userState) {
-            throw new System.ApplicationException();
+            if ((this.GetList_ysOperationCompleted == null)) {
+                this.GetList_ysOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetList_ysOperationCompleted);
+            }
+            this.InvokeAsync("GetList_ys", new object[] {strWhere}, this.GetList_ysOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnGetList_ysOperationCompleted(object arg) {
-            throw new System.ApplicationException();
+            if ((this.getList_ysCompletedField != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getList_ysCompletedField(this, new GetList_ysCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
 
         /// <remarks/>
@@ -440,24 +498,31 @@ namespace mivetro.PVC_印刷方式 {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetModelList", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("MySoapHeaderValue")]
         public PVC_印刷方式1[] GetModelList(string strWhere) {
-            throw new System.ApplicationException();
+            object[] results = this.Invoke("GetModelList", new object[] {strWhere});
+            return ((PVC_印刷方式1[])(results[0]));
         }
         
         /// <remarks/>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void GetModelListAsync(string strWhere) {
-            throw new System.ApplicationException();
+            this.GetModelListAsync(strWhere, null);
         }
         
         /// <remarks/>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void GetModelListAsync(string strWhere, object userState) {
-            throw new System.ApplicationException();
+            if ((this.GetModelListOperationCompleted == null)) {
+                this.GetModelListOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetModelListOperationCompleted);
+            }
+            this.InvokeAsync("GetModelList", new object[] {strWhere}, this.GetModelListOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnGetModelListOperationCompleted(object arg) {
-            throw new System.ApplicationException();
+            if ((this.getModelListCompletedField != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getModelListCompletedField(this, new GetModelListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
 
         /// <remarks/>
@@ -465,24 +530,31 @@ namespace mivetro.PVC_印刷方式 {
         [System.Web.Services.Protocols.SoapHeaderAttribute("MySoapHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DataTableToList", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public PVC_印刷方式1[] DataTableToList(System.Data.DataTable dt) {
-            throw new System.ApplicationException();
+            object[] results = this.Invoke("DataTableToList", new object[] {dt});
+            return ((PVC_印刷方式1[])(results[0]));
         }
         
         /// <remarks/>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void DataTableToListAsync(System.Data.DataTable dt) {
-            throw new System.ApplicationException();
+            this.DataTableToListAsync(dt, null);
         }
         
         /// <remarks/>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void DataTableToListAsync(System.Data.DataTable dt, object userState) {
-            throw new System.ApplicationException();
+            if ((this.DataTableToListOperationCompleted == null)) {
+                this.DataTableToListOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDataTableToListOperationCompleted);
+            }
+            this.InvokeAsync("DataTableToList", new object[] {dt}, this.DataTableToListOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnDataTableToListOperationCompleted(object arg) {
-            throw new System.ApplicationException();
+            if ((this.dataTableToListCompletedField != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.dataTableToListCompletedField(this, new DataTableToListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
 
         /// <remarks/>
@@ -490,35 +562,49 @@ namespace mivetro.PVC_印刷方式 {
         [System.Web.Services.Protocols.SoapHeaderAttribute("MySoapHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetAllList", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet GetAllList() {
-            throw new System.ApplicationException();
+            object[] results = this.Invoke("GetAllList", new object[] {});
+            return ((System.Data.DataSet)(results[0]));
         }
         
         /// <remarks/>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void GetAllListAsync() {
-            throw new System.ApplicationException();
+            this.GetAllListAsync(null);
         }
         
         /// <remarks/>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void GetAllListAsync(object userState) {
-            throw new System.ApplicationException();
+            if ((this.GetAllListOperationCompleted == null)) {
+                this.GetAllListOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetAllListOperationCompleted);
+            }
+            this.InvokeAsync("GetAllList", new object[] {}, this.GetAllListOperationCompleted, userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void OnGetAllListOperationCompleted(object arg) {
-            throw new System.ApplicationException();
+            if ((this.getAllListCompletedField != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getAllListCompletedField(this, new GetAllListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
 
         /// <remarks/>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public new void CancelAsync(object userState) {
-            throw new System.ApplicationException();
+            base.CancelAsync(userState);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private bool IsLocalFileSystemWebService(string url) {
-            throw new System.ApplicationException();
+            if (((url == null) || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
         }
     }
 }
