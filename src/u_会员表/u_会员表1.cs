@@ -34,6 +34,12 @@ namespace mivetro.u_会员表 {
         public string su_tuname { get; set; }
         public decimal u_利润 { get; set; }
 
+        [System.Xml.Serialization.XmlIgnore]
+        public int u_hx_会员ID { get { return hx_id; } set { hx_id = value; } }
+        /// <summary>显示的会员名称</summary>
+        [System.Xml.Serialization.XmlIgnore]
+        public string u_会员显示名称 { get { return ToString(); } }
+
         public int get_本表id() { return hx_id; }
 
         public string get_本表账户名() { return string.IsNullOrEmpty(hx_账号) ? account : hx_账号; }

@@ -1,19 +1,12 @@
 using System;
 using System.Windows.Forms;
-using hx.GH;
-using hx.Properties;
-using hx.gd;
 using DevComponents.DotNetBar;
 
-using hx.az_操作员表;
 
 using mivetro.u_会员表;
-using hx.u_权限表;
 
 using mivetro.ClassDataQuery;
 using mivetro.dalrenor;
-using hx.ClassProductQuery.名片数量种类表;
-using hx.组件.其他报价;
 namespace mivetro.ui.bjclient
 {
     public partial class bj_其他报价组件 : UserControl, bj_组件接口

@@ -145,6 +145,35 @@ namespace mivetro.ui.bjclient
         public string get_当前报价记录json() { return 存表json = Newtonsoft.Json.JsonConvert.SerializeObject(存表data); }
         #endregion
 
+        #region 直接存表的组件（杂件、数码卷标不干胶）
+        /// <summary>组件填好的报价记录，报价中心把它存进 MySQL</summary>
+        [System.Xml.Serialization.XmlIgnore]
+        public bj_记录表 bj_记录表 { get; set; } = new bj_记录表();
+        /// <summary>输入不合格</summary>
+        public bool is_err { get; set; }
+
+        /// <summary>
+        /// 报价不成功：记下错误说明
+        /// </summary>
+        public void SetError(string s_错误说明) { is_err = true; error_message = s_错误说明; }
+
+        /// <summary>
+        /// 某个输入不合格：记下错误说明，光标回到这个输入框
+        /// </summary>
+        public void 不合格(System.Windows.Forms.Control ctrl, string s_错误说明) { SetError(s_错误说明); ctrl.Focus(); }
+
+        /// <summary>
+        /// 输入框的整数；不是整数时不合格，返回 0
+        /// </summary>
+        public int parse_int(System.Windows.Forms.Control ctrl, string s_错误说明)
+        {
+            int i;
+            if (int.TryParse(ctrl.Text.Trim(), out i)) return i;
+            不合格(ctrl, s_错误说明); return 0;
+        }
+
+        #endregion
+
         #region 其他
         public string s_提示文字 { get; set; }
         public int i_数量 { get; set; }

@@ -46,6 +46,12 @@ namespace mivetro.ui.bjclient.文件名选择类
              set { is_自动识别尺寸 = value; }
          }
     
+         /// <summary>文件名含有杂件的尺寸</summary>
+         public bool is_包含杂件尺寸;
+
+         /// <summary>文件名关联到的正则（按它们匹配选项名称）</summary>
+         public System.Collections.Generic.List<string> li_关联正则 = new System.Collections.Generic.List<string>();
+
          /// <summary>
          /// 文件名中解读出的每一款（键为款的文件名部分）
          /// </summary>
