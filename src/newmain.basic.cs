@@ -1,5 +1,7 @@
 using mivetro.ui;
 using mivetro.ui.basic;
+using mivetro.ui.basic.会员管理;
+using mivetro.statics;
 using mivetro.ui.controls;
 using mivetro.ui.fileupdown;
 using mivetro.ui.kc.库存;
@@ -24,6 +26,18 @@ namespace mivetro
             菜单("工具", "PDF文件自动缩放", () => new b_PDF文件自动缩放());
             菜单("库存", "纸张产品查找", () => new b_纸张产品查找());
             菜单("客户", "客户跟进", () => { var s = new b_客户跟进(); s.ini_laod(); return s; });
+            菜单("会员", "会员管理", () => { var s = new b_会员管理(this); s.ini_load(); return s; });
         }
+
+        /// <summary>
+        /// 主窗口直连的数据库
+        /// </summary>
+        public hx_server hx_server1 = new hx_server();
+
+        /// <summary>
+        /// 登录的用户：用户名与 id
+        /// </summary>
+        public string ini_user => global_static_账户.user;
+        public string user_guid => global_static_账户.uid.ToString();
     }
 }

@@ -15,5 +15,22 @@ namespace mivetro.log_日志表 {
         public log_日志表() {
             this.Url = global_static_服务器ip.服务地址("log_日志表");
         }
+
+        /// <summary>
+        /// 记一条日志（sn_出错信息 为内容）
+        /// </summary>
+        [SoapDocumentMethod("http://tempuri.org/Add", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public int Add(log_日志表1 model) {
+            object[] results = this.Invoke("Add", new object[] {model});
+            return ((int)(results[0]));
+        }
+
+        /// <summary>
+        /// 记一条文本日志：内容、模块、时间、操作人
+        /// </summary>
+        [SoapDocumentMethod("http://tempuri.org/add_文本日志", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public void add_文本日志(string 内容, string 模块, System.DateTime 时间, string 操作人) {
+            this.Invoke("add_文本日志", new object[] {内容, 模块, 时间, 操作人});
+        }
     }
 }

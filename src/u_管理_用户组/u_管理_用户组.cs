@@ -26,6 +26,7 @@ namespace mivetro.u_管理_用户组 {
         /// </summary>
         [SoapDocumentMethod("http://tempuri.org/u_管理_用户组1_li_名称", RequestElementName="u_管理_用户组1_li_名称", ResponseElementName="u_管理_用户组1_li_名称Response", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         [System.Web.Services.WebMethodAttribute(MessageName="u_管理_用户组1_li_名称")]
+        [return: System.Xml.Serialization.XmlArrayAttribute("u_管理_用户组1_li_名称Result")]
         public u_管理_用户组1[] u_管理_用户组1_li(string hx_管理_用户组_名称) {
             object[] results = this.Invoke("u_管理_用户组1_li_名称", new object[] {hx_管理_用户组_名称});
             return ((u_管理_用户组1[])(results[0]));

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using mivetro.statics;
 using mivetro.ui;
 using mivetro.ui.basic;
+using mivetro.ui.basic.会员管理;
 using mivetro.ui.controls;
 using mivetro.ui.fileupdown;
 using mivetro.ui.kc.库存;
@@ -83,16 +84,25 @@ namespace mivetro.Tests
         }
 
         [Fact]
-        public void WEB通知_文本复制到粘贴板()
+        public void WEB通知_文本复制到粘贴板并记下通知()
         {
+            global_static_账户.user = "通知" + DateTime.Now.Ticks;
             using (var main = new newmain())
             {
                 var s = 打开<b_WEB通知>(main, () => new b_WEB通知(main));
+                main.Show(); // 看不见的按钮 PerformClick 不动作
                 var t = 关闭提示();
-                控件<Button>(s, "rt_网页帮助说明").PerformClick();
+                控件<Button>(s, "button3").PerformClick();
                 t.Stop();
                 using (var op = new pur_auto_code.o_代付款处理公共方法())
-                    Assert.Equal(op.web_网页帮助说明(), Clipboard.GetText());
+                    Assert.Equal(op.web_生产信息通知(), Clipboard.GetText());
+                using (var cn = new MySqlConnector.MySqlConnection(TConfig.mysql_connectionString))
+                {
+                    cn.Open();
+                    var c = new MySqlConnector.MySqlCommand("select count(*) from u_短信通知 where 类型='C34_乙_生产信息通知' and 用户=@u", cn);
+                    c.Parameters.AddWithValue("@u", global_static_账户.user);
+                    Assert.Equal(1L, Convert.ToInt64(c.ExecuteScalar()));
+                }
             }
         }
 
@@ -237,6 +247,133 @@ namespace mivetro.Tests
             控件<ComboBox>(f, "combo_规格").SelectedIndex = 0;
             Assert.Equal(2, f.da_产品表.Rows.Count);
             f.Dispose();
+        }
+
+        /// 会员表里会员 编号 的一列（种子会员 H66001-H66003）
+        static string 会员列(string 列, string 编号)
+        {
+            using (var cn = new MySqlConnector.MySqlConnection(TConfig.mysql_connectionString))
+            {
+                cn.Open();
+                var c = new MySqlConnector.MySqlCommand("select " + 列 + " from u_会员表 where 客户编号=@n", cn);
+                c.Parameters.AddWithValue("@n", 编号);
+                return c.ExecuteScalar() + "";
+            }
+        }
+
+        /// 像菜单一样打开会员管理，选中（并勾上）编号的会员
+        static b_会员管理 会员管理(newmain main, string 编号)
+        {
+            var s = 打开<b_会员管理>(main, () => { var x = new b_会员管理(main); x.ini_load(); return x; });
+            main.Show();
+            s.dataGridView1.ClearSelection();
+            foreach (DataGridViewRow r in s.dataGridView1.Rows)
+                if (编号.Equals(r.Cells["客户编号"].Value)) { r.Selected = true; r.Cells["c_选择"].Value = true; r.Cells["复选框2"].Value = true; }
+            return s;
+        }
+
+        /// 确认框按确定（AcceptButton），其它提示框关掉；打开的浏览器窗口也关掉
+        static System.Windows.Forms.Timer 确定提示()
+        {
+            var t = new System.Windows.Forms.Timer { Interval = 200 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                    if (f.GetType().Name.Contains("MessageBox")) { if (f.AcceptButton != null) f.AcceptButton.PerformClick(); else f.Close(); }
+                    else if (f is window_timu) f.Close();
+            };
+            t.Start();
+            return t;
+        }
+
+        [Fact]
+        public void 会员管理_菜单打开列出会员()
+        {
+            using (var main = new newmain())
+            {
+                var s = 会员管理(main, "H66001");
+                Assert.Contains(s.dataGridView1.Rows.Cast<DataGridViewRow>(), r => "华南印务".Equals(r.Cells["f_会员名称"].Value));
+                Assert.Equal(1, s.shuName13_Click());
+            }
+        }
+
+        [Fact]
+        public void 批理修改区域_勾选的会员认定为所选省市县()
+        {
+            using (var main = new newmain())
+            {
+                var s = 会员管理(main, "H66002");
+                using (var f = new b_批理修改区域(s))
+                {
+                    f.Show();
+                    Assert.Equal("选中行数: 1", 控件<Label>(f, "l_选中行数").Text);
+                    控件<ComboBox>(f, "c_省").SelectedIndex = f.t_省_li.ToList().FindIndex(a => a.省 == "广东");
+                    控件<ComboBox>(f, "c_市").SelectedIndex = f.t_市区_li.ToList().FindIndex(a => a.市 == "广州市");
+                    控件<ComboBox>(f, "c_县").SelectedIndex = 0;
+                    控件<Button>(f, "button1").PerformClick();
+                }
+                Assert.Equal("广东广州市天河区", 会员列("快递详细地址", "H66002"));
+                Assert.Equal("广东", s.dataGridView1.SelectedRows[0].Cells["c_快递省"].Value);
+                main.hx_server1.执行Sql语句("update u_会员表 set 快递详细地址='北京北京市朝阳区' where 客户编号='H66002'");
+            }
+        }
+
+        [Fact]
+        public void 批量修改业务员_勾了的会员改业务员()
+        {
+            using (var main = new newmain())
+            {
+                main.hx_server1.执行Sql语句("update u_会员表 set f_业务员='' where 客户编号='H66003'");
+                var s = 会员管理(main, "H66003");
+                var t = 关闭提示();
+                using (var f = new b_批量修改业务员(s))
+                {
+                    f.Show();
+                    控件<ComboBox>(f, "c_业务员").Text = "业务甲";
+                    控件<Button>(f, "button1").PerformClick();
+                }
+                t.Stop();
+                Assert.Equal("业务甲", 会员列("f_业务员", "H66003"));
+            }
+        }
+
+        [Fact]
+        public void 批量修改客户类型_选中的会员改类型()
+        {
+            using (var main = new newmain())
+            {
+                main.hx_server1.执行Sql语句("update u_会员表 set 客户类型='客户类型2' where 客户编号='H66002'");
+                var s = 会员管理(main, "H66002");
+                var t = 确定提示();
+                using (var f = new b_批量修改客户类型(s))
+                {
+                    f.Show();
+                    Assert.Equal("选中行数:1条", 控件<Label>(f, "l_选中行数").Text);
+                    控件<ComboBox>(f, "comb_客户类型").SelectedItem = "客户类型3";
+                    控件<Button>(f, "btnOK").PerformClick();
+                }
+                t.Stop();
+                Assert.Equal("客户类型3", 会员列("客户类型", "H66002"));
+            }
+        }
+
+        [Fact]
+        public void 批量修改用户级别_选中的会员改级别()
+        {
+            using (var main = new newmain())
+            {
+                main.hx_server1.执行Sql语句("update u_会员表 set f_级别='' where 客户编号='H66001'");
+                var s = 会员管理(main, "H66001");
+                var t = 关闭提示();
+                using (var f = new b_批量修改用户级别(s))
+                {
+                    f.Show();
+                    控件<ComboBox>(f, "c_级别").Text = "VIP会员";
+                    控件<Button>(f, "button1").PerformClick();
+                }
+                t.Stop();
+                Assert.Equal("VIP会员", 会员列("f_级别", "H66001"));
+            }
         }
     }
 }

@@ -5,8 +5,6 @@ using mivetro.client;
 using Newtonsoft.Json;
 using mivetro.code.快递面单.韵达电子面单;
 using mivetro.code.代码;
-using fastreport_自定义函数;
-using mivetro.ui.system_settings._1;
 
 namespace mivetro.ui.basic.会员管理
 {

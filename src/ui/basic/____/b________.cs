@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using hx.log_日志表;
-using hx.ClassIni;
 using System.Data;
 
 namespace mivetro.ui.basic.会员管理
