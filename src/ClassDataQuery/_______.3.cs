@@ -20,6 +20,12 @@ namespace mivetro.ClassDataQuery {
 
         private bool hx_是否启用Field;
         
+        /// <summary>
+        /// 尺寸所属的纸张（品种）id
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<int> hx_纸张名称_id { get; set; }
+        
         public int id {
             get {
                 return this.idField;

@@ -158,6 +158,11 @@ namespace mivetro.bj_报价记录总表 {
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="bj_报价记录总表", Namespace="http://tempuri.org/")]
     public class bj_报价记录总表1 {
         
+        /// <summary>
+        /// 报价单的数量（明细表的 数量，DataQueryFrom 填写）
+        /// </summary>
+        public int shuliang { get; set; }
+        
         private int idField;
         
         private string hx_报价类型Field;

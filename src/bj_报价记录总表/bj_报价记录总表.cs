@@ -124,5 +124,15 @@ namespace mivetro.bj_报价记录总表 {
             object[] results = this.Invoke("get_发货方式列表", new object[0]);
             return ((dalrenor.z_发货方式表[])(results[0]));
         }
+
+        /// <summary>
+        /// 按报价号取报价单表头，shuliang 为明细的数量（没有时为 null）
+        /// </summary>
+        [SoapHeader("MySoapHeaderValue")]
+        [SoapDocumentMethod("http://tempuri.org/DataQueryFrom", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public bj_报价记录总表1 DataQueryFrom(int bj_id) {
+            object[] results = this.Invoke("DataQueryFrom", new object[] {bj_id});
+            return ((bj_报价记录总表1)(results[0]));
+        }
     }
 }

@@ -18,5 +18,10 @@ namespace mivetro.code
         /// 非 0 为 true
         /// </summary>
         public static bool ToBoolean(this int i) { return i != 0; }
+
+        /// <summary>
+        /// 转成字符串（null 为空字符串）
+        /// </summary>
+        public static string ToStringT(this object o) { return o == null ? "" : o.ToString(); }
     }
 }

@@ -103,5 +103,15 @@ namespace server
         {
             return 库.Rows<z_发货方式表>("select * from z_发货方式表 order by hx_ID").ToArray();
         }
+
+        /// <summary>
+        /// 报价单表头，shuliang 为明细的数量
+        /// </summary>
+        public bj_报价记录总表1 DataQueryFrom(int bj_id)
+        {
+            bj_报价记录总表1 head = get_by_报价中心id(bj_id);
+            if (head != null) head.shuliang = get_数量(bj_id);
+            return head;
+        }
     }
 }

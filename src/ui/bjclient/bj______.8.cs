@@ -5,13 +5,10 @@ using System.Drawing;
 using mivetro.ClassDataQuery;
 using System.Data;
 using mivetro.ui.bjclient.文件名选择类;
-using hx.bjserver;
 using mivetro.u_会员表;
 using mivetro.dalrenor;
 using mivetro.bj_报价记录总表;
 using mivetro.bj_合版不干胶_报价记录表;
-using hx.HXFormLoading;
-using hx.bjclient;
 using Sunny.UI;
 
 namespace mivetro.ui.bjclient

@@ -4,11 +4,8 @@ using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using mivetro.dalrenor;
-using mivetro.mxnhx.搜索下拉框;
 using mivetro.ClassDataQuery;
-using mivetro.WinformLib;
 using mivetro.u_会员表;
-using mivetro.bj_报价重量表;
 using mivetro.ui.bjclient.文件名选择类;
 
 namespace mivetro.ui.bjclient

@@ -1,4 +1,3 @@
-using mivetro.Common.ObjectModel;
 using mivetro.ui.bjclient.文件名选择类;
 using System;
 using System.Collections.Generic;

@@ -1,11 +1,10 @@
 using System;
+using System.Linq;
+using mivetro.code;
 using System.Windows.Forms;
 using mivetro.dalrenor;
-using mivetro.mxnhx.搜索下拉框;
 using mivetro.ClassDataQuery;
-using mivetro.WinformLib;
 using mivetro.u_会员表;
-using mivetro.bj_报价重量表;
 using mivetro.ui.bjclient.文件名选择类;
 
 namespace mivetro.ui.bjclient
@@ -127,6 +126,7 @@ namespace mivetro.ui.bjclient
             this.txt_高.Text = row.hx_宽同厚度.Split(',')[1];
             this.txt_数量.Text = row.uts_printnum;
 
+            p_上下焊耳.Tag = p_左右焊耳.Tag = p_打孔.Tag = row.hx_工艺;
             bj_组件接口 a1 = this as bj_组件接口;
             a1.set_方法_勾选_田字2(p_上下焊耳,"上下焊耳");
             a1.set_方法_勾选_田字2(p_左右焊耳,"左右焊耳");
@@ -144,11 +144,33 @@ namespace mivetro.ui.bjclient
 
             if (u_报价的用户表 == null)
             {
-                u_报价的用户表 = u_会员表.get_Currentu_会员表1();
+                u_报价的用户表 = u_会员表1.get_Currentu_会员表1();
             }
 
             return get_钛金牌与标识牌(u_报价的用户表, sn_备注, get_发货方式, is_订单编辑报价, sn_下单方式);
         }
         #endregion
+
+        /// <summary>
+        /// 钛金牌与标识牌报价：宽、高、数量须是正数；新建报价单表头，保存报价记录，价格由服务器按面积、板材与加工算出
+        /// </summary>
+        private bj_返回结果 get_钛金牌与标识牌(u_会员表1 u_报价的用户表, string sn_备注, z_发货方式表 get_发货方式, bool is_订单编辑报价, string sn_下单方式)
+        {
+            decimal d_宽, d_高; int i_数量;
+            if (!decimal.TryParse(txt_宽.Text.Trim(), out d_宽) || d_宽 <= 0 || !decimal.TryParse(txt_高.Text.Trim(), out d_高) || d_高 <= 0)
+                return new bj_返回结果 { error_message = "报价失败，宽和高必须是大于0的数字（mm）" };
+            if (!int.TryParse(txt_数量.Text.Trim(), out i_数量) || i_数量 <= 0)
+                return new bj_返回结果 { error_message = "报价失败，数量必须是大于0的整数" };
+            string s_工艺 = string.Join(",", new[] { cb_上下焊耳, cb_左右焊耳, cb_打孔 }.Where(cb => cb.Checked).Select(cb => cb.Text));
+            tt_钛金牌与标识牌_报价记录表 row = new tt_钛金牌与标识牌_报价记录表
+            {
+                bj_id = u_报价的用户表.报价中心id, hx_板材颜色 = comb_板材颜色.Text, hx_板材厚度 = comb_板材厚度.Text, hx_宽同厚度 = d_宽 + "," + d_高,
+                hx_折边工艺 = comb_折边工艺.Text, hx_工艺 = s_工艺, uts_printnum = i_数量.ToString(), hx_备注 = sn_备注,
+            };
+            if (!is_订单编辑报价) bj_报价记录总表_server.insert_a_info_by_报价中心id(u_报价的用户表.报价中心id, "钛金牌与标识牌");
+            bj_返回结果 ret = bj_钛金牌与标识牌_报价记录表_ser.jc_报价记录插入(row);
+            if (!string.IsNullOrEmpty(ret.error_message) && !is_订单编辑报价) bj_报价记录总表_server.delete_by_报价中心id(u_报价的用户表.报价中心id);
+            return ret;
+        }
     }
 }

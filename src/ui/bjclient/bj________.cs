@@ -1,19 +1,12 @@
 using DevComponents.DotNetBar;
 using mivetro.ClassDataQuery;
-using mivetro.Common.win;
-using mivetro.hx_文件解读类;
 using mivetro.ui.bjclient.文件名选择类;
-using mivetro.UI;
-using mivetro.UI.WinFormEDi;
-using mivetro.WinForms;
-using mivetro.WinForms.OpenFile;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Concurrent;
 using System.Drawing.Imaging;
 using System.IO.Compression;
 using System.Windows.Forms;
-using static mivetro.hx_文件解读类.pdf_to_image_process;
 
 namespace mivetro.ui.bjclient
 

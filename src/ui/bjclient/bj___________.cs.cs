@@ -5,10 +5,8 @@ using System.Windows.Forms;
 using Sunny.UI;
 using mivetro;
 using mivetro.bj_报价记录总表;
-using hx.bj_彩色无纺布袋报价记录;
 using mivetro.dalrenor;
 using mivetro.ClassDataQuery;
-using hx.数据库工具包;
 using mivetro.ui.bjclient.文件名选择类;
 
 namespace mivetro.ui.bjclient

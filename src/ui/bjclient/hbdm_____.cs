@@ -6,13 +6,9 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using mivetro.ClassDataQuery;
-using mivetro.ClassJsonQueryData;
-using mivetro.ClassPublicFunc;
 using mivetro.u_会员表;
 using mivetro.dalrenor;
 using mivetro.ui.bjclient.文件名选择类;
-using mivetro.ui.dalrenor;
-using mivetro.ClassBaoJiaFunc;
 
 namespace mivetro.ui.bjclient
 {

@@ -52,6 +52,27 @@ namespace mivetro.ui.bjclient.文件名选择类
          public System.Collections.Generic.Dictionary<string, s_按文件名自动选择类> dic = new System.Collections.Generic.Dictionary<string, s_按文件名自动选择类>();
 
          /// <summary>
+         /// 文件名中的印刷数（数量）
+         /// </summary>
+         public string comb_印刷数 = "";
+
+         /// <summary>
+         /// 文件名中的成品尺寸（high 长边，low 短边）
+         /// </summary>
+         public s_尺寸 size = new s_尺寸();
+
+         /// <summary>
+         /// 文件名中的折边工艺（没有时为空）
+         /// </summary>
+         public string hx_折边工艺 = "";
+
+         public class s_尺寸
+         {
+             public double high;
+             public double low;
+         }
+
+         /// <summary>
          /// 一款的选项：款数、数量、主材料、目标说明（尺寸）、加工
          /// </summary>
          public class s_按文件名自动选择类

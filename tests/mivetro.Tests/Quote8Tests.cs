@@ -1,0 +1,131 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using mivetro.ui.bjclient;
+using Xunit;
+
+namespace mivetro.Tests
+{
+    /// <summary>
+    /// 报价中心的第三批报价组件：每种一个测试，都需要服务器（aaa.config 的地址）
+    /// </summary>
+    public class Quote8Tests
+    {
+        static bj_报价中心 打开报价中心(newmain main)
+        {
+            mivetro.statics.global_static_服务器ip.s_业务服务器复制基础资料.服务器ip = 服务器地址();
+            main.Show();
+            typeof(newmain).GetMethod("菜单_quote", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, null);
+            var top = main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().First(m => m.Text == "报价");
+            top.DropDownItems.Cast<ToolStripMenuItem>().First(m => m.Text == "报价中心").PerformClick();
+            return main.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<bj_报价中心>()).Single();
+        }
+
+        static Control 选产品(bj_报价中心 c, string 产品)
+        {
+            c.list_产品.SelectedItem = 产品;
+            return c.panel_组件.Controls[0];
+        }
+
+        static T 控件<T>(Control c, string name) where T : Control { return (T)c.Controls.Find(name, true)[0]; }
+
+        static string 服务器地址()
+        {
+            string f = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "aaa.config");
+            return System.Text.RegularExpressions.Regex.Match(System.IO.File.ReadAllText(f), @"https?://[^<""\s]+").Value;
+        }
+
+        /// <summary>
+        /// 报价、记下价格和报价号
+        /// </summary>
+        static (string 价格, string 报价号) 报价(bj_报价中心 c)
+        {
+            c.btn_报价.PerformClick();
+            Assert.Equal("", c.lab_提示.Text);
+            return (c.lab_价格.Text, c.txt_报价号.Text);
+        }
+
+        static Control 打开(bj_报价中心 c, string 报价号)
+        {
+            c.txt_报价号.Text = 报价号;
+            c.btn_打开报价.PerformClick();
+            return c.panel_组件.Controls[0];
+        }
+
+        [Fact]
+        public void 钛金牌与标识牌报价保存并读回()
+        {
+            using (var main = new newmain())
+            {
+                var c = 打开报价中心(main);
+                var p = 选产品(c, "钛金牌与标识牌");
+                Assert.Equal(5, 控件<ComboBox>(p, "comb_板材颜色").Items.Count);
+                控件<TextBox>(p, "txt_宽").Text = "200"; 控件<TextBox>(p, "txt_高").Text = "100";
+                控件<TextBox>(p, "txt_数量").Text = "x";
+                c.btn_报价.PerformClick();
+                Assert.StartsWith("报价失败，数量必须", c.lab_提示.Text);
+                控件<TextBox>(p, "txt_数量").Text = "10";
+                var r1 = 报价(c);
+                控件<CheckBox>(p, "cb_打孔").Checked = true;
+                var r2 = 报价(c);
+                Assert.NotEqual(r1.价格, r2.价格);
+                p = 打开(c, r2.报价号);
+                Assert.Equal("10", 控件<TextBox>(p, "txt_数量").Text);
+                Assert.Equal("200", 控件<TextBox>(p, "txt_宽").Text);
+                Assert.True(控件<CheckBox>(p, "cb_打孔").Checked);
+                Assert.False(控件<CheckBox>(p, "cb_上下焊耳").Checked);
+            }
+        }
+            [Fact]
+        public void 寄存卡报价保存并读回()
+        {
+            using (var main = new newmain())
+            {
+                var c = 打开报价中心(main);
+                var p = 选产品(c, "寄存卡");
+                var 品种 = 控件<ComboBox>(p, "comb_品种名称");
+                Assert.True(品种.Items.Count > 1);
+                控件<ComboBox>(p, "comb_款数").Text = "";
+                c.btn_报价.PerformClick();
+                Assert.StartsWith("报价失败，必须填写", c.lab_提示.Text);
+                控件<ComboBox>(p, "comb_款数").Text = "2";
+                var r1 = 报价(c);
+                品种.SelectedIndex = 1;
+                var r2 = 报价(c);
+                Assert.NotEqual(r1.价格, r2.价格);
+                p = 打开(c, r1.报价号);
+                Assert.Equal(0, 控件<ComboBox>(p, "comb_品种名称").SelectedIndex);
+                Assert.Equal("2", 控件<ComboBox>(p, "comb_款数").Text);
+            }
+        }
+            /// <summary>
+        /// 长纸试卷不算价：保存选择（两个选择两个报价号），数量不对时不保存，按报价号读回
+        /// </summary>
+        [Fact]
+        public void 长纸试卷保存选择并读回()
+        {
+            using (var main = new newmain())
+            {
+                var c = 打开报价中心(main);
+                var p = 选产品(c, "长纸试卷");
+                var 品种 = 控件<ComboBox>(p, "comb_品种名称");
+                Assert.True(品种.Items.Count > 1);
+                Assert.True(控件<ComboBox>(p, "comb_尺寸名称").Items.Count > 0);
+                控件<ComboBox>(p, "comb_数量").Text = "0";
+                c.btn_报价.PerformClick();
+                Assert.Equal("报价失败，数量必须是大于0的整数", c.lab_提示.Text);
+                控件<ComboBox>(p, "comb_数量").Text = "1000";
+                var r1 = 报价(c);
+                品种.SelectedIndex = 1;
+                控件<ComboBox>(p, "comb_数量").Text = "500";
+                var r2 = 报价(c);
+                Assert.NotEqual(r1.报价号, r2.报价号);
+                p = 打开(c, r1.报价号);
+                Assert.Equal(0, 控件<ComboBox>(p, "comb_品种名称").SelectedIndex);
+                Assert.Equal("1000", 控件<ComboBox>(p, "comb_数量").Text);
+                p = 打开(c, r2.报价号);
+                Assert.Equal(1, 控件<ComboBox>(p, "comb_品种名称").SelectedIndex);
+            }
+        }
+    }
+}
