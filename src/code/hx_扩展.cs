@@ -18,5 +18,15 @@ namespace mivetro.code
         /// 非 0 为 true
         /// </summary>
         public static bool ToBoolean(this int i) { return i != 0; }
+
+        /// <summary>
+        /// 字符串转 int（空或不是数字为 0）
+        /// </summary>
+        public static int ToInt(this string s) { return ObjToInt(s); }
+
+        /// <summary>
+        /// 大于 值（不含等于为 false 时，等于也算）
+        /// </summary>
+        public static bool is_大于(this int i, int 值, bool 不含等于) { return 不含等于 ? i > 值 : i >= 值; }
     }
 }

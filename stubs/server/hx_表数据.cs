@@ -18,7 +18,7 @@ namespace server
             var cols = 库.Table("Table", "show columns from `" + 表名 + "`").Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToList();
             string sql = "select * from `" + 表名 + "` where 1=1";
             if (!is_全部 && cols.Contains("hx_是否启用")) sql += " and hx_是否启用=1";
-            var ps = new (string, object)[(条件列 ?? new string[0]).Length];
+            var ps = new object[(条件列 ?? new string[0]).Length];
             for (int i = 0; i < ps.Length; i++) { sql += " and `" + 条件列[i] + "`=@v" + i; ps[i] = ("v" + i, 条件值[i]); }
             sql += " order by " + (ok(排序) && cols.Contains(排序) ? "`" + 排序 + "`" : cols.Contains("hx_序号") ? "hx_序号, id" : "id");
             DataTable t = 库.Table("Table", sql, ps);

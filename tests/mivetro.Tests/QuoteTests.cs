@@ -60,7 +60,14 @@ namespace mivetro.Tests
             }
         }
 
-        static T 控件<T>(Control c, string name) where T : Control { return (T)c.Controls.Find(name, true)[0]; }
+        /// <summary>
+        /// 组件的控件：按设计器字段名取（原设计器只给容器设了 Name，叶子控件没有，Controls.Find 找不到）
+        /// </summary>
+        static T 控件<T>(Control c, string name) where T : Control
+        {
+            var f = c.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            return f != null ? (T)f.GetValue(c) : (T)c.Controls.Find(name, true)[0];
+        }
 
         /// <summary>
         /// 需要服务器：门票在报价中心读入选项，两种选择报出两个价格，款数为空时不报价，按报价号重新读回
@@ -92,6 +99,103 @@ namespace mivetro.Tests
                 p = c.panel_组件.Controls[0];
                 Assert.Equal("2", 控件<ComboBox>(p, "comb_款数").Text);
                 Assert.False(控件<CheckBox>(p, "cb_刮刮银").Checked);
+            }
+        }
+
+        /// <summary>
+        /// 报价中心里打开一种产品的报价组件（连服务器）
+        /// </summary>
+        static Control 打开产品(newmain main, out bj_报价中心 c, string 产品)
+        {
+            mivetro.statics.global_static_服务器ip.s_业务服务器复制基础资料.服务器ip = 服务器地址();
+            c = 打开报价中心(main);
+            c.list_产品.SelectedItem = 产品;
+            return c.panel_组件.Controls[0];
+        }
+
+        /// <summary>
+        /// 需要服务器：淋膜无纺布袋读入选项，数量为空时不报价，烫金与否报出两个价格，按报价号读回
+        /// </summary>
+        [Fact]
+        public void 彩色淋膜无纺布袋报价保存并按报价号读回()
+        {
+            using (var main = new newmain())
+            {
+                var p = 打开产品(main, out var c, "彩色淋膜无纺布袋");
+                Assert.True(控件<ComboBox>(p, "comb_材料").Items.Count > 0);
+                控件<Control>(p, "uitxtb_数量").Text = "";
+                c.btn_报价.PerformClick();
+                Assert.Equal("请填写数量", c.lab_提示.Text);
+                控件<ComboBox>(p, "comb_手提绳类型").SelectedIndex = 1; // 选手提绳才列出它的长度和颜色
+                控件<Control>(p, "uitxtb_数量").Text = "3000";
+                c.btn_报价.PerformClick();
+                string 价格1 = c.lab_价格.Text, 报价号1 = c.txt_报价号.Text;
+                控件<CheckBox>(p, "cb_烫金").Checked = true;
+                c.btn_报价.PerformClick();
+                Assert.NotEqual(价格1, c.lab_价格.Text);
+                c.txt_报价号.Text = 报价号1;
+                c.btn_打开报价.PerformClick();
+                p = c.panel_组件.Controls[0];
+                Assert.Equal("3000", 控件<Control>(p, "uitxtb_数量").Text);
+                Assert.False(控件<CheckBox>(p, "cb_烫金").Checked);
+            }
+        }
+
+        /// <summary>
+        /// 需要服务器：便签纸读入选项，款数为空时不报价，菲林与否报出两个价格，按报价号读回
+        /// </summary>
+        [Fact]
+        public void 便签纸报价保存并按报价号读回()
+        {
+            using (var main = new newmain())
+            {
+                var p = 打开产品(main, out var c, "便签纸");
+                Assert.True(控件<ComboBox>(p, "dm_纸张名称").Items.Count > 0);
+                控件<ComboBox>(p, "mp_款数").Text = "";
+                c.btn_报价.PerformClick();
+                Assert.StartsWith("报价失败，必须填写", c.lab_提示.Text);
+                控件<ComboBox>(p, "mp_款数").Text = "3";
+                c.btn_报价.PerformClick();
+                string 价格1 = c.lab_价格.Text, 报价号1 = c.txt_报价号.Text;
+                控件<CheckBox>(p, "cb_菲林").Checked = true;
+                c.btn_报价.PerformClick();
+                Assert.NotEqual(价格1, c.lab_价格.Text);
+                c.txt_报价号.Text = 报价号1;
+                c.btn_打开报价.PerformClick();
+                p = c.panel_组件.Controls[0];
+                Assert.Equal("3", 控件<ComboBox>(p, "mp_款数").Text);
+                Assert.False(控件<CheckBox>(p, "cb_菲林").Checked);
+            }
+        }
+
+        /// <summary>
+        /// 需要服务器：吊牌读入材料，尺寸超出材料范围时不报价，打孔与否报出两个价格，按报价号读回
+        /// </summary>
+        [Fact]
+        public void 吊牌报价保存并按报价号读回()
+        {
+            using (var main = new newmain())
+            {
+                var p = 打开产品(main, out var c, "吊牌");
+                控件<ComboBox>(p, "comb_材料").SelectedIndex = 0;
+                控件<TextBox>(p, "txt_宽").Text = "500";
+                控件<TextBox>(p, "txt_高").Text = "50";
+                控件<TextBox>(p, "txt_款数").Text = "2";
+                控件<TextBox>(p, "txt_数量").Text = "1000";
+                c.btn_报价.PerformClick();
+                Assert.StartsWith("报价失败，300g铜版纸的尺寸须在", c.lab_提示.Text);
+                控件<TextBox>(p, "txt_宽").Text = "90";
+                c.btn_报价.PerformClick();
+                string 价格1 = c.lab_价格.Text, 报价号1 = c.txt_报价号.Text;
+                控件<CheckBox>(p, "cb_打孔").Checked = true;
+                c.btn_报价.PerformClick();
+                Assert.NotEqual(价格1, c.lab_价格.Text);
+                c.txt_报价号.Text = 报价号1;
+                c.btn_打开报价.PerformClick();
+                p = c.panel_组件.Controls[0];
+                Assert.Equal("90", 控件<TextBox>(p, "txt_宽").Text);
+                Assert.Equal("1000", 控件<TextBox>(p, "txt_数量").Text);
+                Assert.False(控件<CheckBox>(p, "cb_打孔").Checked);
             }
         }
 

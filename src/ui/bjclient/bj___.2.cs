@@ -91,14 +91,14 @@ namespace mivetro.ui.bjclient
             {
                 //材料ui初始化
                 comb_材料.Items.Clear();
-                dp_吊牌_材料表_list = new dp_吊牌_材料表().Query().query(new dp_吊牌_材料表() { 有效=1 }, 排序字段: "排序");
+                dp_吊牌_材料表_list = new dp_吊牌_材料表().Query().query(new dp_吊牌_材料表() { hx_是否启用=true }, 排序字段: "hx_序号");
                 foreach (var item in dp_吊牌_材料表_list)
                 {
-                    comb_材料.Items.Add(item.材料名称);
+                    comb_材料.Items.Add(item.hx_材料名称);
                 }
             }
             {
-                dp_吊牌_加工表_list = new dp_吊牌_加工表().Query().query(new dp_吊牌_加工表() { 有效=1 }, 排序字段: "排序");
+                dp_吊牌_加工表_list = new dp_吊牌_加工表().Query().query(new dp_吊牌_加工表() { hx_是否启用=true }, 排序字段: "hx_序号");
                 //后道选择器界面初始化
                 {
                     {
@@ -174,7 +174,7 @@ namespace mivetro.ui.bjclient
             coreldraw_文件名选择 temp = cdr_参数 as coreldraw_文件名选择;
             if (temp != null)
             {
-                List<dp_吊牌_材料表> temp_类 = new dp_吊牌_材料表().Query().query(new dp_吊牌_材料表() { 有效=1 }, 排序字段: "排序");
+                List<dp_吊牌_材料表> temp_类 = new dp_吊牌_材料表().Query().query(new dp_吊牌_材料表() { hx_是否启用=true }, 排序字段: "hx_序号");
 
                 foreach (coreldraw_说明 pp in temp.list_说明)
                 {
@@ -182,9 +182,9 @@ namespace mivetro.ui.bjclient
                     {
                         foreach (dp_吊牌_材料表 pp1 in temp_类)
                         {
-                            if (!string.IsNullOrEmpty(pp1.文件名) && pp.name.ToLower().Contains(pp1.文件名.ToLower()))
+                            if (!string.IsNullOrEmpty(pp1.hx_命名代码) && pp.name.ToLower().Contains(pp1.hx_命名代码.ToLower()))
                             {
-                                comb_材料.Text = pp1.材料名称;
+                                comb_材料.Text = pp1.hx_材料名称;
                                 break;
                             }
                         }

@@ -7,6 +7,7 @@ namespace mivetro.ui.bjclient
     /// 状态+json 证书系统、error_message+报价对象 型号参数、hx_* 画册价格等），报价中心读取其中的价格和报价号
     /// </summary>
     [System.Xml.Serialization.XmlInclude(typeof(m_报价)), System.Xml.Serialization.XmlInclude(typeof(m_bjb_门票_报价记录表))]
+    [System.Xml.Serialization.XmlInclude(typeof(m_bjb_彩色淋膜无纺布袋_报价记录表)), System.Xml.Serialization.XmlInclude(typeof(m_bjb_便签纸_报价记录表))]
     [System.Xml.Serialization.XmlType(Namespace = "http://tempuri.org/")]
     public class bj_返回结果
     {

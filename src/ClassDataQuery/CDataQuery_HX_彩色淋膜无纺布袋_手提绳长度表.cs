@@ -1,0 +1,10 @@
+namespace mivetro.ClassDataQuery
+{
+    /// <summary>
+    /// 彩色淋膜无纺布袋的手提绳长度表（bd_彩色淋膜无纺布袋_手提绳长度表）
+    /// </summary>
+    public class CDataQuery_HX_彩色淋膜无纺布袋_手提绳长度表 : CDataQuery_HX<bd_彩色淋膜无纺布袋_手提绳长度表>
+    {
+        public CDataQuery_HX_彩色淋膜无纺布袋_手提绳长度表(string path_PHP) : base(path_PHP) { }
+    }
+}

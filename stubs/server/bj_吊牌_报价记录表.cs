@@ -1,0 +1,42 @@
+// Server side of the client's mivetro.bj_吊牌_报价记录表 proxy: prices a hang-tag quote from the stored material and finishing prices
+// and keeps it (table dp_吊牌_报价表, key bj_id; header in bj_报价记录总表1).
+using System;
+using System.Data;
+using System.Linq;
+using mivetro.ClassDataQuery;
+using mivetro.u_会员表;
+using mivetro.ui.bjclient;
+
+namespace server
+{
+    class bj_吊牌_报价记录表_服务
+    {
+        public dp_吊牌_报价表 通过bj_id获取报价记录实体(int bj_id)
+        {
+            return 库.Rows<dp_吊牌_报价表>("select * from dp_吊牌_报价表 where bj_id=@id", ("id", bj_id)).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// 价格 = 材料每平米价格 × 出血后单个面积 × 款数 × 数量 + 各勾选加工的千个价 × 款数 × 数量 / 1000；存报价记录和报价单表头
+        /// </summary>
+        public bj_返回结果 报价(dp_吊牌_报价表 报价表, u_会员表1 u_会员)
+        {
+            DataRow 材料 = 库.Table("Table", "select * from dp_吊牌_材料表 where hx_材料名称=@m", ("m", 报价表.材料名称)).Rows.Cast<DataRow>().FirstOrDefault();
+            if (材料 == null) return new bj_返回结果("没有材料" + 报价表.材料名称);
+            decimal 出血 = 材料["hx_每边出血"] == DBNull.Value ? 0 : Convert.ToDecimal(材料["hx_每边出血"]);
+            decimal 个数 = (decimal)报价表.款数 * 报价表.数量;
+            decimal 面积 = ((decimal)报价表.单个长 + 2 * 出血) * ((decimal)报价表.单个高 + 2 * 出血) / 1000000m;
+            decimal 价格 = 面积 * 个数 * Convert.ToDecimal(材料["hx_每平米价格"]);
+            var 勾选 = new[] { ("模切", 报价表.模切加工), ("正面烫金", 报价表.正面烫金加工), ("反面烫金", 报价表.反面烫金加工), ("凹凸", 报价表.凹凸加工), ("uv", 报价表.UV加工), ("鸡眼", 报价表.鸡眼加工), ("打孔", 报价表.打孔加工) };
+            foreach (DataRow r in 库.Table("Table", "select hx_加工名称, hx_单价 from dp_吊牌_加工表 where hx_是否启用=1").Rows)
+                if (勾选.Any(g => g.Item2 && g.Item1 == Convert.ToString(r[0]))) 价格 += Convert.ToDecimal(r[1]) * 个数 / 1000m;
+            报价表.价格 = Math.Round(价格, 2);
+            库.执行("delete from dp_吊牌_报价表 where bj_id=@id", ("id", 报价表.bj_id));
+            报价表.id = 库.新增(报价表);
+            库.执行("delete from bj_报价记录总表1 where id=@id", ("id", 报价表.bj_id));
+            库.执行("insert into bj_报价记录总表1 (id, hx_报价类型, hx_报价时间, hx_会员id, hx_价格, hx_会员公司名, hx_是否转订单, hx_备注, hx_报价明细) values (@id, '吊牌', @t, @u, @p, @c, 0, @b, 'dp_吊牌_报价表')",
+                ("id", 报价表.bj_id), ("t", DateTime.Now), ("u", u_会员.hx_id), ("p", 报价表.价格), ("c", u_会员.company), ("b", 报价表.备注));
+            return new bj_返回结果 { is_计算成功 = true, f_最后价格 = (float)报价表.价格, 报价号 = 报价表.bj_id, sn_报价信息 = "报价成功" };
+        }
+    }
+}
