@@ -23,5 +23,15 @@ namespace mivetro.code
         /// 转成字符串（null 为空字符串）
         /// </summary>
         public static string ToStringT(this object o) { return o == null ? "" : o.ToString(); }
+
+        /// <summary>
+        /// 字符串转 int（空或不是数字为 0）
+        /// </summary>
+        public static int ToInt(this string s) { return ObjToInt(s); }
+
+        /// <summary>
+        /// 大于 值（不含等于为 false 时，等于也算）
+        /// </summary>
+        public static bool is_大于(this int i, int 值, bool 不含等于) { return 不含等于 ? i > 值 : i >= 值; }
     }
 }
