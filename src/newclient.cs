@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace mivetro
 {
     /// <summary>
-    /// 客户端版的主窗口：文件命名工具（文件命名.tool / cdr命名）读写的 cdr 状态，和它启用、添加节点的功能树
+    /// 客户端版的主窗口：打开时带出文件命名工具条（文件命名.tool，它再开 cdr命名）；工具读写的 cdr 状态，和它启用、添加节点的功能树
     /// </summary>
     public class newclient : Form
     {
@@ -23,8 +23,9 @@ namespace mivetro
         {
             Text = "客户端";
             devTreeView1 = new TreeView { Dock = DockStyle.Fill };
-            devTreeView1.Nodes.Add("1", "文件命名");
+            devTreeView1.Nodes.Add("1", "文件命名").ForeColor = System.Drawing.SystemColors.GrayText;
             Controls.Add(devTreeView1);
+            Load += (s, e) => new 文件命名.tool(this).Show(this);
         }
 
         /// <summary>

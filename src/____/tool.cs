@@ -279,7 +279,7 @@ namespace 文件命名
         {
             if (aa == null)
             {
-                aa = new cdr命名(this);
+                aa = new cdr命名(main);
 
                 aa.Show();
             }
@@ -287,7 +287,7 @@ namespace 文件命名
             {
                 if (aa.IsDisposed == true)
                 {
-                    aa = new cdr命名(this);
+                    aa = new cdr命名(main);
 
                     aa.Show();
                 }
@@ -356,7 +356,7 @@ namespace 文件命名
         {
             main.cdr保存 = true;
 
-            main.devTreeView1.Nodes["1"].Enabled = true;
+            main.devTreeView1.Nodes["1"].ForeColor = System.Drawing.SystemColors.WindowText;// TreeNode 无 Enabled：启用即以常色显示
         }
 
         /// <summary>

@@ -8,10 +8,7 @@ using mivetro;
 using mivetro.cdr;
 using mivetro.t_通用_价格_级别表;
 using mivetro.u_会员表;
-using mivetro.u_单个客户价位表;
-using mivetro.t_联单产品属性表;
 using mivetro.filenamecheck;
-using mivetro.print;
 using mivetro.ui.bjclient;
 using mivetro.t_产品大类表;
 using FlatTabControl;
@@ -131,10 +128,10 @@ namespace mivetro.cdr
         System.Windows.Forms.TextBox out_联单输出名称;
         System.Windows.Forms.Label label11;
 
-        mivetro.ui.bjclient.ld_联单_报价组件 ld_联单_报价组件1;
+        //mivetro.ui.bjclient.ld_联单_报价组件 ld_联单_报价组件1; // 待组件编入
 
         System.Windows.Forms.TabPage tabPage_PVC名片;
-        mivetro.ui.bjclient.mppvc mppvc1;
+        //mivetro.ui.bjclient.mppvc mppvc1; // 待组件编入
         System.Windows.Forms.GroupBox groupBox7;
         System.Windows.Forms.Label l_PVC名片报价结果;
         System.Windows.Forms.Button bt_PVC名片报价;
@@ -147,7 +144,7 @@ namespace mivetro.cdr
         System.Windows.Forms.Label label14;
         mivetro.ui.controls.c_配送信息 pvc名片_配送信息;
         System.Windows.Forms.TabPage tabPage_纸杯;
-        mivetro.ui.bjclient.bj_纸杯报价组件 bj_纸杯报价组件1;
+        //mivetro.ui.bjclient.bj_纸杯报价组件 bj_纸杯报价组件1; // 待组件编入
         System.Windows.Forms.GroupBox groupBox8;
         System.Windows.Forms.Label l_纸杯报价结果;
         System.Windows.Forms.Button bt_纸杯报价;
@@ -167,7 +164,7 @@ namespace mivetro.cdr
         System.Windows.Forms.Label label21;
         System.Windows.Forms.TabPage tabPage_封套;
         System.Windows.Forms.TabPage tabPage_手提袋;
-        mivetro.ui.bjclient.bj_封套报价组件 bj_封套报价组件1;
+        //mivetro.ui.bjclient.bj_封套报价组件 bj_封套报价组件1; // 待组件编入
         System.Windows.Forms.GroupBox groupBox9;
         System.Windows.Forms.Label l_封套报价结果;
         System.Windows.Forms.Button bt_封套报价;
@@ -178,7 +175,7 @@ namespace mivetro.cdr
         System.Windows.Forms.TextBox old_封套原件名;
         System.Windows.Forms.TextBox out_封套输出名称;
         System.Windows.Forms.Label label24;
-        mivetro.ui.bjclient.bj_手提袋组件 bj_手提袋组件1;
+        //mivetro.ui.bjclient.bj_手提袋组件 bj_手提袋组件1; // 待组件编入
         System.Windows.Forms.GroupBox groupBox10;
         System.Windows.Forms.Label l_手提袋报价结果;
         System.Windows.Forms.Button bt_手提袋报价;
@@ -228,7 +225,7 @@ namespace mivetro.cdr
 
             dm_报价组件1.init();
             hc_报价组件1.init();
-            ld_联单_报价组件1.init();
+            //ld_联单_报价组件1.init(); // 待组件编入
             #endregion
             #region    ------从文件中加载参数
             // Each saved option goes through Convert.ToBoolean. That call returns false for null,
@@ -278,7 +275,7 @@ namespace mivetro.cdr
             }
             // Loads the cup choices and shows the delivery info for the sticker tab last, after
             // the flags and services above are ready.
-            get_on_使用的纸杯();
+            //get_on_使用的纸杯(); // 待组件编入
             c_配送信息_bg.配送信息_Show();
         }
         #endregion

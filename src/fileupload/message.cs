@@ -44,5 +44,30 @@ namespace mivetro.fileupload
         {
 
         }
+
+        /// <summary>
+        /// 日志加一行；弹出 时本窗以这行为标题显示 毫秒 后隐藏
+        /// </summary>
+        public void show(string text, bool 弹出 = false, int 毫秒 = 0)
+        {
+            tbLog.AppendText(DateTime.Now.ToString("HH:mm:ss ") + text + Environment.NewLine);
+            if (!弹出) return;
+            this.Text = text;
+            this.Show();
+            Timer t = new Timer { Interval = Math.Max(毫秒, 1) };
+            t.Tick += (s, e) => { t.Dispose(); this.Hide(); };
+            t.Start();
+        }
+
+        /// <summary>清空日志，写入 text（弹出 同 show）</summary>
+        public void resetText(string text, bool 弹出)
+        {
+            tbLog.Clear();
+            show(text, 弹出, 3000);
+        }
+
+        public void set_color_success() { tbLog.ForeColor = System.Drawing.Color.Green; }
+
+        public void set_color_error() { tbLog.ForeColor = System.Drawing.Color.Red; }
     }
 }

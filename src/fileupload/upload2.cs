@@ -16,7 +16,6 @@ using mivetro.pdf;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 using System.Threading;
-using MyOwnUI;
 
 namespace mivetro.fileupload
 {
@@ -145,6 +144,7 @@ namespace mivetro.fileupload
             // Windows 窗体设计器支持所必需的
             //
             InitializeComponent();
+            ms = new message(tbLog);
             this.ShowDockPanel(column_pnl_number, true);
 
             filenamecheck_server = new mivetro.filenamecheck.filenamecheck();
@@ -161,7 +161,7 @@ namespace mivetro.fileupload
         {
             #region 初始化加载变量选择参数。
             text_详细目录.Text = MyReg.GetReg("文件服务器", "本地目录");
-            MyReg.isAutoUpload = MyReg.GetReg("文件服务器", "主软件自动上传");
+            MyReg.isAutoUpload = Convert.ToBoolean(MyReg.GetReg("文件服务器", "主软件自动上传"));
             auto_backup服务器目录(false);
             // The registry holds the interval in seconds; appending "000" turns it into
             // milliseconds, so "30" becomes 30000. long.Parse throws if the stored text is not all
@@ -809,6 +809,7 @@ namespace mivetro.fileupload
         public void addfile(string cur_file, bool autoupload)
         {
 
+            filename_curup = cur_file;
             DataRow dr = dataSet_内部供货商文件.Tables["t_contentproduct_content"].NewRow();
             if (filename_客户贴样s.IndexOf("客户") > -1)
             {

@@ -155,5 +155,137 @@ namespace mivetro.Tests
             }
             finally { server.Stop(); }
         }
+
+        /// <summary>
+        /// 主窗口 "工具/文件上传工具2" 以对话框打开上传工具；打开后 做(工具) 驱动它，再关上
+        /// </summary>
+        static void 在上传工具里(System.Action<mivetro.fileupload.upload2> 做)
+        {
+            var f = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "aaa.config");
+            mivetro.statics.global_static_服务器ip.s_业务服务器复制基础资料.服务器ip = Regex.Match(File.ReadAllText(f), @"https?://[^<""\s]+").Value;
+            using (var main = new newmain())
+            {
+                var t = new System.Windows.Forms.Timer { Interval = 200 };
+                t.Tick += (s, e) =>
+                {
+                    var u = System.Windows.Forms.Application.OpenForms.OfType<mivetro.fileupload.upload2>().FirstOrDefault();
+                    if (u == null) return;
+                    t.Stop();
+                    try { 做(u); } finally { u.Close(); }
+                };
+                t.Start();
+                var top = main.MainMenuStrip.Items.Cast<System.Windows.Forms.ToolStripMenuItem>().First(m => m.Text == "工具");
+                top.DropDownItems.Cast<System.Windows.Forms.ToolStripMenuItem>().First(m => m.Text == "文件上传工具2").PerformClick();
+                t.Dispose();
+            }
+        }
+
+        static T 字段<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance).GetValue(o);
+        }
+
+        static void 拖入(mivetro.fileupload.upload2 u, params string[] 文件)
+        {
+            typeof(mivetro.fileupload.upload2).GetMethod("listView2_DragDrop", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(u, new object[] { u, new System.Windows.Forms.DragEventArgs(new System.Windows.Forms.DataObject(System.Windows.Forms.DataFormats.FileDrop, 文件), 0, 0, 0, System.Windows.Forms.DragDropEffects.All, System.Windows.Forms.DragDropEffects.Move) });
+        }
+
+        /// <summary>需要服务器：拖入一个订单的 PDF 和它的 .dat，按 上传，两个文件到了服务器的当天目录</summary>
+        [Fact]
+        public void Upload2SendsAnOrdersTwoFilesToTheServer()
+        {
+            string 名 = "tools_order" + System.DateTime.Now.Ticks, pdf = Path.Combine(Path.GetTempPath(), 名 + ".pdf"), dat = pdf + ".dat";
+            File.Copy(MakePdf(2), pdf, true);
+            File.WriteAllText(dat, "订单 12 张");
+            string[] 完成 = null;
+            int 行数 = 0;
+            在上传工具里(u =>
+            {
+                拖入(u, pdf, dat);
+                行数 = 字段<System.Data.DataSet>(u, "dataSet_内部供货商文件").Tables["t_contentproduct_content"].Rows.Count;
+                字段<System.Windows.Forms.Button>(u, "button1").PerformClick();
+                完成 = 字段<System.Windows.Forms.ListBox>(u, "donelist").Items.Cast<string>().ToArray();
+            });
+            string 日 = System.DateTime.Now.ToString("MMdd");
+            Assert.Equal(2, 行数);
+            Assert.Equal(new[] { @"\" + 日 + @"\" + 名 + ".pdf", @"\" + 日 + @"\" + 名 + ".pdf.dat" }, 完成);
+            string 服务器目录 = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "..", "stubs", "server", "run", "upload", 日);
+            Assert.Equal(File.ReadAllBytes(pdf), File.ReadAllBytes(Path.Combine(服务器目录, 名 + ".pdf")));
+        }
+
+        /// <summary>BBIn 的描述文件第 20 行的下单文件名带了不许的字：记一行错误，什么也不排上</summary>
+        [Fact]
+        public void Upload2RefusesABadOrderFileNameInTheDescription()
+        {
+            string txt = Tmp("bad描述文件.txt");
+            File.WriteAllLines(txt, Enumerable.Repeat("", 20).Concat(new[] { new string(' ', 21) + "订单 12!" }));
+            在上传工具里(u =>
+            {
+                拖入(u, txt);
+                Assert.Contains("第20行上单文件名出错误", 字段<System.Windows.Forms.RichTextBox>(u, "tbLog").Text);
+                Assert.Empty(字段<System.Windows.Forms.ListView>(u, "listView2_接收待处理下单文件").Items);
+            });
+        }
+
+        /// <summary>
+        /// 客户端主窗口带出命名工具条；CorelDRAW 里打开的文件名在彩页模式下解读成会员号、品种、尺寸、数量、款数、加工，
+        /// 并拟出输出名称；不合格式的文件名只给提示
+        /// </summary>
+        [Fact]
+        public void NamingToolTurnsACorelDrawFileNameIntoItsParts()
+        {
+            var cdr = new CorelDRAW.Application();
+            cdr.OpenDocument(Path.Combine(Path.GetTempPath(), "8001-铜版纸300克-210x285-1000张-2款-覆膜.cdr"));
+            using (var client = new newclient())
+            {
+                client.Show();
+                var tool = System.Windows.Forms.Application.OpenForms.OfType<文件命名.tool>().Single();
+                var aa = 字段<mivetro.cdr.cdr命名>(tool, "aa");
+                try
+                {
+                    字段<System.Windows.Forms.CheckBox>(aa, "c_识别会员号").Checked = true;
+                    tool.set_彩页();
+                    Assert.Equal("8001", 字段<System.Windows.Forms.TextBox>(aa, "G_会员号").Text);
+                    var k = aa.cdr_参数.dic.Values.Single();
+                    Assert.Equal(new object[] { "铜版纸300克", "210x285", 1000, 2, "覆膜" }, new object[] { k.s_主材料名称, k.s_目标说明, k.d_数量, k.d_款数, k.s_加工 });
+                    Assert.Equal("8001-铜版纸300克-210x285-1000-2款-覆膜", 字段<System.Windows.Forms.TextBox>(aa, "out_彩页输出名称").Text);
+
+                    cdr.OpenDocument(Path.Combine(Path.GetTempPath(), "新建图形.cdr"));
+                    tool.set_彩页();
+                    Assert.Empty(aa.cdr_参数.dic);
+                    Assert.StartsWith("文件名不合命名格式", 字段<System.Windows.Forms.Label>(aa, "l_彩页报价结果").Text);
+                }
+                finally
+                {
+                    aa.timer_del();
+                    aa.Close6();
+                    tool.Close();
+                    tool.Dispose();
+                    aa.Dispose();
+                }
+            }
+        }
+
+        /// <summary>文本按钮列：编辑格用文本按钮编辑框，改的字提交回格里</summary>
+        [Fact]
+        public void TextButtonColumnEditsACell()
+        {
+            using (var f = new System.Windows.Forms.Form())
+            {
+                var dv = new System.Windows.Forms.DataGridView { Dock = System.Windows.Forms.DockStyle.Fill, AllowUserToAddRows = false };
+                dv.Columns.Add(new dv_自定义.DataGridViewTextButtonColumn { Name = "hx_后加工" });
+                f.Controls.Add(dv);
+                f.Show();
+                dv.Rows.Add("覆膜");
+                dv.CurrentCell = dv.Rows[0].Cells[0];
+                Assert.True(dv.BeginEdit(false));
+                var c = (global::ui.TextButton)dv.EditingControl;
+                Assert.Equal("覆膜", c.Text);
+                c.Text = "覆膜-圆角";
+                Assert.True(dv.EndEdit());
+                Assert.Equal("覆膜-圆角", dv.Rows[0].Cells["hx_后加工"].Value);
+            }
+        }
     }
 }
