@@ -1,4 +1,5 @@
 namespace mivetro.order_订单表 {
+    using System.Data;
     using System.Web.Services;
     using System.Web.Services.Protocols;
     using mivetro.statics;
@@ -27,6 +28,15 @@ namespace mivetro.order_订单表 {
         public long databaseOpenCommand(string sql) {
             object[] results = this.Invoke("databaseOpenCommand", new object[] {sql});
             return ((long)(results[0]));
+        }
+
+        /// <summary>
+        /// 订单基础信息（财务备注界面）：id_in 为逗号分隔的订单ID
+        /// </summary>
+        [SoapDocumentMethod("http://tempuri.org/get_订单基础信息", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public DataTable get_订单基础信息(string id_in) {
+            object[] results = this.Invoke("get_订单基础信息", new object[] {id_in});
+            return ((DataTable)(results[0]));
         }
 
         /// <summary>

@@ -18,6 +18,15 @@ namespace server
         }
 
         /// <summary>
+        /// 订单基础信息：id_in 为逗号分隔的订单ID
+        /// </summary>
+        public DataTable get_订单基础信息(string id_in)
+        {
+            return 库.Table("order_订单表", "SELECT id, hx_印刷文件名, f_总金额 AS hx_总金额, hx_加工价格, hx_财务备注, hx_财务备注2, hx_订单时间, hx_备注, hx_补印, hx_原文件名, hx_财务人员, hx_财务时间 FROM order_订单表 WHERE FIND_IN_SET(id, @p0) ORDER BY id",
+                (id_in ?? "").Replace(" ", ""));
+        }
+
+        /// <summary>
         /// 按 id 取出订单
         /// </summary>
         public order_订单表1 modify(int id)

@@ -49,3 +49,8 @@ CREATE TABLE IF NOT EXISTS t_产品大类表 (
   hx_是否启用 TINYINT(1) NOT NULL DEFAULT 1,
   hx_序号 INT NULL
 );
+CREATE TABLE IF NOT EXISTS chuhou_出货单总表 (
+  id INT AUTO_INCREMENT PRIMARY KEY,
+  hx_出货单号 VARCHAR(30), hx_会员号id INT, hx_客户名称 VARCHAR(100), hx_出货单时间 DATETIME NULL,
+  hx_状态 VARCHAR(20), hx_出库方式 VARCHAR(50), hx_物流单号 VARCHAR(50)
+);

@@ -201,28 +201,22 @@ namespace mivetro.Tests
             Assert.True(f.IsDisposed);
             string pdf = Path.Combine(Path.GetTempPath(), "s" + DateTime.Now.Ticks + ".pdf");
             var doc = new iTextSharp.text.Document(new iTextSharp.text.Rectangle(300, 300));
-            iTextSharp.text.pdf.PdfWriter.GetInstance(doc, new FileStream(pdf, FileMode.Create));
-            doc.Open();
-            doc.Add(new iTextSharp.text.Paragraph("x"));
-            doc.Close();
+            using (var fs = new FileStream(pdf, FileMode.Create))
+            {
+                iTextSharp.text.pdf.PdfWriter.GetInstance(doc, fs);
+                doc.Open();
+                doc.Add(new iTextSharp.text.Paragraph("x"));
+                doc.Close();
+            }
             var g = new b_PDF文件自动缩放();
             g.Show();
             var m = typeof(b_PDF文件自动缩放).GetMethod("Execute_PDF文件缩放", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-            if (Type.GetType("Mono.Runtime") != null)
-            {
-                // Mono 没有 KERNEL32 的 ini 函数：缩放停在 PreBook 的 IniDocument，文件不动
-                var ex = Assert.Throws<System.Reflection.TargetInvocationException>(() => m.Invoke(g, new object[] { pdf }));
-                Assert.IsType<DllNotFoundException>(ex.InnerException);
-                Assert.Equal(300, (int)new iTextSharp.text.pdf.PdfReader(pdf).GetPageSize(1).Width);
-            }
-            else
-            {
-                var r = (mivetro.ECDS.PDFResult)m.Invoke(g, new object[] { pdf });
-                Assert.Equal("21x29.7-A4", r.Title);
-                var 页 = new iTextSharp.text.pdf.PdfReader(pdf).GetPageSize(1);
-                Assert.Equal(595, (int)页.Width);
-                Assert.InRange(页.Height, 841f, 842f);
-            }
+            // PreBook 的 IniDocument 自己读写 ini 文件（Mono 上也一样）：小页放成 A4
+            var r = (mivetro.ECDS.PDFResult)m.Invoke(g, new object[] { pdf });
+            Assert.Equal("21x29.7-A4", r.Title);
+            var 页 = new iTextSharp.text.pdf.PdfReader(pdf).GetPageSize(1);
+            Assert.Equal(595, (int)页.Width);
+            Assert.InRange(页.Height, 841f, 842f);
             g.Close();
         }
         [Fact]

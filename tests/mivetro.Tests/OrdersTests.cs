@@ -276,5 +276,115 @@ namespace mivetro.Tests
             Assert.Equal(1, 消账(9001));
             Assert.Equal(0, 消账(9002));
         }
+
+        static object 查库(string sql)
+        {
+            using (var c = new MySqlConnector.MySqlConnection("Server=127.0.0.1;Port=3306;User ID=mivetro;Password=mivetro;Database=mivetro;CharacterSet=utf8mb4"))
+            {
+                c.Open();
+                return new MySqlConnector.MySqlCommand(sql, c).ExecuteScalar();
+            }
+        }
+
+        /// <summary>
+        /// 关掉 MessageBox 的提示
+        /// </summary>
+        static Timer 关闭提示()
+        {
+            var t = new Timer { Interval = 200 };
+            t.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) if (f.GetType().Name.Contains("MessageBox")) f.Close(); };
+            t.Start();
+            return t;
+        }
+
+        [Fact] // 需要服务器
+        public void 出库方式选择_出库确认把选中出货单改为所选方式()
+        {
+            连服务器();
+            查库("UPDATE chuhou_出货单总表 SET hx_出库方式='快递' WHERE id=64001");
+            using (var main = new newmain())
+            {
+                var s = 打开界面<b_出货管理>(main, "订单", "出货管理");
+                s.get_tree("快递");
+                s.da_出货单总表.ClearSelection();
+                s.da_出货单总表.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["id"].Value) == 64001).Selected = true;
+                var 出库确认 = (ToolStripMenuItem)控件<MenuStrip>(s, "chu_列印出货单").Items["r_chu_menu_出库确认"];
+                在对话框中<b_出库方式选择>(出库确认, f =>
+                {
+                    var c = 控件<ComboBox>(f, "comb_出库方式");
+                    Assert.Contains("自提", c.Items.Cast<object>().Select(Convert.ToString));
+                    c.Text = "";
+                    var t = 关闭提示();   // 没选出库方式：提示后窗体留着
+                    控件<Button>(f, "order_find").PerformClick();
+                    t.Dispose();
+                    Assert.True(f.Visible);
+                    c.Text = "自提";
+                    控件<Button>(f, "order_find").PerformClick();
+                });
+                Assert.Equal("快递", s.b_tree_name);
+                Assert.DoesNotContain(s.da_出货单总表.Rows.Cast<DataGridViewRow>(), r => Convert.ToInt32(r.Cells["id"].Value) == 64001);
+            }
+            Assert.Equal("自提", 查库("SELECT hx_出库方式 FROM chuhou_出货单总表 WHERE id=64001"));
+        }
+
+        [Fact] // 需要服务器
+        public void 财务备注_删除备注后订单回到暂存并记下修改()
+        {
+            连服务器();
+            查库("UPDATE order_订单表 SET hx_issued_status=NULL, hx_补印=0 WHERE id=64010");
+            long 原 = Convert.ToInt64(查库("SELECT COUNT(*) FROM ww_订单修改表 WHERE fid_订单id=64010"));
+            using (var f = new mivetro.ui.caiwu.收款修改.b_财务备注 { Id_in = "64010" })
+            {
+                f.ini_load();
+                var dv = 控件<DataGridView>(f, "dv_order");
+                Assert.Equal("待核对", dv.Rows.Cast<DataGridViewRow>().Single().Cells["hx_财务备注"].Value);
+                f.Show();
+                dv.CurrentCell = dv.Rows[0].Cells["id"];
+                var t = 关闭提示();
+                控件<Button>(f, "button1").PerformClick();
+                t.Dispose();
+            }
+            Assert.Equal("TEMP", 查库("SELECT hx_issued_status FROM order_订单表 WHERE id=64010"));
+            Assert.Equal(原 + 1, Convert.ToInt64(查库("SELECT COUNT(*) FROM ww_订单修改表 WHERE fid_订单id=64010")));
+        }
+
+        [Fact]
+        public void 钉书机扫描坐标_写入ini后读回()
+        {
+            int x = new Random().Next(1, 1000), y = x + 7;
+            SettingOrder.SetJGScanX(x);
+            SettingOrder.SetJGScanY(y);
+            Assert.Equal(x, SettingOrder.GetJGScanX());
+            Assert.Equal(y, SettingOrder.GetJGScanY());
+            string ini = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "hx.ini");
+            Assert.Equal(x, new PreBook.Models.IniDocument(ini).GetInt("eup", "jsand_scan_x"));
+            Assert.Contains("[Eup]", File.ReadAllLines(ini));
+            Assert.Contains("JSAND_SCAN_Y=" + y, File.ReadAllLines(ini));
+            Assert.Equal("mivetro", new PreBook.Models.IniDocument(ini).GetString("源码模板", "code"));
+        }
+
+        [Fact]
+        public void 数码订单配版与数码流程开单_菜单打开对话框()
+        {
+            using (var main = new newmain())
+            {
+                main.Show();
+                bool 配版 = false, 开单 = false;
+                在对话框中<mivetro.ui.order.数码拼版.数码订单配版>(菜单项(main, "订单", "数码订单配版"), f => 配版 = f.Visible);
+                在对话框中<mivetro.ui.order.数码管理.b_数码流程开单>(菜单项(main, "订单", "数码流程开单"), f => 开单 = f.Visible);
+                Assert.True(配版 && 开单);
+            }
+        }
+
+        [Fact]
+        public void 生产进度列印_菜单打开列印窗体()
+        {
+            using (var main = new newmain())
+            {
+                main.Show();
+                在对话框中<b_生产进度列印>(菜单项(main, "订单", "生产进度列印"), f =>
+                    Assert.Equal(5, 控件<ComboBox>(f, "comb_出货单样式").Items.Count));
+            }
+        }
     }
 }

@@ -2,8 +2,9 @@ namespace PreBook.Models
 {
 	using System;
 	using System.Text;
+	using System.Collections.Generic;
 	using System.Collections.Specialized;
-	using System.Runtime.InteropServices;
+	using System.IO;
 
 	/// <summary>
 	/// Class for handling most-used functions with inifile-like files.
@@ -12,6 +13,38 @@ namespace PreBook.Models
 	public class IniDocument
 	{
 		#region KernelImports
+
+		// KERNEL32 的三个 profile 函数在 Mono/Linux 上没有：同名同参的托管实现直接读写 ini 文件
+		// （节名、键名不分大小写，值去掉两端空白和成对引号，缓冲区放不下时的返回值同 Win32）
+
+		private static List<string> Lines(string filename)
+		{
+			return new List<string>(File.Exists(filename) ? File.ReadAllLines(filename) : new string[0]);
+		}
+
+		// 行是节头 [名] 时为节名，否则为 null
+		private static string SectionOf(string line)
+		{
+			line = line.Trim();
+			return line.StartsWith("[") && line.IndexOf(']') > 0 ? line.Substring(1, line.IndexOf(']') - 1).Trim() : null;
+		}
+
+		// 节头所在行（没有为 -1），end 为节后第一行（下一节头或文件尾）
+		private static int FindSection(List<string> lines, string section, out int end)
+		{
+			int head = lines.FindIndex(l => string.Equals(SectionOf(l), section.Trim(), StringComparison.OrdinalIgnoreCase));
+			for (end = head + 1; head >= 0 && end < lines.Count && SectionOf(lines[end]) == null; end++) ;
+			return head;
+		}
+
+		private static int FindKey(List<string> lines, int head, int end, string key)
+		{
+			for (int i = head + 1; head >= 0 && i < end; i++)
+				if (lines[i].IndexOf('=') > 0 && !lines[i].TrimStart().StartsWith(";")
+					&& string.Equals(lines[i].Substring(0, lines[i].IndexOf('=')).Trim(), key.Trim(), StringComparison.OrdinalIgnoreCase))
+					return i;
+			return -1;
+		}
 
 		/// <summary>
 		/// This Windows function lets you retrieve a string from an entry
@@ -30,14 +63,22 @@ namespace PreBook.Models
 		/// <param name="filename"></param>
 		/// <returns>The function returns the number of characters copied to the return buffer, 
 		/// excluding the terminating-zero-character</returns>
-		[DllImport("KERNEL32", CharSet = CharSet.Unicode)] 
-		private static extern int GetPrivateProfileString(
+		private static int GetPrivateProfileString(
 			string section,
 			string key,
 			string defaultValue,
 			byte[] returnBuffer,
 			int bufferSize,
-			string filename);
+			string filename)
+		{
+			List<string> lines = Lines(filename);
+			int end, k = FindKey(lines, FindSection(lines, section, out end), end, key);
+			string v = k < 0 ? (defaultValue ?? "").TrimEnd() : lines[k].Substring(lines[k].IndexOf('=') + 1).Trim();
+			if (k >= 0 && v.Length >= 2 && (v[0] == '"' || v[0] == '\'') && v[v.Length - 1] == v[0]) v = v.Substring(1, v.Length - 2);
+			if (v.Length > bufferSize - 1) v = v.Substring(0, bufferSize - 1);
+			Encoding.Unicode.GetBytes(v, 0, v.Length, returnBuffer, 0);
+			return v.Length;
+		}
 
 		/// <summary>
 		/// This Windows function lets you write a string to an entry
@@ -49,12 +90,27 @@ namespace PreBook.Models
 		/// <param name="value">Pointer to a 0-Terminating buffer, containing the value</param>
 		/// <param name="filename"></param>
 		/// <returns>The function returns zero, if the operation fails</returns>
-		[DllImport("KERNEL32", CharSet = CharSet.Unicode)] 
-		private static extern int WritePrivateProfileString(
+		private static int WritePrivateProfileString(
 			string section,
 			string key,
 			string value,
-			string filename);
+			string filename)
+		{
+			// key 为 null 删去整节，value 为 null 删去该键
+			List<string> lines = Lines(filename);
+			int end, head = FindSection(lines, section, out end), k = key == null ? -1 : FindKey(lines, head, end, key);
+			if (key == null) { if (head >= 0) lines.RemoveRange(head, end - head); }
+			else if (value == null) { if (k >= 0) lines.RemoveAt(k); }
+			else if (k >= 0) lines[k] = key + "=" + value;
+			else if (head < 0) { lines.Add("[" + section + "]"); lines.Add(key + "=" + value); }
+			else
+			{
+				while (end > head + 1 && lines[end - 1].Trim() == "") end--;
+				lines.Insert(end, key + "=" + value);
+			}
+			File.WriteAllLines(filename, lines);
+			return 1;
+		}
 
 		/// <summary>
 		/// This Windows function lets you retrieve all keynames and values in a given section in a given inifile.
@@ -68,12 +124,21 @@ namespace PreBook.Models
 		/// <param name="filename"></param>
 		/// <returns>The function returns the number of characters copied to the return buffer, 
 		/// excluding the terminating-zero-character</returns>
-		[DllImport("KERNEL32", CharSet=CharSet.Unicode)] 
-		private static extern int GetPrivateProfileSection(
+		private static int GetPrivateProfileSection(
 			string section,
 			byte[] returnBuffer,
 			int bufferSize,
-			string filename);
+			string filename)
+		{
+			List<string> lines = Lines(filename);
+			int end, head = FindSection(lines, section, out end);
+			StringBuilder sb = new StringBuilder();
+			for (int i = head + 1; head >= 0 && i < end; i++)
+				if (lines[i].Trim() != "" && !lines[i].TrimStart().StartsWith(";")) sb.Append(lines[i].Trim()).Append('\0');
+			string v = sb.Length + 1 > bufferSize ? sb.ToString(0, bufferSize - 2) : sb.ToString();
+			Encoding.Unicode.GetBytes(v, 0, v.Length, returnBuffer, 0);
+			return v.Length;
+		}
 
 		#endregion KernelImports
 
@@ -267,6 +332,14 @@ namespace PreBook.Models
 			get;
 			// Only a derived class can change the file after construction.
 			protected set;
+		}
+
+		/// <summary>
+		/// 按节访问：Sections[节][键] 取值，Sections[节].SetNamedValue(键, 值) 写值
+		/// </summary>
+		public IniSections Sections
+		{
+			get { return new IniSections(this); }
 		}
 
 		#endregion //Properties

@@ -81,6 +81,14 @@ namespace mivetro.ui.caiwu
             this.order_find.Text = "查询";
             this.order_find.Click += new System.EventHandler(this.r_手工汇款查找_Click);
             // 
+            // dateTimeInput8
+            // 
+            this.dateTimeInput8.Name = "dateTimeInput8";
+            // 
+            // dateTimeInput9
+            // 
+            this.dateTimeInput9.Name = "dateTimeInput9";
+            // 
             // panel3
             // 
             this.panel3.Controls.Add(this.label1);

@@ -3,7 +3,6 @@ using System.Web.Script.Serialization;
 using mivetro;
 using System.Net.Sockets;
 using System.Net.NetworkInformation;
-using hx.print;
 using mivetro.ui.main;
 using BookCore;
 using PreBook;
@@ -18,7 +17,7 @@ namespace mivetro.ui.order
         /// <summary>
         /// 钉书机扫描条码机的坐标设置源
         /// </summary>
-        static PreBook.Models.IniDocument iniDoc;
+        static PreBook.Models.IniDocument iniDoc = new PreBook.Models.IniDocument(System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "hx.ini"));
 
         /// <summary>修改钉书机扫描条码机的码坐标</summary>
         /// <param name="pointX"></param>

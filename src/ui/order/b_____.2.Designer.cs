@@ -89,7 +89,7 @@ namespace mivetro.ui.order
             this.comboBox_内部分组.Name = "comboBox_内部分组"; this.comboBox_内部分组.Dock = System.Windows.Forms.DockStyle.Fill; this.panel8.Controls.Add(this.comboBox_内部分组);
             this.rt_发货方式内部分组.Name = "rt_发货方式内部分组"; this.rt_发货方式内部分组.Dock = System.Windows.Forms.DockStyle.Right; this.rt_发货方式内部分组.Width = 24; this.panel8.Controls.Add(this.rt_发货方式内部分组);
             this.groupBox2.Name = "groupBox2"; this.groupBox2.Text = "groupBox2"; this.groupBox2.Dock = System.Windows.Forms.DockStyle.Fill; this.tabPage6.Controls.Add(this.groupBox2);
-            this.treeView_发货方式.Name = "treeView_发货方式"; this.treeView_发货方式.Dock = System.Windows.Forms.DockStyle.Top; this.treeView_发货方式.Height = 200; this.tabPage6.Controls.Add(this.treeView_发货方式);
+            this.treeView_发货方式.Name = "treeView_发货方式"; this.treeView_发货方式.Dock = System.Windows.Forms.DockStyle.Top; this.treeView_发货方式.Height = 200; this.treeView_发货方式.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.treeView_发货方式_AfterSelect); this.tabPage6.Controls.Add(this.treeView_发货方式);
             this.panel5.Name = "panel5"; this.panel5.Dock = System.Windows.Forms.DockStyle.Fill; this.groupBox2.Controls.Add(this.panel5);
             this.listBox_出库方式.Name = "listBox_出库方式"; this.listBox_出库方式.Dock = System.Windows.Forms.DockStyle.Fill; this.panel5.Controls.Add(this.listBox_出库方式);
             this.splitContainer1.Name = "splitContainer1"; this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill; this.mSplitContainer1.Panel2.Controls.Add(this.splitContainer1);
@@ -136,7 +136,7 @@ namespace mivetro.ui.order
             this.da_出货单明细表.Name = "da_出货单明细表"; this.da_出货单明细表.Dock = System.Windows.Forms.DockStyle.Fill; this.da_出货单明细表.AllowUserToAddRows = false; this.da_出货单明细表.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect; this.da_出货单明细表.ContextMenuStrip = this.context_出货单明细; this.panel10.Controls.Add(this.da_出货单明细表);
             this.r_chu_menu_列印出货单.Name = "r_chu_menu_列印出货单"; this.r_chu_menu_列印出货单.Text = "chu_menu_列印出货单"; this.chu_列印出货单.Items.Add(this.r_chu_menu_列印出货单);
             this.chu_删除出货单.Name = "chu_删除出货单"; this.chu_删除出货单.Text = "chu_删除出货单"; this.chu_列印出货单.Items.Add(this.chu_删除出货单);
-            this.r_chu_menu_出库确认.Name = "r_chu_menu_出库确认"; this.r_chu_menu_出库确认.Text = "chu_menu_出库确认"; this.chu_列印出货单.Items.Add(this.r_chu_menu_出库确认);
+            this.r_chu_menu_出库确认.Name = "r_chu_menu_出库确认"; this.r_chu_menu_出库确认.Text = "chu_menu_出库确认"; this.r_chu_menu_出库确认.Click += new System.EventHandler(this.r_chu_menu_出库确认_Click); this.chu_列印出货单.Items.Add(this.r_chu_menu_出库确认);
             this.r_chu_menu_退回出库.Name = "r_chu_menu_退回出库"; this.r_chu_menu_退回出库.Text = "chu_menu_退回出库"; this.chu_列印出货单.Items.Add(this.r_chu_menu_退回出库);
             this.r_chu_menu_保存单号.Name = "r_chu_menu_保存单号"; this.r_chu_menu_保存单号.Text = "chu_menu_保存单号"; this.chu_列印出货单.Items.Add(this.r_chu_menu_保存单号);
             this.其他操作ToolStripMenuItem.Name = "其他操作ToolStripMenuItem"; this.其他操作ToolStripMenuItem.Text = "其他操作"; this.chu_列印出货单.Items.Add(this.其他操作ToolStripMenuItem);
@@ -161,7 +161,7 @@ namespace mivetro.ui.order
             this.toolStripMenuItem4.Name = "toolStripMenuItem4"; this.toolStripMenuItem4.Text = "全选"; this.menu_发货方式.Items.Add(this.toolStripMenuItem4);
             this.toolStripMenuItem5.Name = "toolStripMenuItem5"; this.toolStripMenuItem5.Text = "全不选"; this.menu_发货方式.Items.Add(this.toolStripMenuItem5);
             this.Size = new System.Drawing.Size(1280, 720);
-            this.Name = "b_出货管理";
+            this.Name = "b_出货管理"; this.Load += new System.EventHandler(this.b_出货管理_Load);
             this.ResumeLayout(false);
         }
     }

@@ -58,6 +58,58 @@ namespace mivetro.ui.order
             InitializeComponent();
             main = main2;
             t_出库方式表_server = new mivetro.t_出库方式表.t_出库方式表();
+            chuhou_出货单总表_server = new mivetro.chuhou_出货单总表.chuhou_出货单总表();
+        }
+
+        /// <summary>
+        /// 要改出库方式的出货单（出库确认时取出货单总表中选中的行）
+        /// </summary>
+        public DataTable tb_数码;
+        /// <summary>
+        /// 出库方式树当前的出库方式
+        /// </summary>
+        public string b_tree_name = "";
+
+        /// <summary>
+        /// 重建出库方式树（treeView_发货方式），选中 name 这一支，出货单总表列出这种出库方式的出货单
+        /// </summary>
+        public void get_tree(string name)
+        {
+            b_tree_name = name;
+            treeView_发货方式.AfterSelect -= treeView_发货方式_AfterSelect;
+            treeView_发货方式.Nodes.Clear();
+            foreach (DataRow r in t_出库方式表_server.get_base_info().Rows)
+            {
+                TreeNode n = treeView_发货方式.Nodes.Add(System.Convert.ToString(r["t_name"]));
+                if (n.Text == name) treeView_发货方式.SelectedNode = n;
+            }
+            treeView_发货方式.AfterSelect += treeView_发货方式_AfterSelect;
+            da_出货单总表.DataSource = chuhou_出货单总表_server.get_出库方式出货单(name);
+        }
+
+        private void treeView_发货方式_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+            get_tree(e.Node.Text);
+        }
+
+        private void b_出货管理_Load(object sender, System.EventArgs e)
+        {
+            get_tree(b_tree_name);
+        }
+
+        /// <summary>
+        /// 出库确认：选中的出货单交给出库方式选择
+        /// </summary>
+        private void r_chu_menu_出库确认_Click(object sender, System.EventArgs e)
+        {
+            tb_数码 = ((DataTable)da_出货单总表.DataSource).Clone();
+            foreach (DataGridViewRow r in da_出货单总表.SelectedRows)
+                tb_数码.ImportRow(((DataRowView)r.DataBoundItem).Row);
+            using (b_出库方式选择 f = new b_出库方式选择(this))
+            {
+                f.load_ini();
+                if (!f.IsDisposed) f.ShowDialog();
+            }
         }
 
         /// <summary>

@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using hx.datamode;
 using mivetro.order_订单表;
 using mivetro.order_管理;
-using hx.startinitdata;
 using mivetro.toolclass;
 
 namespace  mivetro.ui.caiwu.收款修改
