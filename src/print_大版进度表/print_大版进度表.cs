@@ -33,5 +33,14 @@ namespace mivetro.print_大版进度表 {
             object[] results = this.Invoke("set_批量调度", new object[] {大版号, 机台名称});
             return ((int)(results[0]));
         }
-    }
+    
+        /// <summary>
+        /// 这些大版的 workstepNO 写 0，使之重新出现在大版排产工作中心；返回改了几条
+        /// </summary>
+        [SoapDocumentMethod("http://tempuri.org/update_进度大版_workstepNO写0_使之能在大版排产工作中心", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public int update_进度大版_workstepNO写0_使之能在大版排产工作中心(string ip, int User_id, int[] 大版号) {
+            object[] results = this.Invoke("update_进度大版_workstepNO写0_使之能在大版排产工作中心", new object[] {ip, User_id, 大版号});
+            return ((int)(results[0]));
+        }
+}
 }

@@ -25,5 +25,16 @@ namespace server
                 n += 库.执行("update print_大版进度表 set 机台名称=@m where 大版号=@d", ("@m", 机台名称), ("@d", d));
             return n;
         }
-    }
+    
+        /// <summary>
+        /// 大版流水关掉时：这些大版的 workstepNO 写 0，重新进大版排产工作中心；返回改了几条
+        /// </summary>
+        public int update_进度大版_workstepNO写0_使之能在大版排产工作中心(string ip, int User_id, int[] 大版号)
+        {
+            int n = 0;
+            foreach (int d in 大版号)
+                n += 库.执行("update print_大版进度表 set workstepNO=0 where 大版号=@d", ("@d", d));
+            return n;
+        }
+}
 }

@@ -63,3 +63,14 @@ CREATE TABLE IF NOT EXISTS tt_工艺进度 (
   hx_大版号 VARCHAR(50), hx_文件名 VARCHAR(255), hx_工艺名称 VARCHAR(50), hx_工艺完成名称 VARCHAR(50), hx_工艺未完成名称 VARCHAR(50),
   hx_目标数量 INT DEFAULT 0, hx_工艺完成数量 INT DEFAULT 0
 );
+-- 代理统一打单中心：单号为客户端藏着的键（原样存、原样比对），渠道空为默认，表序为返回的第几张表
+CREATE TABLE IF NOT EXISTS dl_代理_统一打单表 (
+  id INT PRIMARY KEY, 单号 VARCHAR(100), 渠道 VARCHAR(20) DEFAULT '', 表序 INT DEFAULT 0,
+  菜单类别 VARCHAR(50), 云客最高 VARCHAR(50), A3 VARCHAR(20), A4 VARCHAR(20),
+  tx1 VARCHAR(100), tx2 VARCHAR(100), tx3 VARCHAR(100), tx4 VARCHAR(100), te1 VARCHAR(100), te2 VARCHAR(100), te3 VARCHAR(100), te4 VARCHAR(100), tf1 VARCHAR(100)
+);
+-- 配版流水（print_配版表 的配版、印刷方式、拼版完成列）
+CREATE TABLE IF NOT EXISTS print_配版表 (
+  id INT AUTO_INCREMENT PRIMARY KEY, hx_大版号 VARCHAR(50), hx_印刷方式 VARCHAR(50), hx_纸张 VARCHAR(50),
+  hx_配版时间 DATETIME, hx_配版人员 VARCHAR(50), hx_完成拼版 TINYINT(1) DEFAULT 0
+);

@@ -117,7 +117,7 @@ namespace mivetro.Tests
                 var m = 控件<MenuStrip>(main, "menuStrip1");
                 ToolStripMenuItem 出货 = null, 生产 = null;
                 foreach (ToolStripMenuItem i in m.Items) { if (i.Text == "出货打包") 出货 = i; if (i.Text == "生产进度") 生产 = i; }
-                Assert.Equal(new[] { "订单号扫描快递单号", "成品入库整版", "合包打单", "打标签" }, System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(System.Linq.Enumerable.Cast<ToolStripItem>(出货.DropDownItems), i => i.Text)));
+                Assert.Equal(new[] { "订单号扫描快递单号", "成品入库整版", "合包打单", "打标签", "打包扫描", "代理统一打单" }, System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(System.Linq.Enumerable.Cast<ToolStripItem>(出货.DropDownItems), i => i.Text)));
                 Assert.Contains(System.Linq.Enumerable.Cast<ToolStripItem>(生产.DropDownItems), i => i.Text == "大版开加工单");
             }
         }
@@ -188,6 +188,65 @@ namespace mivetro.Tests
                 调用(f, "button1_Click", null, EventArgs.Empty);
                 Assert.Equal("请选择工艺状态:完成，跳过，出库", 控件<Label>(f, "error_text").Text);
             }
+        }
+    
+        [Fact]
+        public void 代理统一打单按藏着的键取设置并打单_没有这个键时不打()
+        {
+            using (var main = new newmain())
+            using (var f = new mivetro.ui.jindu.codebar.dl_代理统一打单主界面(main))
+            {
+                f.Show(); f.iniload();
+                Assert.True(控件<Control>(f, "bt_r_大版进度_印刷确认").Visible && 控件<Control>(f, "buttonX1").Visible);
+                var re = 控件<mivetro.chuhuo.re_统一打单代理类>(f, "re");
+                var da = re.do_iet_0("1.01".get_call());
+                Assert.Equal("代理面单_8801_140_100", da.传输参数.Rows[0]["菜单"]);
+                Assert.Contains("菜单类别=代理面单", File.ReadAllText(Path.Combine("打印", "代理_统一打单.txt")));
+                Assert.Null(re.do_iet_0("9.99".get_call()));
+                调用(f, "bt_匠心_Click", null, EventArgs.Empty);
+                Assert.Equal("匠心", re.data.Tables[0].Rows[0]["te1"]);
+            }
+        }
+
+        [Fact]
+        public void 打包扫描数条码长度_超过15位清空()
+        {
+            using (var f = new mivetro.ui.jindu.codebar.b_打包扫描())
+            {
+                f.Show();
+                var box = 控件<TextBox>(f, "text_条码");
+                box.Text = "10001";
+                调用(f, "text_条码_KeyPress", null, new KeyPressEventArgs('1'));
+                Assert.Equal("5", 控件<Button>(f, "button1").Text);
+                box.Text = "1234567890123456";
+                调用(f, "text_条码_KeyPress", null, new KeyPressEventArgs('1'));
+                Assert.Equal("", box.Text);
+            }
+        }
+    
+        static Timer 关闭提示()
+        {
+            var t = new Timer { Interval = 200 };
+            t.Tick += (s, e) => { foreach (Form f in System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Cast<Form>(Application.OpenForms))) if (f.GetType().Name.Contains("MessageBox")) f.Close(); };
+            t.Start();
+            return t;
+        }
+
+        [Fact]
+        public void 大版进度流水列出双面大版和配版员统计_关闭时workstep写0()
+        {
+            查("update print_配版表 set hx_配版时间=curdate() - interval 2 day + interval 9 hour where id in (65001,65002)");
+            var f = new b_大版进度流水(); f.Show();
+            var t = (DataTable)控件<DataGridView>(f, "dt_大版进度流水").DataSource;
+            Assert.Equal(new object[] { 20001L, 20002L, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value }, System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(System.Linq.Enumerable.Cast<DataRow>(t.Rows), r => r["大版号"])));
+            Assert.Equal("合计件数:2", t.Rows[2]["统计"]);
+            Assert.Equal("2天前 pb65001:1 pb65002:1", t.Rows[5]["统计"]);
+            var 提示 = 关闭提示();
+            调用(f, "toolStripButton2_Click", null, EventArgs.Empty);
+            提示.Stop();
+            Assert.Contains("20002", File.ReadAllText(Path.Combine("打印", "配版流水.txt")));
+            f.Close();
+            Assert.Equal(0, Convert.ToInt32(查("select workstepNO from print_大版进度表 where 大版号=20002").Rows[0][0]));
         }
     }
 }

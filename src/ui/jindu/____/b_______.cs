@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using mivetro.print_大版进度表;
 using mivetro.print_配版表;
@@ -21,6 +22,7 @@ namespace mivetro.ui.jindu.大版进度
 
         public print_大版进度表.print_大版进度表 print_大版进度表_server;
         private print_配版表1 p_配版表;
+        private 配版流水 t = new 配版流水();
 
         public b_大版进度流水()
         {
@@ -84,7 +86,7 @@ namespace mivetro.ui.jindu.大版进度
 
             // On close every listed job's workstep number is set to 0 so it shows again in the
             // plate scheduling work centre; this runs whether or not anything was printed.
-            print_大版进度表_server.update_进度大版_workstepNO写0_使之能在大版排产工作中心(prints.get_client_ip(), set_人员表_server.get_User_id(), this.dt_大版进度流水);
+            print_大版进度表_server.update_进度大版_workstepNO写0_使之能在大版排产工作中心(prints.get_client_ip(), set_人员表_server.get_User_id(), this.dt_大版进度流水.Rows.Cast<DataGridViewRow>().Where(r => $"{r.Cells["大版号"].Value}" != "").Select(r => Convert.ToInt32(r.Cells["大版号"].Value)).ToArray());
 
 
         }

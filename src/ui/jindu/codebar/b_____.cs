@@ -5,21 +5,8 @@ using System.Windows.Forms;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using mivetro.jd_进度确认;
-using hx.main_account_主账户.symbol;
-using hx.tt_其他功能;
-using hx.tt_报表中心;
-using hx.tools;
-using mivetro.ui.tools.jiaodi;
 using mivetro.order_订单表;
-using hx.order_样式订单类别表;
-using hx.template.main.symbol;
-using hx.tt_条形码表;
-using hx.tt_销售记录表;
-using hx.tt_销售类别表;
-using hx.yg_员工;
-using hx.Common;
-using hx.main_account_主账户;
-using hx.template.main;
+using mivetro.tt_报表中心;
 
 
 namespace mivetro.ui.jindu.codebar
