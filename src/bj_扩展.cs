@@ -23,5 +23,20 @@ namespace mivetro
         /// 年-月-日 时:分:秒
         /// </summary>
         public static string ToStr_年月日时分秒(this DateTime t) { return t.ToString("yyyy-MM-dd HH:mm:ss"); }
+    
+        /// <summary>
+        /// 四舍五入到 2 位小数的文字（3.456 → "3.46"，3 → "3"）
+        /// </summary>
+        public static string ToStr_四舍五入2位小数(this decimal d) { return System.Math.Round(d, 2, MidpointRounding.AwayFromZero).ToString("0.##"); }
+
+        /// <summary>
+        /// 取出两个界符（如 "(" 与 ")"）之间的内容；没有这对界符时 result 为 false
+        /// </summary>
+        public static string_helper_out_result isStringThe(this string s, string[] 界符)
+        {
+            int i = s.IndexOf(界符[0]), j = i < 0 ? -1 : s.IndexOf(界符[1], i + 界符[0].Length);
+            if (j < 0) return new string_helper_out_result { result = false, message = "" };
+            return new string_helper_out_result { result = true, message = s.Substring(i + 界符[0].Length, j - i - 界符[0].Length) };
+        }
     }
 }

@@ -9,6 +9,11 @@ namespace mivetro.ClassDataQuery {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
     public class zsh_装饰画_包装表 {
+
+        /// <summary>
+        /// 启用的包装，按序号（从服务器读选项表）
+        /// </summary>
+        public static System.Collections.Generic.List<zsh_装饰画_包装表> GetList() { return new CDataQuery_HX<zsh_装饰画_包装表>(null).DataNo(false, "", new System.Collections.Generic.List<string>(), new System.Collections.Generic.List<string>()).list; }
         
         private int idField;
         
@@ -62,6 +67,11 @@ namespace mivetro.ClassDataQuery {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
     public class zsh_装饰画_边框表 {
+
+        /// <summary>
+        /// 启用的边框，按序号（从服务器读选项表）
+        /// </summary>
+        public static System.Collections.Generic.List<zsh_装饰画_边框表> GetList() { return new CDataQuery_HX<zsh_装饰画_边框表>(null).DataNo(false, "", new System.Collections.Generic.List<string>(), new System.Collections.Generic.List<string>()).list; }
         
         private int idField;
         
@@ -127,6 +137,11 @@ namespace mivetro.ClassDataQuery {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
     public class zsh_装饰画_背板表 {
+
+        /// <summary>
+        /// 启用的背板，按序号（从服务器读选项表）
+        /// </summary>
+        public static System.Collections.Generic.List<zsh_装饰画_背板表> GetList() { return new CDataQuery_HX<zsh_装饰画_背板表>(null).DataNo(false, "", new System.Collections.Generic.List<string>(), new System.Collections.Generic.List<string>()).list; }
         
         private int idField;
         
@@ -192,6 +207,11 @@ namespace mivetro.ClassDataQuery {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
     public class zsh_装饰画_画芯表 {
+
+        /// <summary>
+        /// 启用的画芯，按序号（从服务器读选项表）
+        /// </summary>
+        public static System.Collections.Generic.List<zsh_装饰画_画芯表> GetList() { return new CDataQuery_HX<zsh_装饰画_画芯表>(null).DataNo(false, "", new System.Collections.Generic.List<string>(), new System.Collections.Generic.List<string>()).list; }
         
         private int idField;
         
@@ -257,6 +277,11 @@ namespace mivetro.ClassDataQuery {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
     public class zsh_装饰画_面板表 {
+
+        /// <summary>
+        /// 启用的面板，按序号（从服务器读选项表）
+        /// </summary>
+        public static System.Collections.Generic.List<zsh_装饰画_面板表> GetList() { return new CDataQuery_HX<zsh_装饰画_面板表>(null).DataNo(false, "", new System.Collections.Generic.List<string>(), new System.Collections.Generic.List<string>()).list; }
         
         private int idField;
         

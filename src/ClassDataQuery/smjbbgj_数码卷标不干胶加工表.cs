@@ -6,5 +6,6 @@ namespace mivetro.ClassDataQuery {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public partial class smjbbgj_数码卷标不干胶加工表 {
+        public string hx_加工 { get; set; }
     }
 }

@@ -124,5 +124,24 @@ namespace mivetro.bj_报价记录总表 {
             object[] results = this.Invoke("get_发货方式列表", new object[0]);
             return ((dalrenor.z_发货方式表[])(results[0]));
         }
+        /// <summary>
+        /// 当前产品（正在写的报价单表头）的id：下一个报价单号
+        /// </summary>
+        [SoapHeader("MySoapHeaderValue")]
+        [SoapDocumentMethod("http://tempuri.org/get_当前产品id", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public int get_当前产品id() {
+            object[] results = this.Invoke("get_当前产品id", new object[0]);
+            return ((int)(results[0]));
+        }
+
+        /// <summary>
+        /// 新增订单文件的报价单表头（明细已存，hx_报价id 为明细id），返回报价单号
+        /// </summary>
+        [SoapHeader("MySoapHeaderValue")]
+        [SoapDocumentMethod("http://tempuri.org/Add", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public int Add(mivetro.ServiceReference1.bj_报价记录总表_model model) {
+            object[] results = this.Invoke("Add", new object[] {model});
+            return ((int)(results[0]));
+        }
     }
 }

@@ -7,6 +7,7 @@ using mivetro.bj_报价记录总表;
 using mivetro.dalrenor;
 using mivetro.u_会员表;
 using mivetro.ui.bjclient;
+using mivetro.ServiceReference1;
 using System.Collections.Generic;
 
 namespace server
@@ -102,6 +103,24 @@ namespace server
         public z_发货方式表[] get_发货方式列表()
         {
             return 库.Rows<z_发货方式表>("select * from z_发货方式表 order by hx_ID").ToArray();
+        }
+        /// <summary>
+        /// 当前产品（正在写的报价单表头）的id：下一个报价单号
+        /// </summary>
+        public int get_当前产品id()
+        {
+            return new_报价中心id();
+        }
+
+        /// <summary>
+        /// 订单文件的报价单表头：新的报价单号，产品为订单行的产品类，hx_类型报价表id 为明细id；返回报价单号
+        /// </summary>
+        public int Add(bj_报价记录总表_model model)
+        {
+            int id = new_报价中心id();
+            库.执行("insert into bj_报价记录总表1 (id, hx_报价类型, hx_报价时间, hx_会员id, hx_价格, hx_类型报价表id, hx_是否转订单, hx_备注) values (@id, @产品, @时间, 0, 0, @明细, 0, @备注)",
+                ("id", id), ("产品", model.hx_class_name), ("时间", model.hx_当前时间), ("明细", model.hx_报价id), ("备注", model.hx_顾客备注));
+            return id;
         }
     }
 }

@@ -100,5 +100,117 @@ namespace mivetro.Tests
                 Assert.Equal("价格：200", c.lab_价格.Text);
             }
         }
+
+        /// <summary>
+        /// 数码卷标不干胶：尺寸、分类（只有 50 类机台上可见的品种）从 MySQL 读入，款数不对时不报价，两种选择两个报价号，按报价号读回
+        /// </summary>
+        [Fact]
+        public void 数码卷标不干胶报价保存并按报价号读回()
+        {
+            using (var main = new newmain())
+            {
+                var c = 打开报价中心(main);
+                c.list_产品.SelectedItem = "数码卷标不干胶";
+                var p = c.panel_组件.Controls[0];
+                var 分类 = 控件<ComboBox>(p, "comboBox_分类名称");
+                Assert.Contains("纸类", 分类.Items.Cast<string>());
+                Assert.DoesNotContain("隐藏类", 分类.Items.Cast<string>());
+                控件<ComboBox>(p, "comb_尺寸名称").Text = "50x30mm";
+                控件<ComboBox>(p, "comb_数量").Text = "1000张";
+                分类.Text = "纸类";
+                控件<ComboBox>(p, "comb_材料名称").Text = "铜版纸不干胶";
+                控件<TextBox>(p, "txt_款数").Text = "abc";
+                c.btn_报价.PerformClick();
+                Assert.Equal("请输入正确的款数", c.lab_提示.Text);
+
+                控件<TextBox>(p, "txt_款数").Text = "2";
+                控件<TextBox>(p, "txt_金额").Text = "80";
+                c.btn_报价.PerformClick();
+                Assert.Equal("", c.lab_提示.Text);
+                string 报价号1 = c.txt_报价号.Text;
+                控件<ComboBox>(p, "comb_尺寸名称").Text = "100x60mm";
+                c.btn_报价.PerformClick();
+                Assert.NotEqual(报价号1, c.txt_报价号.Text);
+
+                c.txt_报价号.Text = 报价号1;
+                c.btn_打开报价.PerformClick();
+                p = c.panel_组件.Controls[0];
+                Assert.Equal("50x30mm", 控件<ComboBox>(p, "comb_尺寸名称").Text);
+                Assert.Equal("铜版纸不干胶", 控件<ComboBox>(p, "comb_材料名称").Text);
+                Assert.Equal("2", 控件<TextBox>(p, "txt_款数").Text);
+            }
+        }
+
+        /// <summary>
+        /// 装饰画：各部件种类从服务器读入（停用的不列），报价记下选中订单行的明细与表头（数量不是整数时 int.Parse 拒绝），
+        /// 两种选择两个报价号，按报价号读回
+        /// </summary>
+        [Fact]
+        public void 装饰画按订单行保存并按报价号读回()
+        {
+            using (var main = new newmain())
+            using (var y = y_一级窗体.get_Instance)
+            {
+                for (int i = 0; i < 9; i++) y.dg_订单.Columns.Add("c" + i, "c" + i);
+                y.dg_订单.Rows.Add("1", "", "", "", "文件夹A", "装饰画", "", "", "站点1");
+                y.Show();
+                y.dg_订单.CurrentCell = y.dg_订单.Rows[0].Cells[0];
+                y.dg_订单.Rows[0].Selected = true;
+                y.hx_当前订单号 = "DD" + System.DateTime.Now.Ticks;
+                var c = 打开报价中心(main);
+                c.list_产品.SelectedItem = "装饰画";
+                var p = c.panel_组件.Controls[0];
+                var 画芯 = 字段<ComboBox>(p, "comb_画芯种类");
+                Assert.Equal(new[] { "油画布", "相纸" }, 画芯.Items.Cast<mivetro.ClassDataQuery.zsh_装饰画_画芯表>().Where(z => z.id >= 68100 && z.id < 68200).Select(z => z.hx_画芯种类名称));
+                画芯.Text = "相纸";
+                字段<ComboBox>(p, "comb_边框种类").Text = "铝合金框";
+                字段<TextBox>(p, "txt_长").Text = "60";
+                字段<TextBox>(p, "txt_宽").Text = "40";
+                字段<TextBox>(p, "txt_款数").Text = "1";
+                字段<TextBox>(p, "txt_数量").Text = "十";
+                Assert.Throws<System.FormatException>(() => c.btn_报价.PerformClick());
+
+                字段<TextBox>(p, "txt_数量").Text = "10";
+                c.btn_报价.PerformClick();
+                Assert.Equal("", c.lab_提示.Text);
+                string 报价号1 = c.txt_报价号.Text;
+                画芯.Text = "油画布";
+                c.btn_报价.PerformClick();
+                Assert.NotEqual(报价号1, c.txt_报价号.Text);
+
+                c.txt_报价号.Text = 报价号1;
+                c.btn_打开报价.PerformClick();
+                p = c.panel_组件.Controls[0];
+                Assert.Equal("相纸", 字段<ComboBox>(p, "comb_画芯种类").Text);
+                Assert.Equal("铝合金框", 字段<ComboBox>(p, "comb_边框种类").Text);
+                Assert.Equal("60", 字段<TextBox>(p, "txt_长").Text);
+            }
+        }
+
+        /// <summary>
+        /// 包装盒：类型、成品尺寸、纸张、喷码工艺从服务器读入，默认 1 款 100 个；报价返回空结果（组件不计价不存表）
+        /// </summary>
+        [Fact]
+        public void 包装盒读入选项并报价()
+        {
+            using (var main = new newmain())
+            {
+                var c = 打开报价中心(main);
+                c.list_产品.SelectedItem = "包装盒";
+                var p = c.panel_组件.Controls[0];
+                var 类型 = 字段<ComboBox>(p, "comb_类型");
+                Assert.Contains("天地盖", 类型.Items.Cast<object>().Select(类型.GetItemText));
+                var 尺寸 = 字段<ComboBox>(p, "comb_成品尺寸");
+                Assert.Contains("300x200x80", 尺寸.Items.Cast<object>().Select(尺寸.GetItemText));
+                var 喷码 = 字段<ComboBox>(p, "comb_可变二维码喷码工艺类型");
+                Assert.Contains("UV喷码", 喷码.Items.Cast<object>().Select(喷码.GetItemText));
+                Assert.Equal("100", 字段<TextBox>(p, "txt_数量").Text);
+
+                类型.SelectedIndex = 类型.FindStringExact("飞机盒");
+                c.btn_报价.PerformClick();
+                Assert.Equal("", c.lab_提示.Text);
+                Assert.Equal("价格：", c.lab_价格.Text);
+            }
+        }
     }
 }

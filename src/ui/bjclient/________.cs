@@ -8,8 +8,6 @@ using mivetro.ClassDataQuery;
 using mivetro.DDL.Server;
 using mivetro.LoadData;
 using mivetro.ui.clientCenter;
-using HxClient.Runing;
-using mivetro.ClassDataQuery.b_报价下拉表;
 
 
 namespace mivetro.ui.bjclient
@@ -53,18 +51,19 @@ namespace mivetro.ui.bjclient
                 //绑定数据源
                 this.comb_类型.DataSource = CAST.IlistToDataTable(bzh_包装盒_类型表_list);
                 //绑定查询标识
-                this.comb_类型.DisplayMember = "mc";
+                this.comb_类型.DisplayMember = "hx_类型名称";
                 #endregion
 
                 //首先要绑定成品尺寸数据
+                bzh_包装盒_尺寸表_list = new data_base_operation_bzh_包装盒_尺寸表().select();
                 this.comb_成品尺寸.DataSource = CAST.IlistToDataTable(bzh_包装盒_尺寸表_list);
-                this.comb_成品尺寸.DisplayMember = "mc";
+                this.comb_成品尺寸.DisplayMember = "hx_尺寸名称";
 
                 //查找纸张种类
                 #region 查找纸张种类--start
                 bzh_包装盒_纸张表_list = new data_base_operation_bzh_包装盒_纸张表().通过类型查找(0);
                 this.comb_纸张种类.DataSource = CAST.IlistToDataTable(bzh_包装盒_纸张表_list);
-                this.comb_纸张种类.DisplayMember = "mc";
+                this.comb_纸张种类.DisplayMember = "hx_纸张名称";
                 #endregion
 
 
@@ -73,7 +72,7 @@ namespace mivetro.ui.bjclient
                 // filters it by paper, so changing the paper does not query the database again.
                 this.bzh_包装盒_克重表_all = new data_base_operation_bzh_包装盒_克重表().select();
                 //绑定查询标识
-                this.comb_克重类型.DisplayMember = "mc";
+                this.comb_克重类型.DisplayMember = "hx_克重名称";
                 #endregion
 
                 #region 查找压痕其他-start
@@ -89,22 +88,22 @@ namespace mivetro.ui.bjclient
                 this.bzh_包装盒_喷码工艺表_list = new data_base_operation_bzh_包装盒_喷码工艺表().select();
                 //绑定数据查询标识
                 this.comb_可变数据码喷码工艺类型.DataSource = CAST.IlistToDataTable(this.bzh_包装盒_喷码工艺表_list);
-                this.comb_可变数据码喷码工艺类型.DisplayMember = "mc";
+                this.comb_可变数据码喷码工艺类型.DisplayMember = "hx_喷码工艺名称";
 
                 this.comb_可变条形码喷码工艺类型.DataSource = CAST.IlistToDataTable(this.bzh_包装盒_喷码工艺表_list);
-                this.comb_可变条形码喷码工艺类型.DisplayMember = "mc";
+                this.comb_可变条形码喷码工艺类型.DisplayMember = "hx_喷码工艺名称";
 
                 this.comb_可变二维码喷码工艺类型.DataSource = CAST.IlistToDataTable(this.bzh_包装盒_喷码工艺表_list);
-                this.comb_可变二维码喷码工艺类型.DisplayMember = "mc";
+                this.comb_可变二维码喷码工艺类型.DisplayMember = "hx_喷码工艺名称";
 
                 this.comb_刮刮银喷码工艺类型.DataSource = CAST.IlistToDataTable(this.bzh_包装盒_喷码工艺表_list);
-                this.comb_刮刮银喷码工艺类型.DisplayMember = "mc";
+                this.comb_刮刮银喷码工艺类型.DisplayMember = "hx_喷码工艺名称";
 
                 this.comb_微信小程序喷码工艺类型.DataSource = CAST.IlistToDataTable(this.bzh_包装盒_喷码工艺表_list);
-                this.comb_微信小程序喷码工艺类型.DisplayMember = "mc";
+                this.comb_微信小程序喷码工艺类型.DisplayMember = "hx_喷码工艺名称";
 
                 this.comb_量子维码喷码工艺类型.DataSource = CAST.IlistToDataTable(this.bzh_包装盒_喷码工艺表_list);
-                this.comb_量子维码喷码工艺类型.DisplayMember = "mc";
+                this.comb_量子维码喷码工艺类型.DisplayMember = "hx_喷码工艺名称";
 
                 #endregion
 

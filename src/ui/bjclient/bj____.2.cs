@@ -55,7 +55,7 @@ namespace mivetro.ui.bjclient
 
             comb_画芯种类.DataSource = zsh_装饰画_画芯表_list;
 
-            comb_画芯种类.DisplayMember = "hx_类别";
+            comb_画芯种类.DisplayMember = "hx_画芯种类名称";
 
             comb_画芯种类.ValueMember = "id";
 
@@ -65,7 +65,7 @@ namespace mivetro.ui.bjclient
 
             comb_背板种类.DataSource = zsh_装饰画_背板表_list;
 
-            comb_背板种类.DisplayMember = "hx_类别";
+            comb_背板种类.DisplayMember = "hx_背板种类名称";
 
             comb_背板种类.ValueMember = "id";
 
@@ -75,7 +75,7 @@ namespace mivetro.ui.bjclient
 
             comb_面板种类.DataSource = zsh_装饰画_面板表_list;
 
-            comb_面板种类.DisplayMember = "hx_类别";
+            comb_面板种类.DisplayMember = "hx_面板种类名称";
 
             comb_面板种类.ValueMember = "id";
 
@@ -87,7 +87,7 @@ namespace mivetro.ui.bjclient
 
             comb_边框种类.DataSource = zsh_装饰画_边框表_list;
 
-            comb_边框种类.DisplayMember = "hx_类别";
+            comb_边框种类.DisplayMember = "hx_边框种类名称";
 
             comb_边框种类.ValueMember = "id";
 
@@ -97,7 +97,7 @@ namespace mivetro.ui.bjclient
 
             comb_包装种类.DataSource = zsh_装饰画_包装表_list;
 
-            comb_包装种类.DisplayMember = "hx_类别";
+            comb_包装种类.DisplayMember = "hx_包装种类名称";
 
             comb_包装种类.ValueMember = "id";
 

@@ -146,7 +146,7 @@ namespace mivetro.ui.bjclient
             bj_返回结果 r = z == null ? 当前组件.get_报价结果(u, txt_备注.Text) : 当前组件.get_报价结果(u, z, txt_备注.Text, false, "报价中心");
             string s_错误 = get_错误(r);
             if (s_错误 != null) { lab_提示.Text = s_错误; return r; }
-            if (r.bj_记录表 != null && r.bj_记录表.box_杂件 != null) r.报价号 = r.bj_记录表.保存(u.报价中心id, get_产品名称(当前组件.GetType()));
+            if (r.bj_记录表 != null && (r.bj_记录表.box_杂件 != null || r.bj_记录表.box_数码卷标不干胶 != null)) r.报价号 = r.bj_记录表.保存(u.报价中心id, get_产品名称(当前组件.GetType()));
             decimal? d_价格 = get_价格(r);
             int bj_id = r.报价号 > 0 ? r.报价号 : r.默认报价号 > 0 ? r.默认报价号 : u.报价中心id;
             if (d_价格.HasValue && bj_id == u.报价中心id && bj_报价记录总表_server.get_by_报价中心id(bj_id) != null)

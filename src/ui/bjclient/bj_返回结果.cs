@@ -172,6 +172,17 @@ namespace mivetro.ui.bjclient
             不合格(ctrl, s_错误说明); return 0;
         }
 
+        /// <summary>
+        /// 输入框的数；空时为 0，不是数时不合格，返回 0
+        /// </summary>
+        public decimal parse_decimal(System.Windows.Forms.Control ctrl, string s_错误说明)
+        {
+            string s = ctrl.Text.Trim(); decimal d;
+            if (s == "") return 0;
+            if (decimal.TryParse(s, out d)) return d;
+            不合格(ctrl, s_错误说明); return 0;
+        }
+
         #endregion
 
         #region 其他

@@ -49,6 +49,9 @@ namespace mivetro.ui.bjclient.文件名选择类
          /// <summary>文件名含有杂件的尺寸</summary>
          public bool is_包含杂件尺寸;
 
+         /// <summary>文件名含有数码卷标不干胶的材料</summary>
+         public bool is_包含数码卷标不干胶;
+
          /// <summary>文件名关联到的正则（按它们匹配选项名称）</summary>
          public System.Collections.Generic.List<string> li_关联正则 = new System.Collections.Generic.List<string>();
 
