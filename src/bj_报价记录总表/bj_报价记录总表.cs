@@ -134,5 +134,26 @@ namespace mivetro.bj_报价记录总表 {
             object[] results = this.Invoke("DataQueryFrom", new object[] {bj_id});
             return ((bj_报价记录总表1)(results[0]));
         }
+
+        /// <summary>
+        /// 按报价号取报价记录（新接口）
+        /// </summary>
+        [SoapHeader("MySoapHeaderValue")]
+        [SoapDocumentMethod("http://tempuri.org/selectby_id2", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public 新api.dalrenor.BJ_报价记录表[] selectby_id2(int bj_id) {
+            object[] results = this.Invoke("selectby_id2", new object[] {bj_id});
+            return ((新api.dalrenor.BJ_报价记录表[])(results[0]));
+        }
+
+        #region 报价单表头作为数据行（画册报价的 BCtrl.con_b）
+        /// <summary>报价子项id（报价中心id）</summary>
+        public int hx_报价子项id { get; set; }
+        /// <summary>报价的组件（组件的 Name）与页面</summary>
+        public string hx_组件组别 { get; set; }
+        public string hx_组件页面 { get; set; }
+        public bool hx_是否删除 { get; set; }
+        public string hx_备注 { get; set; }
+        public string hx_数量 { get; set; }
+        #endregion
     }
 }

@@ -113,5 +113,13 @@ namespace server
             if (head != null) head.shuliang = get_数量(bj_id);
             return head;
         }
+
+        /// <summary>
+        /// 报价号的报价记录（新接口）
+        /// </summary>
+        public 新api.dalrenor.BJ_报价记录表[] selectby_id2(int bj_id)
+        {
+            return 库.Rows<新api.dalrenor.BJ_报价记录表>("select id, hx_报价类型, hx_会员id, hx_价格, hx_备注 from bj_报价记录总表1 where id=@p0", bj_id).ToArray();
+        }
     }
 }

@@ -13,7 +13,7 @@ namespace mivetro.ui.bjclient
     /// <summary>
     /// 手册画册报价 组件
     /// </summary>
-    public class bj_数码画册 : UserControl, bj_组件接口
+    public partial class bj_数码画册 : UserControl, bj_组件接口
     {
         private IContainer components;
         private DevComponents.DotNetBar.Controls.GroupPanel groupBox6;
@@ -139,7 +139,7 @@ namespace mivetro.ui.bjclient
 
         private mivetro.bj_报价记录总表.bj_报价记录总表 bj_报价记录总表_server;
         public mivetro.bj_数码画册_报价记录.bj_数码画册_报价记录 bj_数码画册_报价记录_server;
-        public mivetro.bj_数码画册_报价记录.bj_数码画册_报价记录1[] bj_数码画册_报价记录_li;
+        public mivetro.bj_数码画册_报价记录.bj_数码画册_报价记录[] bj_数码画册_报价记录_li;
 
 
         void bj_组件接口.set_按文件名生成选项(文件名选择类.b_按文件名自动选择类 cdr_参数)
@@ -485,13 +485,13 @@ namespace mivetro.ui.bjclient
             #region 经典封面纸张信息
 
             // 找到纸张id
-            int coverPaperID = smhc_封面纸张表_list.Find(cu => cu.hx_名称.Trim().Equals(smhc_combCoverPaperType.Text.Trim()) && cu.hx_封面_启用).hx_id;
+            int coverPaperID = smhc_封面纸张表_list.Find(cu => cu.hx_数码画册_纸张名称.Trim().Equals(smhc_combCoverPaperType.Text.Trim()) && cu.hx_封面_启用).id;
 
 
             // First lookup expects the box to read as weight plus "g", for example weight "128"
             // matches box text "128g".
             mivetro.ClassDataQuery.smhc_数码画册克重表 cartype
-                = smhc_克重表_alllist.Find(cu => cu.hx_大类id.Equals(coverPaperID) && string.Concat(cu.hx_克重, "g").Equals(smhc_combCoverWeight.Text.Trim()));
+                = smhc_克重表_alllist.Find(cu => cu.hx_大类id.Equals(coverPaperID) && string.Concat(cu.hx_数码画册_品种名称, "g").Equals(smhc_combCoverWeight.Text.Trim()));
 
             // Only when bj_IsJd is set is a dashed value cut to the part before the first dash, so
             // "157-哑" is looked up as "157"; otherwise the whole trimmed text is used.
@@ -516,7 +516,7 @@ namespace mivetro.ui.bjclient
             if (cartype == null)
             {
                 cartype
-                    = smhc_克重表_alllist.Find(cu => cu.hx_大类id.Equals(coverPaperID) && cu.hx_克重.Equals(s_new_cover_wight));
+                    = smhc_克重表_alllist.Find(cu => cu.hx_大类id.Equals(coverPaperID) && cu.hx_数码画册_品种名称.Equals(s_new_cover_wight));
 
                 if (cartype == null)
                 {
@@ -542,12 +542,12 @@ namespace mivetro.ui.bjclient
 
             // 找到纸张id
             int pagePaperID
-                = smhc_内页纸张表_list.Find(cu => cu.hx_名称.Equals(smhc_combPagePaperType.Text) && cu.hx_内页_启用).hx_id;
+                = smhc_内页纸张表_list.Find(cu => cu.hx_数码画册_纸张名称.Equals(smhc_combPagePaperType.Text) && cu.hx_内页_启用).id;
 
 
             // cartype
             mivetro.ClassDataQuery.smhc_数码画册克重表 cartype_page
-                = smhc_克重表_alllist.Find(cu => cu.hx_大类id.Equals(pagePaperID) && string.Concat(cu.hx_克重, "g").Equals(smhc_combPageWeight.Text.Trim()));
+                = smhc_克重表_alllist.Find(cu => cu.hx_大类id.Equals(pagePaperID) && string.Concat(cu.hx_数码画册_品种名称, "g").Equals(smhc_combPageWeight.Text.Trim()));
 
             if (BCtrl.bj_IsJd)
             {
@@ -569,7 +569,7 @@ namespace mivetro.ui.bjclient
             if (cartype_page == null)
             {
                 cartype_page
-                    = smhc_克重表_alllist.Find(cu => cu.hx_大类id.Equals(pagePaperID) && cu.hx_克重.Equals(s_new_page_wight));
+                    = smhc_克重表_alllist.Find(cu => cu.hx_大类id.Equals(pagePaperID) && cu.hx_数码画册_品种名称.Equals(s_new_page_wight));
 
                 if (cartype_page == null)
                 {
@@ -590,12 +590,12 @@ namespace mivetro.ui.bjclient
 
             // 找到纸张id
             int page2PaperID
-                = smhc_内页纸张表_list.Find(cu => cu.hx_名称.Equals(smhc_combPage2PaperType.Text) && cu.hx_内页_启用).hx_id;
+                = smhc_内页纸张表_list.Find(cu => cu.hx_数码画册_纸张名称.Equals(smhc_combPage2PaperType.Text) && cu.hx_内页_启用).id;
 
             // cartype
 
             mivetro.ClassDataQuery.smhc_数码画册克重表 cartype_page2
-                = smhc_克重表_alllist.Find(cu => cu.hx_大类id.Equals(page2PaperID) && string.Concat(cu.hx_克重, "g").Equals(smhc_combPage2Weight.Text));
+                = smhc_克重表_alllist.Find(cu => cu.hx_大类id.Equals(page2PaperID) && string.Concat(cu.hx_数码画册_品种名称, "g").Equals(smhc_combPage2Weight.Text));
 
             if (BCtrl.bj_IsJd)
             {
@@ -616,7 +616,7 @@ namespace mivetro.ui.bjclient
             if (cartype_page2 == null)
             {
                 cartype_page2
-                    = smhc_克重表_alllist.Find(cu => cu.hx_大类id.Equals(page2PaperID) && cu.hx_克重.Equals(s_new_page2_wight));
+                    = smhc_克重表_alllist.Find(cu => cu.hx_大类id.Equals(page2PaperID) && cu.hx_数码画册_品种名称.Equals(s_new_page2_wight));
 
                 if (cartype_page2 == null)
                 {
@@ -636,7 +636,7 @@ namespace mivetro.ui.bjclient
             #endregion
 
             // 构建一个报价记录
-            var model = (new bj_数码画册_报价记录1()
+            var model = (new mivetro.bj_数码画册_报价记录.bj_数码画册_报价记录()
             {
                 hx_组件组别 = this.Name,
                 hx_组件页面 = "<null>",
@@ -653,9 +653,9 @@ namespace mivetro.ui.bjclient
                 hx_是否要求尺寸 = false,
 
                 hx_封面_印色面 = this.smhc_combCoverSide.Text,
-                hx_封面_纸张类别 = cartype.hx_类型,
+                hx_封面_纸张类别 = this.smhc_combCoverPaperType.Text,
                 hx_封面_纸张大类id = coverPaperID,
-                hx_封面_纸张克重id = cartype.hx_id,
+                hx_封面_纸张克重id = cartype.id,
                 hx_封面_纸张克重 = this.smhc_combCoverWeight.Text,
                 hx_封面_纸张颜色 = this.smhc_combCoverColor.Text,
                 hx_封面_是否复膜 = this.smhc_cbCoverFuMO.Checked,
@@ -669,9 +669,9 @@ namespace mivetro.ui.bjclient
 
                 hx_内页_页数 = this.smhc_tbPageNum.Text.Trim(),
                 hx_内页_印前面 = this.smhc_combPageSide.Text,
-                hx_内页_纸张类别 = cartype_page.hx_类型,
+                hx_内页_纸张类别 = this.smhc_combPagePaperType.Text,
                 hx_内页_纸张大类id = pagePaperID,
-                hx_内页_纸张克重id = cartype_page.hx_id,
+                hx_内页_纸张克重id = cartype_page.id,
                 hx_内页_纸张克重 = this.smhc_combPageWeight.Text,
                 hx_内页_纸张颜色 = this.smhc_combPageColor.Text,
                 hx_内页_是否复膜 = this.smhc_cbPageFuMo.Checked,
@@ -681,9 +681,9 @@ namespace mivetro.ui.bjclient
 
                 hx_内页2_页数 = this.smhc_tbPage2Num.Text.Trim(),
                 hx_内页2_印前面 = this.smhc_combPage2Side.Text,
-                hx_内页2_纸张类别 = cartype_page2.hx_类型,
+                hx_内页2_纸张类别 = this.smhc_combPage2PaperType.Text,
                 hx_内页2_纸张大类id = page2PaperID,
-                hx_内页2_纸张克重id = cartype_page2.hx_id,
+                hx_内页2_纸张克重id = cartype_page2.id,
                 hx_内页2_纸张克重 = this.smhc_combPage2Weight.Text,
                 hx_内页2_纸张颜色 = this.smhc_combPage2Color.Text,
                 hx_内页2_是否复膜 = this.smhc_cbPage2FuMo.Checked,
