@@ -133,5 +133,12 @@ namespace server
                 ("id", id), ("产品", model.hx_class_name), ("时间", model.hx_当前时间), ("明细", model.hx_报价id), ("备注", model.hx_顾客备注));
             return id;
         }
+
+        /// 报价号的报价记录（新接口）
+        /// </summary>
+        public 新api.dalrenor.BJ_报价记录表[] selectby_id2(int bj_id)
+        {
+            return 库.Rows<新api.dalrenor.BJ_报价记录表>("select id, hx_报价类型, hx_会员id, hx_价格, hx_备注 from bj_报价记录总表1 where id=@p0", bj_id).ToArray();
+        }
     }
 }
