@@ -20,7 +20,7 @@ namespace mivetro.Tests
     /// <summary>
     /// 设置、员工、客户、通知的界面。除 省市县 外都要服务器替身（http://127.0.0.1:8733/hxws）
     /// </summary>
-    public class BasicTests
+    public class BasicTests : 界面测试
     {
         static BasicTests()
         {
@@ -148,9 +148,10 @@ namespace mivetro.Tests
             dv.Rows.Add("1", "客户", "http://127.0.0.1:18733/a.pdf", "", "");
             控件<Button>(f, "button1").PerformClick();
             string file = dir + "\\a.pdf";
-            for (int i = 0; i < 50 && !(File.Exists(file) || File.Exists(Path.Combine(dir, "a.pdf"))); i++) { Application.DoEvents(); Thread.Sleep(100); }
+            string 读() { try { return File.ReadAllText(File.Exists(file) ? file : Path.Combine(dir, "a.pdf")); } catch (IOException) { return null; } }
+            for (int i = 0; i < 50 && 读() != "PDF-内容"; i++) { Application.DoEvents(); Thread.Sleep(100); }
             http.Stop();
-            Assert.Equal("PDF-内容", File.ReadAllText(File.Exists(file) ? file : Path.Combine(dir, "a.pdf")));
+            Assert.Equal("PDF-内容", 读());
         }
     
         [Fact]

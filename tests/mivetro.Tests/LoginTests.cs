@@ -15,7 +15,7 @@ namespace mivetro.Tests
     /// <summary>
     /// 登陆与用户表服务，经过服务器替代和 MariaDB（先运行 bash stubs/server/start.sh）
     /// </summary>
-    public class LoginTests
+    public class LoginTests : 界面测试
     {
         /// <summary>
         /// 登陆窗如程序所建：load_ini 从 aaa.config（程序目录）读服务器地址，再填用户名和密码（界面上的私有文本框）
@@ -57,7 +57,7 @@ namespace mivetro.Tests
                 Timer timer = new Timer { Interval = 300 };
                 timer.Tick += (s, e) =>
                 {
-                    提示 = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != login && !(f is newmain));
+                    提示 = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name.Contains("MessageBox"));
                     提示?.Close();
                 };
                 timer.Start();

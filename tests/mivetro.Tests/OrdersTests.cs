@@ -15,7 +15,7 @@ namespace mivetro.Tests
     /// <summary>
     /// 订单与财务界面（issue 9）；标 [需要服务器] 的要 stubs/server 在 127.0.0.1:8733 运行
     /// </summary>
-    public class OrdersTests
+    public class OrdersTests : 界面测试
     {
         static T 控件<T>(Control c, string name) where T : Control
         {

@@ -9,7 +9,7 @@ namespace mivetro.Tests
     /// <summary>
     /// 报价中心的第二批报价组件（需要服务器：报价单表头、会员从报价记录总表服务读写）
     /// </summary>
-    public class Quote7Tests
+    public class Quote7Tests : 界面测试
     {
         static bj_报价中心 打开报价中心(newmain main)
         {

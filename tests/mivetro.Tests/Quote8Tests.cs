@@ -9,7 +9,7 @@ namespace mivetro.Tests
     /// <summary>
     /// 报价中心的第三批报价组件：每种一个测试，都需要服务器（aaa.config 的地址）
     /// </summary>
-    public class Quote8Tests
+    public class Quote8Tests : 界面测试
     {
         static bj_报价中心 打开报价中心(newmain main)
         {

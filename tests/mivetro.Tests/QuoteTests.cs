@@ -6,7 +6,7 @@ using Xunit;
 
 namespace mivetro.Tests
 {
-    public class QuoteTests
+    public class QuoteTests : 界面测试
     {
         /// <summary>
         /// 主窗口的“报价/报价中心”打开报价中心，停靠在主窗口里，左边列出程序里的每种产品

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace mivetro.Tests
 {
-    public class StartTests
+    public class StartTests : 界面测试
     {
         [Fact]
         public void MainWindowMenuDocksTheScreenItOpens()

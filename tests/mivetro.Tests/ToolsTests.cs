@@ -13,7 +13,7 @@ using Xunit;
 
 namespace mivetro.Tests
 {
-    public class ToolsTests
+    public class ToolsTests : 界面测试
     {
         static string Tmp(string name) { return Path.Combine(Path.GetTempPath(), "tools_" + name); }
 
