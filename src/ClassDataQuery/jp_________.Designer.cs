@@ -7,7 +7,7 @@ namespace mivetro.ClassDataQuery {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class jp_奖牌_木托品种表 {
+    public partial class jp_奖牌_木托品种表 {
         
         private int idField;
         

@@ -175,5 +175,43 @@ namespace mivetro.bj_报价记录总表 {
         public string hx_备注 { get; set; }
         public string hx_数量 { get; set; }
         #endregion
+
+        #region 报价单表头作为记录（奖牌：表 bj_报价记录总表，条件为已赋值的属性，经服务器数据库 hx_服务器数据库）
+        public int? id { get; set; }
+        public int? u_会员表_ID { get; set; }
+        public int? hx_用户类型id { get; set; }
+        public int? hx_工艺管理表_ID { get; set; }
+        public int? hx_包材管理表1_id { get; set; }
+        public string hx_来源网站 { get; set; }
+        public int? hx_发货方式表_ID { get; set; }
+        public string hx_下单方式 { get; set; }
+        public bool? hx_是否报价后已处理 { get; set; }
+        public bool? hx_是否已报价完成 { get; set; }
+        public bool? hx_是否已生成订单 { get; set; }
+        public bool? hx_是否已下单处理 { get; set; }
+        public bool? hx_是否已下单完成 { get; set; }
+
+        /// <summary>
+        /// 与 条件 相符的表头："0" 为没有；否则为 "相符的个数|最新一个的id"
+        /// </summary>
+        public string get_报价记录id(bj_报价记录总表 条件) {
+            var li = hx_程序数据库.hx_服务器数据库.ids(条件);
+            return li.Count == 0 ? "0" : li.Count + "|" + li[li.Count - 1];
+        }
+
+        /// <summary>
+        /// 新增表头，新 id 写回 条件.id
+        /// </summary>
+        public int InSert(bj_报价记录总表 条件) {
+            return (int)(条件.id = hx_程序数据库.hx_服务器数据库.InSert(条件));
+        }
+
+        /// <summary>
+        /// 与 条件 相符的表头改为 新值 里已赋值的列
+        /// </summary>
+        public int Update(bj_报价记录总表 条件, bj_报价记录总表 新值) {
+            return hx_程序数据库.hx_服务器数据库.Update(条件, 新值);
+        }
+        #endregion
     }
 }

@@ -33,6 +33,10 @@ namespace mivetro.u_会员表 {
         public string su_tualias { get; set; }
         public string su_tuname { get; set; }
         public decimal u_利润 { get; set; }
+        /// <summary>会员的用户类型</summary>
+        public int Hx_类型Id { get; set; }
+        /// <summary>会员报价所用的电脑操作类型（对应报价的来源平台）</summary>
+        public int hx_电脑操作类型 { get; set; }
 
         [System.Xml.Serialization.XmlIgnore]
         public int u_hx_会员ID { get { return hx_id; } set { hx_id = value; } }

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using mivetro.bj_报价记录总表;
 using mivetro.bj_奖牌_报价记录表;
-using mivetro.bj_包装袋表;
 using mivetro.dalrenor;
 using mivetro.ClassDataQuery;
 using mivetro.u_会员表;
@@ -41,13 +40,13 @@ namespace mivetro.ui.bjclient
             jp_奖牌_颜色表_list = new jp_奖牌_颜色表().GetAll().ToList<jp_奖牌_颜色表>();
             foreach (jp_奖牌_颜色表 item in jp_奖牌_颜色表_list)
             {
-                comb_颜色.Items.Add(item.sn_名称);
+                comb_颜色.Items.Add(item.hx_颜色名称);
             }
             comb_颜色.SelectedIndex = 0;
             jp_奖牌_类型表_list = new jp_奖牌_类型表().GetAll().ToList<jp_奖牌_类型表>();
             foreach (jp_奖牌_类型表 item in jp_奖牌_类型表_list)
             {
-                comb_奖牌类型.Items.Add(item.sn_名称);
+                comb_奖牌类型.Items.Add(item.hx_类型名称);
             }
             comb_奖牌类型.SelectedIndex = 0;
         }
@@ -78,9 +77,9 @@ namespace mivetro.ui.bjclient
                     // FindIndex returns -1 when the saved type id is not in the loaded list, which
                     // leaves the combo with no selection and makes a later save stop at the type
                     // check.
-                    comb_奖牌类型.SelectedIndex = jp_奖牌_类型表_list.FindIndex((jp_奖牌_类型表 cu) => { return cu.hx_ID == (int)item.hx_类型id; });
+                    comb_奖牌类型.SelectedIndex = jp_奖牌_类型表_list.FindIndex((jp_奖牌_类型表 cu) => { return cu.id == (int)item.hx_类型id; });
 
-                    comb_颜色.SelectedIndex = jp_奖牌_颜色表_list.FindIndex((jp_奖牌_颜色表 cu) => { return cu.hx_ID == (int)item.hx_颜色id; });
+                    comb_颜色.SelectedIndex = jp_奖牌_颜色表_list.FindIndex((jp_奖牌_颜色表 cu) => { return cu.id == (int)item.hx_颜色id; });
                     //得到点击的内容，传进到相应组件
                     txt_款数.Text = item.hx_款数.ToString();
                     txt_数量.Text = item.hx_数量.ToString();
@@ -281,7 +280,7 @@ namespace mivetro.ui.bjclient
             comb_木托品种.Items.Clear();
             foreach (jp_奖牌_木托品种表 item in jp_奖牌_木托品种表_list_selected)
             {
-                comb_木托品种.Items.Add(item.sn_名称);
+                comb_木托品种.Items.Add(item.hx_木托品种名称);
             }
             comb_木托品种.SelectedIndex = 0;
         }
@@ -297,7 +296,7 @@ namespace mivetro.ui.bjclient
             comb_尺寸名称.Items.Clear();
             foreach (jp_奖牌_尺寸表 item in jp_奖牌_尺寸表_list_selected)
             {
-                comb_尺寸名称.Items.Add(item.sn_名称);
+                comb_尺寸名称.Items.Add(item.hx_尺寸名称);
             }
             comb_尺寸名称.SelectedIndex = 0;
         }
