@@ -7,7 +7,7 @@ namespace mivetro.ClassDataQuery {
     [global::System.Xml.Serialization.XmlType(Namespace="http://tempuri.org/")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
     [global::System.Diagnostics.DebuggerStepThrough()]
-    public class kbewmggk_可变二维码刮刮卡_类别 {
+    public partial class kbewmggk_可变二维码刮刮卡_类别 {
         
         /// <summary>
         /// id is a plain int, so it is always written. A response that leaves the element out
@@ -85,7 +85,7 @@ namespace mivetro.ClassDataQuery {
     [global::System.Xml.Serialization.XmlType(Namespace="http://tempuri.org/")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
     [global::System.Diagnostics.DebuggerStepThrough()]
-    public class kbewmggk_可变二维码刮刮卡_尺寸表 {
+    public partial class kbewmggk_可变二维码刮刮卡_尺寸表 {
         
         private int idField;
         

@@ -113,7 +113,7 @@ namespace mivetro.ClassDataQuery
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class kbewmggk_可变二维码刮刮卡_可变码规则表 {
+    public partial class kbewmggk_可变二维码刮刮卡_可变码规则表 {
         
         private int idField;
         
@@ -457,7 +457,7 @@ namespace mivetro.ClassDataQuery
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class kbewmggk_可变二维码刮刮卡_数量表 {
+    public partial class kbewmggk_可变二维码刮刮卡_数量表 {
         
         private int idField;
         
@@ -510,7 +510,7 @@ namespace mivetro.ClassDataQuery
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class kbewmggk_可变二维码刮刮卡_品种表 {
+    public partial class kbewmggk_可变二维码刮刮卡_品种表 {
         
         private int idField;
         

@@ -126,6 +126,16 @@ namespace mivetro.bj_报价记录总表 {
         }
 
         /// <summary>
+        /// 发货方式的快递伙伴给会员的折扣
+        /// </summary>
+        [SoapHeader("MySoapHeaderValue")]
+        [SoapDocumentMethod("http://tempuri.org/get_发货快递伙伴", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public dalrenor.z_发货方式表.z_发货方式表1 get_发货快递伙伴(int 发货方式id, int 会员id) {
+            object[] results = this.Invoke("get_发货快递伙伴", new object[] {发货方式id, 会员id});
+            return ((dalrenor.z_发货方式表.z_发货方式表1)(results[0]));
+        }
+
+        /// <summary>
         /// 按报价号取报价单表头，shuliang 为明细的数量（没有时为 null）
         /// </summary>
         [SoapHeader("MySoapHeaderValue")]

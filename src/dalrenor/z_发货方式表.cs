@@ -6,7 +6,7 @@ namespace mivetro.dalrenor {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class z_发货方式表 {
+    public partial class z_发货方式表 {
         
         private string ipField;
         

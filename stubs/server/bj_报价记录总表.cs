@@ -106,6 +106,15 @@ namespace server
         }
 
         /// <summary>
+        /// 快递伙伴折扣：该发货方式下会员身份相同的一行，没有时用会员身份为空的一行，都没有时不打折
+        /// </summary>
+        public z_发货方式表.z_发货方式表1 get_发货快递伙伴(int 发货方式id, int 会员id)
+        {
+            var r = 库.Rows<z_发货方式表.z_发货方式表1>("select 批量折扣, 工期折扣, 加急折扣, 平台商折扣 from z_发货方式_快递伙伴折扣表 where hx_发货方式id=@p0 and (hx_会员身份='' or hx_会员身份=(select 会员身份 from u_会员表1 where id=@p1)) order by hx_会员身份 desc limit 1", 发货方式id, 会员id);
+            return r.Count > 0 ? r[0] : new z_发货方式表.z_发货方式表1 { 批量折扣 = 1, 工期折扣 = 1, 加急折扣 = 1, 平台商折扣 = 1 };
+        }
+
+        /// <summary>
         /// 报价单表头，shuliang 为明细的数量
         /// </summary>
         public bj_报价记录总表1 DataQueryFrom(int bj_id)

@@ -11,8 +11,6 @@ using mivetro.dalrenor;
 using mivetro.ClassDataQuery;
 using mivetro.LoadData;
 using mivetro.ui.clientCenter;
-using HxClient.Runing;
-using mivetro.ClassDataQuery.b_报价下拉表;
 
 namespace mivetro.ui.bjclient
 {
@@ -113,7 +111,7 @@ namespace mivetro.ui.bjclient
             //查找所有类别
             this.kbewmggk_可变二维码刮刮卡_类别_li = kbewmggk_可变二维码刮刮卡_类别表_select.select().ToArray();
             //首先要绑定产品数据
-            combo_类别.DataSource = CAST.IlistToDataTable(kbewmggk_可变二维码刮刮卡_类别_li);
+            combo_类别.DataSource = kbewmggk_可变二维码刮刮卡_类别_li;
 
             combo_类别.DisplayMember = "mc";
 
@@ -182,13 +180,13 @@ namespace mivetro.ui.bjclient
 
             // Each rule combo gets its own DataTable from a separate IlistToDataTable call, so the
             // three rule selections stay independent even though they come from one query.
-            this.comboBox_可变码规则.DataSource = CAST.IlistToDataTable(bjp_pz_可变码规则表_li);
+            this.comboBox_可变码规则.DataSource = bjp_pz_可变码规则表_li.ToList();
             this.comboBox_可变码规则.DisplayMember = "mc";
             this.comboBox_可变码规则.SelectedIndex = 0;
-            this.comboBox_可变二维码规则.DataSource = CAST.IlistToDataTable(bjp_pz_可变码规则表_li);
+            this.comboBox_可变二维码规则.DataSource = bjp_pz_可变码规则表_li.ToList();
             this.comboBox_可变二维码规则.DisplayMember = "mc";
             this.comboBox_可变二维码规则.SelectedIndex = 0;
-            this.comboBox_可变条形码规则.DataSource = CAST.IlistToDataTable(bjp_pz_可变码规则表_li);
+            this.comboBox_可变条形码规则.DataSource = bjp_pz_可变码规则表_li.ToList();
             this.comboBox_可变条形码规则.DisplayMember = "mc";
             this.comboBox_可变条形码规则.SelectedIndex = 0;
 
@@ -389,7 +387,7 @@ namespace mivetro.ui.bjclient
                     kbewmggk_可变二维码刮刮卡_尺寸表 kbewmggk_可变二维码刮刮卡_尺寸表_select2 = new kbewmggk_可变二维码刮刮卡_尺寸表();
                     this.kbewmggk_可变二维码刮刮卡_尺寸表_li = kbewmggk_可变二维码刮刮卡_尺寸表_select.selectAnd(kbewmggk_可变二维码刮刮卡_尺寸表_select2).ToArray();
                     //静态联动
-                    this.mp_尺寸名称.DataSource = CAST.IlistToDataTable(this.kbewmggk_可变二维码刮刮卡_尺寸表_li);
+                    this.mp_尺寸名称.DataSource = this.kbewmggk_可变二维码刮刮卡_尺寸表_li;
 
                     this.mp_尺寸名称.DisplayMember = "mc";
 
@@ -397,7 +395,7 @@ namespace mivetro.ui.bjclient
                     // mp_品种名称_SelectedIndexChanged, which in turn refills the quantity list.
                     this.kbewmggk_可变二维码刮刮卡_品种表_li = new kbewmggk_可变二维码刮刮卡_品种表().selectByType(mp_pz_类型表.id).ToArray();
                     //首先要绑定品种数据
-                    this.mp_品种名称.DataSource = CAST.IlistToDataTable(this.kbewmggk_可变二维码刮刮卡_品种表_li);
+                    this.mp_品种名称.DataSource = this.kbewmggk_可变二维码刮刮卡_品种表_li;
 
                     this.mp_品种名称.DisplayMember = "mc";
 
@@ -420,7 +418,7 @@ namespace mivetro.ui.bjclient
                 {
                     kbewmggk_可变二维码刮刮卡_品种表 size = this.mp_品种名称.SelectedItem as kbewmggk_可变二维码刮刮卡_品种表;
 
-                    this.mp_数量.DataSource = CAST.IlistToDataTable(new kbewmggk_可变二维码刮刮卡_数量表().selectBypinzhong(size.id));
+                    this.mp_数量.DataSource = new kbewmggk_可变二维码刮刮卡_数量表().selectBypinzhong(size.id);
                     this.mp_数量.DisplayMember = "mc";
 
 
