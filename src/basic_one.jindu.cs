@@ -100,5 +100,77 @@ namespace mivetro
             }
             打印.Enabled = p > 0;
         }
+
+        /// <summary>
+        /// 调用服务时带上的身份（操作员、公司）
+        /// </summary>
+        public 调用类 调用类 = new 调用类();
+
+        /// <summary>
+        /// 本界面的工序名：窗体名去掉前缀和“扫描”（xc_写磁扫描 为 写磁）
+        /// </summary>
+        string 本工序 => Name.Substring(Name.IndexOf('_') + 1).Replace("扫描", "");
+
+        /// <summary>
+        /// 扫描的第3步：把本工序记进订单的工艺进度（工艺流水留底），返回服务端的结果
+        /// </summary>
+        public mivetro.tt_pvc工艺进度.re_返回通用类 这第3步_工艺备份命令(int 订单号)
+        {
+            return new mivetro.tt_pvc工艺进度.tt_pvc工艺进度().pvc工艺_is_ruku(订单号, 本工序, "", "", true, false, false, false, "", "工艺备份", 订单号, "");
+        }
+
+        /// <summary>
+        /// 扫描的第4步：打出本工序的扫描单（订单号、工序、操作员、时间）
+        /// </summary>
+        public void 这第4步_扫描器打印命令(int 订单号)
+        {
+            mivetro.ui.jindu.打印单.打印("", 本工序 + "扫描单", "订单号:" + 订单号, "工序:" + 本工序, "操作员:" + global_static_账户.user, "时间:" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+        }
+
+        /// <summary>
+        /// 当前扫描界面的工序名（打开时设）、最后扫到的条码
+        /// </summary>
+        public static string b_工艺名称 = "";
+        public static string codebar_string = "";
+
+        /// <summary>
+        /// 当前输入的内容（如 工艺参数）、当前订单号
+        /// </summary>
+        public string na_内容 = "";
+        public int pri;
+
+        /// <summary>
+        /// 代码集输入的备注
+        /// </summary>
+        public string 代码集 = "";
+
+        /// <summary>
+        /// 取输入框里的备注作代码集
+        /// </summary>
+        public void 代码集输入(TextBox textbox1)
+        {
+            代码集 = textbox1.Text.Trim();
+        }
+
+        /// <summary>
+        /// 扫到的条码（codebar_string）为当前订单：用本界面的 is_ruku 记下工序，结果显示在 error_text；
+        /// 按钮提交（按钮 为 true）时带上代码集的备注；不是编号时提示“编号错误”
+        /// </summary>
+        public void set_order(bool 按钮)
+        {
+            Control 提示 = Controls.Find("error_text", true)[0];
+            if (!int.TryParse(no_prefix(codebar_string), out int id))
+            {
+                提示.Text = "编号错误";
+                提示.BackColor = System.Drawing.Color.Red;
+                return;
+            }
+            pri = id;
+            var re = (mivetro.tt_pvc工艺进度.re_返回通用类)GetType().GetMethod("is_ruku", new[] { typeof(int) }).Invoke(this, new object[] { id });
+            bool ok = re.result == "1";
+            提示.Text = "订单号:" + id + " " + re.s_说明 + (按钮 && 代码集 != "" ? " 备注:" + 代码集 : "");
+            提示.BackColor = ok ? System.Drawing.Color.Lime : System.Drawing.Color.Red;
+            GetType().GetMethod(ok ? "play_ok" : "play_no")?.Invoke(this, null);
+        }
 }
 }

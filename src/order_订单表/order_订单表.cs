@@ -40,6 +40,15 @@ namespace mivetro.order_订单表 {
         }
 
         /// <summary>
+        /// 订单的基本信息（没有这张订单时为 null）
+        /// </summary>
+        [SoapDocumentMethod("http://tempuri.org/获取订单基本信息", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public order_订单表1 获取订单基本信息(int id) {
+            object[] results = this.Invoke("获取订单基本信息", new object[] {id});
+            return ((order_订单表1)(results[0]));
+        }
+
+        /// <summary>
         /// 按订单ID取出订单，供修改
         /// </summary>
         [SoapDocumentMethod("http://tempuri.org/modify", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]

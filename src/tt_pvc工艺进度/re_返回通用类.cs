@@ -43,5 +43,16 @@ namespace mivetro.tt_pvc工艺进度 {
         public string s后一道 { get; set; }
 
         public string 返回试验的一切信息 { get; set; }
+
+        /// <summary>
+        /// 写磁扫描（iS_ruku）：订单能否写磁、写磁状况；靠位扫描（is_ruku）：能否扫、不能时的原因
+        /// </summary>
+        public bool code { get; set; }
+
+        public string text { get; set; }
+
+        public bool is_ok { get; set; }
+
+        public string returnvalue { get; set; }
     }
 }

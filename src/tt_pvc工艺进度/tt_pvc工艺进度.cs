@@ -23,7 +23,59 @@ namespace mivetro.tt_pvc工艺进度 {
             object[] results = this.Invoke("pvc工艺_is_ruku", new object[] {id, s_完成工艺名称, g_工艺备份, g_工艺实际完成数量, is_完成, is_部分完成, is_返工, is_喷码, s_实际数量, s_备注, o_订单号, printname});
             return ((re_返回通用类)(results[0]));
         }
-    
+
+        /// <summary>
+        /// 订单 id 的写磁状况：code 为订单在工艺进度里（可写磁），text 为它的写磁记录；user_id 为操作员
+        /// </summary>
+        [SoapDocumentMethod("http://tempuri.org/iS_ruku", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public re_返回通用类 iS_ruku(int id, int user_id) {
+            object[] results = this.Invoke("iS_ruku", new object[] {id, user_id});
+            return ((re_返回通用类)(results[0]));
+        }
+
+        /// <summary>
+        /// 订单 id 的各工艺等级用纸合并（w 0 合并、1 不合并），返回改到的行数
+        /// </summary>
+        [SoapDocumentMethod("http://tempuri.org/pvc_订单工艺等级用纸合并", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public int pvc_订单工艺等级用纸合并(int id, int w) {
+            object[] results = this.Invoke("pvc_订单工艺等级用纸合并", new object[] {id, w});
+            return ((int)(results[0]));
+        }
+
+        /// <summary>
+        /// 订单当前的工艺流水（完成事项、g_工艺参数），最近的在前
+        /// </summary>
+        [SoapDocumentMethod("http://tempuri.org/get_工艺流水当前", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable get_工艺流水当前(string na_内容, int id) {
+            object[] results = this.Invoke("get_工艺流水当前", new object[] {na_内容, id});
+            return ((System.Data.DataTable)(results[0]));
+        }
+
+        /// <summary>
+        /// get_工艺流水当前 的各行
+        /// </summary>
+        public System.Data.DataRowCollection t_获取工艺流水当前(string na_内容, int id) {
+            return get_工艺流水当前(na_内容, id).Rows;
+        }
+
+        /// <summary>
+        /// 把订单 id 的工艺 s_工艺名称 设为 s_状态（记一条流水）；result "0" 编号错误
+        /// </summary>
+        [SoapDocumentMethod("http://tempuri.org/re_设置订单工艺状态", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public re_返回通用类 re_设置订单工艺状态(int id, string s_工艺名称, string s_状态, string s_完成数量, string s_返工数量, string s_备注, string s_操作员, string s_机台, string s_打印机, string s_附加) {
+            object[] results = this.Invoke("re_设置订单工艺状态", new object[] {id, s_工艺名称, s_状态, s_完成数量, s_返工数量, s_备注, s_操作员, s_机台, s_打印机, s_附加});
+            return ((re_返回通用类)(results[0]));
+        }
+
+        /// <summary>
+        /// 订单 id 的工艺进度信息（订单类型、主料、当前工艺），表名为 na_内容
+        /// </summary>
+        [SoapDocumentMethod("http://tempuri.org/get_订单信息", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable get_订单信息(string na_内容, int id) {
+            object[] results = this.Invoke("get_订单信息", new object[] {na_内容, id});
+            return ((System.Data.DataTable)(results[0]));
+        }
+
         /// <summary>
         /// PVC 工艺进度的 xml 记录
         /// </summary>

@@ -27,6 +27,16 @@ namespace server
         }
 
         /// <summary>
+        /// 订单的基本信息；没有这张订单时为 null
+        /// </summary>
+        public order_订单表1 获取订单基本信息(int id)
+        {
+            DataTable t = 库.Table("Table", "select id, f_订单数量, f_总金额 from order_订单表 where id=@id", ("id", id));
+            if (t.Rows.Count == 0) return null;
+            return new order_订单表1 { f_订单ID = Convert.ToInt32(t.Rows[0]["id"]), f_订单数量 = Convert.ToInt32(t.Rows[0]["f_订单数量"]), f_总金额 = Convert.ToDecimal(t.Rows[0]["f_总金额"]) };
+        }
+
+        /// <summary>
         /// 按 id 取出订单
         /// </summary>
         public order_订单表1 modify(int id)

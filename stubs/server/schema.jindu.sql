@@ -74,3 +74,11 @@ CREATE TABLE IF NOT EXISTS print_配版表 (
   id INT AUTO_INCREMENT PRIMARY KEY, hx_大版号 VARCHAR(50), hx_印刷方式 VARCHAR(50), hx_纸张 VARCHAR(50),
   hx_配版时间 DATETIME, hx_配版人员 VARCHAR(50), hx_完成拼版 TINYINT(1) DEFAULT 0
 );
+-- 写磁扫描：订单工艺等级用纸合并（1 合并）；磁扫描条码（客户端按命令名插入）
+ALTER TABLE tt_pvc工艺进度 ADD COLUMN IF NOT EXISTS 用纸合并 TINYINT(1) DEFAULT 0;
+CREATE TABLE IF NOT EXISTS 全局命令表 (
+  id INT AUTO_INCREMENT PRIMARY KEY, 命令 VARCHAR(50), syscode VARCHAR(50), comname VARCHAR(100), poststat VARCHAR(10),
+  A1 VARCHAR(100), A2 VARCHAR(100), 时间 DATETIME
+);
+-- 打孔扫描：订单的主料（油纸不用顶端切机）
+ALTER TABLE tt_pvc工艺进度 ADD COLUMN IF NOT EXISTS 主料 VARCHAR(50);

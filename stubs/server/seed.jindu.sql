@@ -40,3 +40,11 @@ INSERT IGNORE INTO print_配版表 (id, hx_大版号, hx_印刷方式, hx_纸张
   (65001, '20001', '双面', '铜版纸', curdate() - interval 2 day + interval 9 hour, 'pb65001', 0),
   (65002, '20002', '双面', '哑粉纸', curdate() - interval 2 day + interval 10 hour, 'pb65002', 0),
   (65003, '20003', '单面', '铜版纸', curdate(), 'pb65001', 0);
+-- PVC 工艺扫描（写磁、打孔、靠位、出库）的两张订单和它们的大版
+INSERT IGNORE INTO order_订单表 (id, f_订单数量, f_报价, f_总金额, f_运费, hx_订单时间, hx_印刷文件名) VALUES
+  (77001, 500, 0.20, 100.00, 0, NOW(), 'PVC会员卡-赵六.pdf'), (77002, 1000, 0.15, 150.00, 0, NOW(), 'PVC门卡-钱七.pdf');
+INSERT IGNORE INTO tt_pvc工艺进度 (id, 大版号, 订单类型) VALUES (77001, 77101, 'PVC卡'), (77002, 77102, 'PVC卡');
+INSERT IGNORE INTO print_机台设置 (id, hx_机台名称, hx_机型, hx_是否启用, hx_序号) VALUES
+  (77001, '打孔机1号', '打孔机', 1, 77001), (77002, '打孔机2号', '打孔机', 1, 77002);
+UPDATE tt_pvc工艺进度 SET 主料='PVC' WHERE id=77001 AND 主料 IS NULL;
+UPDATE tt_pvc工艺进度 SET 主料='油纸' WHERE id=77002 AND 主料 IS NULL;

@@ -248,5 +248,43 @@ namespace mivetro.Tests
             f.Close();
             Assert.Equal(0, Convert.ToInt32(查("select workstepNO from print_大版进度表 where 大版号=20002").Rows[0][0]));
         }
+
+        [Fact]
+        public void 写磁扫描记录写磁并打进度单_未知订单号不合法()
+        {
+            var f = new xc_写磁扫描();
+            var box = 控件<TextBox>(f, "order_订单号");
+            int 次数 = 查("select * from tt_pvc工艺流水 where 订单号=77001 and 工艺名称='写磁'").Rows.Count;
+            box.Text = "77001";
+            调用(f, "textBox1_KeyPress", null, new KeyPressEventArgs((char)13));
+            Assert.Equal("订单号: 77001 写磁信息成功", 控件<Label>(f, "error_text").Text);
+            Assert.Equal(次数 + 1, 查("select * from tt_pvc工艺流水 where 订单号=77001 and 工艺名称='写磁'").Rows.Count);
+            box.Text = "77001";
+            控件<ComboBox>(f, "comboBox1").Text = "打印机1";
+            调用(f, "button1_Click", null, EventArgs.Empty);
+            Assert.Equal("订单号:77001打印完毕", 控件<Label>(f, "error_text").Text);
+            Assert.Contains("id: 77001", File.ReadAllText(Path.Combine("打印", "工艺进度磁扫描单.txt")));
+            box.Text = "77999";
+            调用(f, "button15_Click", null, EventArgs.Empty);
+            Assert.Equal("订单号参数不合法!请选择参数后再执行打印！", 控件<Label>(f, "error_text").Text);
+            f.Dispose();
+        }
+
+        [Fact]
+        public void 打孔扫描按所选打孔机记录已完成_未知订单号编号错误()
+        {
+            var f = new dk_打孔扫描();
+            调用(f, "order_codebar_Load", null, EventArgs.Empty);
+            Assert.Equal("打孔机1号", 控件<ComboBox>(f, "comboBox1").SelectedItem);
+            var box = 控件<TextBox>(f, "order_订单号");
+            box.Text = "77001";
+            调用(f, "textBox1_KeyPress", null, new KeyPressEventArgs((char)13));
+            Assert.Equal("订单号:77001 打孔扫描-打孔机1号已完成", 控件<Label>(f, "error_text").Text);
+            Assert.Equal("打孔扫描-打孔机1号", 查("select 当前工艺 from tt_pvc工艺进度 where id=77001").Rows[0][0]);
+            box.Text = "77999";
+            调用(f, "textBox1_KeyPress", null, new KeyPressEventArgs((char)13));
+            Assert.Equal("订单号:77999 编号错误", 控件<Label>(f, "error_text").Text);
+            f.Dispose();
+        }
     }
 }

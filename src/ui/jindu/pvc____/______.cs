@@ -27,6 +27,8 @@ namespace mivetro.ui.jindu.pvc工艺进度
      private string s_完成工艺名称;
         mivetro.tt_pvc工艺进度.tt_pvc工艺进度 jd_ser;
         public tt_工艺进度.tt_工艺进度 tt_工艺进度_server;
+        mivetro.order_订单表.order_订单表 order_订单表_server = new mivetro.order_订单表.order_订单表();
+        mivetro.tt_pvc工艺进度.tt_pvc工艺进度 p_pvc工艺进度_server = new mivetro.tt_pvc工艺进度.tt_pvc工艺进度();
 
         private IContainer components;
         private Panel panel1;
