@@ -6,7 +6,7 @@ namespace mivetro.ClassDataQuery {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class yxk_异形卡加工表 {
+    public partial class yxk_异形卡加工表 {
         
         private int idField;
         

@@ -7,7 +7,7 @@ namespace mivetro.ClassDataQuery
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
     [XmlType(Namespace = "http://tempuri.org/")]
-    public class kbbgj_空白不干胶尺寸表
+    public partial class kbbgj_空白不干胶尺寸表
     {
         private int idField;
 

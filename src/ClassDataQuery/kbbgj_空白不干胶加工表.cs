@@ -39,5 +39,20 @@ namespace mivetro.ClassDataQuery {
                 this.类型名称Field = value;
             }
         }
+        
+        // 加工的计价：加工方式、单价和各种计费方式的加工费，有无效果图和它的张数
+        public string 加工方式 { get; set; }
+        public decimal 单价 { get; set; }
+        public decimal 每个货品收费金钱 { get; set; }
+        public decimal 每张加工费 { get; set; }
+        public int 盖数 { get; set; }
+        public decimal 每盖加工费 { get; set; }
+        public int 套数 { get; set; }
+        public decimal 每套加工费 { get; set; }
+        public decimal 每刀加工费 { get; set; }
+        public decimal 分页加工费 { get; set; }
+        public decimal 纸价占比 { get; set; }
+        public string 有无效果图 { get; set; }
+        public decimal f张数 { get; set; }
     }
 }

@@ -90,34 +90,34 @@ namespace mivetro.ui.bjclient
             {
                 //材料ui初始化
                 comb_材料.Items.Clear();
-                yxk_异形卡材料表_list = new yxk_异形卡材料表().Query().query(new yxk_异形卡材料表() { 有效=1 }, 排序字段: "排序");
+                yxk_异形卡材料表_list = new yxk_异形卡材料表().Query().query(new yxk_异形卡材料表() { hx_是否启用=true }, 排序字段: "hx_序号");
                 foreach (var item in yxk_异形卡材料表_list)
                 {
-                    comb_材料.Items.Add(item.材料名称);
+                    comb_材料.Items.Add(item.hx_材料名称);
                 }
             }
             {
                 //尺寸ui初始化
                 comb_尺寸.Items.Clear();
-                yxk_异形卡尺寸表_list = new yxk_异形卡尺寸表().Query().query(new yxk_异形卡尺寸表() { 有效=1 }, 排序字段: "排序");
+                yxk_异形卡尺寸表_list = new yxk_异形卡尺寸表().Query().query(new yxk_异形卡尺寸表() { hx_启用=true }, 排序字段: "hx_序号");
                 foreach (var item in yxk_异形卡尺寸表_list)
                 {
-                    comb_尺寸.Items.Add(item.尺寸名称);
+                    comb_尺寸.Items.Add(item.hx_尺寸名称);
                 }
 
             }
             {
                 //数量ui初始化
                 comb_数量.Items.Clear();
-                yxk_异形卡数量表_list = new yxk_异形卡数量表().Query().query(new yxk_异形卡数量表() { 有效=1 }, 排序字段: "排序");
+                yxk_异形卡数量表_list = new yxk_异形卡数量表().Query().query(new yxk_异形卡数量表() { hx_是否启用=true }, 排序字段: "hx_序号");
                 foreach (var item in yxk_异形卡数量表_list)
                 {
-                    comb_数量.Items.Add(item.说明);
+                    comb_数量.Items.Add(item.hx_数量);
                 }
             }
             {
-                yxk_异形卡加工表_list = new yxk_异形卡加工表().Query().query(new yxk_异形卡加工表() { 有效=1 }, 排序字段: "排序");
-                yxk_异形卡参数表_list = new yxk_异形卡参数表().Query().query(new yxk_异形卡参数表() { 有效=1 }, 排序字段: "排序");
+                yxk_异形卡加工表_list = new yxk_异形卡加工表().Query().query(new yxk_异形卡加工表() { hx_是否启用=true }, 排序字段: "hx_序号");
+                yxk_异形卡参数表_list = new yxk_异形卡参数表().Query().query(new yxk_异形卡参数表(), 排序字段: "id");
                 //前道加工参数界面初始化
                 {
                     // The waste-removal checkbox shares the scratch-card handler, so toggling it
@@ -140,7 +140,7 @@ namespace mivetro.ui.bjclient
                         cb_烫金.Tag = "烫金类型";
                         List<yxk_异形卡加工表> temp1 = yxk_异形卡加工表_list.FindAll(
                             q => q.分类 == "后道加工"
-                                && q.类型名称.Contains(cb_烫金.Tag.ToString()));
+                                && q.hx_加工名称.Contains(cb_烫金.Tag.ToString()));
                         List<string> temp = new List<string>();
                         foreach (var item in temp1)
                         {
@@ -149,12 +149,12 @@ namespace mivetro.ui.bjclient
                             // of the 专用 values are skipped. The comma-delimited lookup stops
                             // partial matches, so "有色" is not treated as "有".
                             if (false
-                                || (!temp.Contains(item.类型名称)
-                                && "|,有,无,否,门店专用,印刷专用,包装专用,".IndexOf("," + item.类型 + ",") < 0)//去除
+                                || (!temp.Contains(item.hx_加工名称)
+                                && "|,有,无,否,门店专用,印刷专用,包装专用,".IndexOf("," + item.hx_类型 + ",") < 0)//去除
                                 )
                             {
-                                temp.Add(item.类型名称);
-                                comb_烫金类型.Items.Add(item.类型名称);
+                                temp.Add(item.hx_加工名称);
+                                comb_烫金类型.Items.Add(item.hx_加工名称);
                             }
                         }
                         comb_烫金类型.Text = "";
@@ -168,17 +168,17 @@ namespace mivetro.ui.bjclient
                         cb_压线.Tag = "压线或打针孔线类型";
                         List<yxk_异形卡加工表> temp1 = yxk_异形卡加工表_list.FindAll(
                             q => q.分类 == "后道加工"
-                                && q.类型名称.Contains(cb_压线.Tag.ToString()));
+                                && q.hx_加工名称.Contains(cb_压线.Tag.ToString()));
                         List<string> temp = new List<string>();
                         foreach (var item in temp1)
                         {
                             if (false
-                                || (!temp.Contains(item.类型名称)
-                                && "|,有,无,否,门店专用,印刷专用,包装专用,".IndexOf("," + item.类型 + ",") < 0)//去除
+                                || (!temp.Contains(item.hx_加工名称)
+                                && "|,有,无,否,门店专用,印刷专用,包装专用,".IndexOf("," + item.hx_类型 + ",") < 0)//去除
                                 )
                             {
-                                temp.Add(item.类型名称);
-                                comb_压线打针孔线类型.Items.Add(item.类型名称);
+                                temp.Add(item.hx_加工名称);
+                                comb_压线打针孔线类型.Items.Add(item.hx_加工名称);
                             }
                         }
                         comb_压线打针孔线类型.Text = "";
@@ -192,19 +192,19 @@ namespace mivetro.ui.bjclient
                         cb_打码.Tag = "打码类型";
                         List<yxk_异形卡加工表> temp1 = yxk_异形卡加工表_list.FindAll(
                             q => q.分类 == "后道加工"
-                                && q.类型名称.Contains(cb_打码.Tag.ToString()));
+                                && q.hx_加工名称.Contains(cb_打码.Tag.ToString()));
                         List<string> temp = new List<string>();
                         foreach (var item in temp1)
                         {
                             if (false
-                                || (!temp.Contains(item.类型名称)
-                                && "|,有,无,否,门店专用,印刷专用,包装专用,".IndexOf("," + item.类型 + ",") < 0)//去除
+                                || (!temp.Contains(item.hx_加工名称)
+                                && "|,有,无,否,门店专用,印刷专用,包装专用,".IndexOf("," + item.hx_类型 + ",") < 0)//去除
 
 
                                 )
                             {
-                                temp.Add(item.类型名称);
-                                comb_打码类型.Items.Add(item.类型名称);
+                                temp.Add(item.hx_加工名称);
+                                comb_打码类型.Items.Add(item.hx_加工名称);
 
                             }
                         }
@@ -219,17 +219,17 @@ namespace mivetro.ui.bjclient
                         cb_胶头.Tag = "胶头位置";
                         List<yxk_异形卡加工表> temp1 = yxk_异形卡加工表_list.FindAll(
                             q => q.分类 == "后道加工"
-                                && q.类型名称.Contains(cb_胶头.Tag.ToString()));
+                                && q.hx_加工名称.Contains(cb_胶头.Tag.ToString()));
                         List<string> temp = new List<string>();
                         foreach (var item in temp1)
                         {
                             if (false
-                                || (!temp.Contains(item.类型名称)
-                                && "|,有,无,否,门店专用,印刷专用,包装专用,".IndexOf("," + item.类型 + ",") < 0)//去除
+                                || (!temp.Contains(item.hx_加工名称)
+                                && "|,有,无,否,门店专用,印刷专用,包装专用,".IndexOf("," + item.hx_类型 + ",") < 0)//去除
                                 )
                             {
-                                temp.Add(item.类型名称);
-                                comb_胶头类型.Items.Add(item.类型名称);
+                                temp.Add(item.hx_加工名称);
+                                comb_胶头类型.Items.Add(item.hx_加工名称);
                             }
                         }
                         comb_胶头类型.Text = "";
@@ -243,17 +243,17 @@ namespace mivetro.ui.bjclient
                         cb_过膜触感膜.Tag = "过膜方式类型";
                         List<yxk_异形卡加工表> temp1 = yxk_异形卡加工表_list.FindAll(
                             q => q.分类 == "后道加工"
-                                && q.类型名称.Contains(cb_过膜触感膜.Tag.ToString()));
+                                && q.hx_加工名称.Contains(cb_过膜触感膜.Tag.ToString()));
                         List<string> temp = new List<string>();
                         foreach (var item in temp1)
                         {
                             if (false
-                                || (!temp.Contains(item.类型名称)
-                                && "|,有,无,否,门店专用,印刷专用,包装专用,".IndexOf("," + item.类型 + ",") < 0)//去除
+                                || (!temp.Contains(item.hx_加工名称)
+                                && "|,有,无,否,门店专用,印刷专用,包装专用,".IndexOf("," + item.hx_类型 + ",") < 0)//去除
                                 )
                             {
-                                temp.Add(item.类型名称);
-                                comb_过膜触感膜类型.Items.Add(item.类型名称);
+                                temp.Add(item.hx_加工名称);
+                                comb_过膜触感膜类型.Items.Add(item.hx_加工名称);
                             }
                         }
                         comb_过膜触感膜类型.Text = "";
@@ -267,17 +267,17 @@ namespace mivetro.ui.bjclient
                         cb_压纹.Tag = "压纹类型";
                         List<yxk_异形卡加工表> temp1 = yxk_异形卡加工表_list.FindAll(
                             q => q.分类 == "后道加工"
-                                && q.类型名称.Contains(cb_压纹.Tag.ToString()));
+                                && q.hx_加工名称.Contains(cb_压纹.Tag.ToString()));
                         List<string> temp = new List<string>();
                         foreach (var item in temp1)
                         {
                             if (false
-                                || (!temp.Contains(item.类型名称)
-                                && "|,有,无,否,门店专用,印刷专用,包装专用,".IndexOf("," + item.类型 + ",") < 0)//去除
+                                || (!temp.Contains(item.hx_加工名称)
+                                && "|,有,无,否,门店专用,印刷专用,包装专用,".IndexOf("," + item.hx_类型 + ",") < 0)//去除
                                 )
                             {
-                                temp.Add(item.类型名称);
-                                comb_压纹类型.Items.Add(item.类型名称);
+                                temp.Add(item.hx_加工名称);
+                                comb_压纹类型.Items.Add(item.hx_加工名称);
                             }
                         }
                         comb_压纹类型.Text = "";
@@ -291,17 +291,17 @@ namespace mivetro.ui.bjclient
                         cb_击凸.Tag = "击凸类型";
                         List<yxk_异形卡加工表> temp1 = yxk_异形卡加工表_list.FindAll(
                             q => q.分类 == "后道加工"
-                                && q.类型名称.Contains(cb_击凸.Tag.ToString()));
+                                && q.hx_加工名称.Contains(cb_击凸.Tag.ToString()));
                         List<string> temp = new List<string>();
                         foreach (var item in temp1)
                         {
                             if (false
-                                || (!temp.Contains(item.类型名称)
-                                && "|,有,无,否,门店专用,印刷专用,包装专用,".IndexOf("," + item.类型 + ",") < 0)//去除
+                                || (!temp.Contains(item.hx_加工名称)
+                                && "|,有,无,否,门店专用,印刷专用,包装专用,".IndexOf("," + item.hx_类型 + ",") < 0)//去除
                                 )
                             {
-                                temp.Add(item.类型名称);
-                                comb_击凸类型.Items.Add(item.类型名称);
+                                temp.Add(item.hx_加工名称);
+                                comb_击凸类型.Items.Add(item.hx_加工名称);
                             }
                         }
                         comb_击凸类型.Text = "";
@@ -315,17 +315,17 @@ namespace mivetro.ui.bjclient
                         cb_刮刮卡.Tag = "刮刮卡类型";
                         List<yxk_异形卡加工表> temp1 = yxk_异形卡加工表_list.FindAll(
                             q => q.分类 == "后道加工"
-                                && q.类型名称.Contains(cb_刮刮卡.Tag.ToString()));
+                                && q.hx_加工名称.Contains(cb_刮刮卡.Tag.ToString()));
                         List<string> temp = new List<string>();
                         foreach (var item in temp1)
                         {
                             if (false
-                                || (!temp.Contains(item.类型名称)
-                                && "|,有,无,否,门店专用,印刷专用,包装专用,".IndexOf("," + item.类型 + ",") < 0)//去除
+                                || (!temp.Contains(item.hx_加工名称)
+                                && "|,有,无,否,门店专用,印刷专用,包装专用,".IndexOf("," + item.hx_类型 + ",") < 0)//去除
                                 )
                             {
-                                temp.Add(item.类型名称);
-                                comb_刮刮卡类型.Items.Add(item.类型名称);
+                                temp.Add(item.hx_加工名称);
+                                comb_刮刮卡类型.Items.Add(item.hx_加工名称);
                             }
                         }
                         comb_刮刮卡类型.Text = "";
@@ -375,11 +375,11 @@ namespace mivetro.ui.bjclient
                 temp = yxk_异形卡参数表_list.FindAll(q =>
                     true
                     && (q.材料编码 == "0001" || q.材料编码 == "0002")
-                    && q.参数 == s_参数名);
+                    && q.hx_参数名 == s_参数名);
             }
             else
             {
-                temp = yxk_异形卡参数表_list.FindAll(q => q.材料名称 == comb_材料.Text && q.参数 == s_参数名);
+                temp = yxk_异形卡参数表_list.FindAll(q => q.材料名称 == comb_材料.Text && q.hx_参数名 == s_参数名);
 
             }
             if (!(temp.Count == 1))
@@ -391,7 +391,7 @@ namespace mivetro.ui.bjclient
                 }
             }
 
-            return temp[0].参数值;
+            return temp[0].hx_参数值;
         }
         #endregion
 
@@ -413,7 +413,7 @@ namespace mivetro.ui.bjclient
                 }
 
                 List<yxk_异形卡尺寸表> temp_类 = new yxk_异形卡尺寸表().Query().query(
-                    new yxk_异形卡尺寸表() { 有效=1 },
+                    new yxk_异形卡尺寸表() { hx_启用=true },
                     排序字段: "排序");
 
                 //找出说明里最大面积的一组
@@ -423,12 +423,12 @@ namespace mivetro.ui.bjclient
                     foreach (yxk_异形卡尺寸表 pp in temp_类)
                     {
                         // .Value throws if a size row has a null 长边尺寸 or 短边尺寸.
-                        if ((Math.Round(pp.长边尺寸.Value, 2) == Math.Round(说明.size.x, 2)
-                        && Math.Round(pp.短边尺寸.Value, 2) == Math.Round(说明.size.y, 2))
-                        || (Math.Round(pp.长边尺寸.Value, 2) == Math.Round(说明.size.y, 2)
-                        && Math.Round(pp.短边尺寸.Value, 2) == Math.Round(说明.size.x, 2)))
+                        if ((Math.Round((double)pp.hx_宽.Value, 2) == Math.Round(说明.size.x, 2)
+                        && Math.Round((double)pp.hx_高.Value, 2) == Math.Round(说明.size.y, 2))
+                        || (Math.Round((double)pp.hx_宽.Value, 2) == Math.Round(说明.size.y, 2)
+                        && Math.Round((double)pp.hx_高.Value, 2) == Math.Round(说明.size.x, 2)))
                         {
-                            comb_尺寸.Text = pp.尺寸名称;
+                            comb_尺寸.Text = pp.hx_尺寸名称;
                             break;
                         }
                     }
@@ -505,8 +505,8 @@ namespace mivetro.ui.bjclient
         /// </summary>
         private void comb_尺寸_SelectedIndexChanged(object sender, EventArgs e)
         {
-            yxk_异形卡尺寸表 item = yxk_异形卡尺寸表_list.Find(q => q.尺寸名称 == comb_尺寸.Text);
-            bool temp = item != null && item.m_值.get_is_自定义尺寸(comb_材料.Text);
+            yxk_异形卡尺寸表 item = yxk_异形卡尺寸表_list.Find(q => q.hx_尺寸名称 == comb_尺寸.Text);
+            bool temp = item != null && (item.hx_宽 ?? 0) <= 0;
             panel_自定义尺寸.Visible = temp;
         }
 

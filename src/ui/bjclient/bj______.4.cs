@@ -89,24 +89,24 @@ namespace mivetro.ui.bjclient
         {
  
             //材料名称控件初始化
-            kbbgj_空白不干胶材料表_list = new kbbgj_空白不干胶材料表().Query().query(new kbbgj_空白不干胶材料表() { 有效=1 }, 排序字段: "排序");
+            kbbgj_空白不干胶材料表_list = new kbbgj_空白不干胶材料表().Query().query(new kbbgj_空白不干胶材料表() { hx_是否启用=true }, 排序字段: "hx_序号");
             comb_材料名称.DataSource = kbbgj_空白不干胶材料表_list;
-            comb_材料名称.DisplayMember = "材料名称";
+            comb_材料名称.DisplayMember = "hx_材料名称";
             comb_材料名称.Text = "";
 
 
             //颜色名称控件初始化
-            kbbgj_空白不干胶颜色表_list =  new kbbgj_空白不干胶颜色表().Query().query(new kbbgj_空白不干胶颜色表() { 有效=1 }, 排序字段: "排序");
+            kbbgj_空白不干胶颜色表_list =  new kbbgj_空白不干胶颜色表().Query().query(new kbbgj_空白不干胶颜色表() { hx_是否启用=true }, 排序字段: "hx_序号");
             comb_颜色名称.DataSource = kbbgj_空白不干胶颜色表_list;
-            comb_颜色名称.DisplayMember = "颜色名称";
+            comb_颜色名称.DisplayMember = "hx_颜色名称";
             comb_颜色名称.Text = "";
 
 
 
             //尺寸名称控件初始化
-            kbbgj_空白不干胶尺寸表_list =  new kbbgj_空白不干胶尺寸表().Query().query(new kbbgj_空白不干胶尺寸表() { 有效=1 }, 排序字段: "排序");
+            kbbgj_空白不干胶尺寸表_list =  new kbbgj_空白不干胶尺寸表().Query().query(new kbbgj_空白不干胶尺寸表() { hx_是否启用=true }, 排序字段: "hx_序号");
             comb_尺寸名称.DataSource = kbbgj_空白不干胶尺寸表_list;
-            comb_尺寸名称.DisplayMember = "尺寸名称";
+            comb_尺寸名称.DisplayMember = "hx_尺寸名称";
             comb_尺寸名称.Text = "";
 
             // The length and width boxes stay locked and the custom-size panel hidden until a size
@@ -134,9 +134,9 @@ namespace mivetro.ui.bjclient
             p_卷芯设置.Visible = false;
 
             //模切类型控件初始化
-            kbbgj_空白不干胶模切表_list = new kbbgj_空白不干胶模切表().Query().query(new kbbgj_空白不干胶模切表() { 有效=1 }, 排序字段: "排序");
+            kbbgj_空白不干胶模切表_list = new kbbgj_空白不干胶模切表().Query().query(new kbbgj_空白不干胶模切表() { hx_是否启用=true }, 排序字段: "hx_序号");
             comb_模切名称.DataSource = kbbgj_空白不干胶模切表_list;
-            comb_模切名称.DisplayMember = "类型";
+            comb_模切名称.DisplayMember = "hx_模切名称";
             comb_模切名称.Text = "";
 
 
@@ -168,7 +168,7 @@ namespace mivetro.ui.bjclient
             {
                 // The material table is queried again here rather than reusing the list loaded in
                 // Load, so this works even if it is called before Load has run.
-                List<kbbgj_空白不干胶材料表> temp_类 = new kbbgj_空白不干胶材料表().Query().query(new kbbgj_空白不干胶材料表() { 有效 = 1 }, 排序字段: "排序");
+                List<kbbgj_空白不干胶材料表> temp_类 = new kbbgj_空白不干胶材料表().Query().query(new kbbgj_空白不干胶材料表() { hx_是否启用 = true }, 排序字段: "hx_序号");
                 // No outer break, so a later matching circle overrides an earlier one. The inner
                 // break keeps only the first material row, in 排序 order, whose 文件名 appears in the
                 // shape name, compared without case.
@@ -181,7 +181,7 @@ namespace mivetro.ui.bjclient
                             if (!string.IsNullOrEmpty(pp1.文件名)
                                 && pp.name.ToLower().Contains(pp1.文件名.ToLower()))
                             {
-                                comb_材料名称.Text = pp1.材料名称;
+                                comb_材料名称.Text = pp1.hx_材料名称;
                                 break;
                             }
                         }
@@ -247,12 +247,12 @@ namespace mivetro.ui.bjclient
                         {
                             if (s1 + s2 == temp2.N_编码)
                             {
-                                comb_尺寸名称.Text = temp2.尺寸名称;
+                                comb_尺寸名称.Text = temp2.hx_尺寸名称;
                                 break;
                             }
                             else if (s1 + s2 == temp2.S_编码)
                             {
-                                comb_尺寸名称.Text = temp2.尺寸名称;
+                                comb_尺寸名称.Text = temp2.hx_尺寸名称;
                                 break;
                             }
                         }
@@ -262,9 +262,9 @@ namespace mivetro.ui.bjclient
                         // boxes.
                         foreach (kbbgj_空白不干胶尺寸表 temp2 in kbbgj_空白不干胶尺寸表_list)
                         {
-                            if (temp2.尺寸名称 == "自定义")
+                            if (temp2.hx_尺寸名称 == "自定义")
                             {
-                                comb_尺寸名称.Text = temp2.尺寸名称;
+                                comb_尺寸名称.Text = temp2.hx_尺寸名称;
                                 uitxtb_长边.Text = 最小长.ToString();
                                 uitxtb_短边.Text = 最小宽.ToString();
                             }
@@ -396,13 +396,13 @@ namespace mivetro.ui.bjclient
         {
             foreach (var item in kbbgj_空白不干胶尺寸表_list)
             {
-                if (comb_尺寸名称.Text == item.尺寸名称)
+                if (comb_尺寸名称.Text == item.hx_尺寸名称)
                 {
-                    uitxtb_长边.Text = item.长边尺寸.ToString();
-                    uitxtb_长边.Enabled = item.长边尺寸 <= 0;
-                    uitxtb_短边.Text = item.短边尺寸.ToString();
-                    uitxtb_短边.Enabled = item.短边尺寸 <= 0;
-                    panel_自定义尺寸.Visible = item.短边尺寸 <= 0 || item.长边尺寸 <= 0;
+                    uitxtb_长边.Text = item.hx_宽.ToString();
+                    uitxtb_长边.Enabled = item.hx_宽 <= 0;
+                    uitxtb_短边.Text = item.hx_高.ToString();
+                    uitxtb_短边.Enabled = item.hx_高 <= 0;
+                    panel_自定义尺寸.Visible = item.hx_高 <= 0 || item.hx_宽 <= 0;
                     return;
                 }
             }

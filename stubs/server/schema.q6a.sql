@@ -1,0 +1,33 @@
+-- 异形卡 (bj_异形卡): materials (with their price per m²), sizes (no width = custom size), quantities, finishings (分类 前道加工/后道加工,
+-- price per 1000 pieces), parameters per material, and the quote records.
+CREATE TABLE IF NOT EXISTS `yxk_异形卡材料表` (id INT AUTO_INCREMENT PRIMARY KEY, hx_材料名称 VARCHAR(100), hx_每平米重量 DECIMAL(10,2), hx_是否启用 TINYINT(1) NOT NULL DEFAULT 1, hx_序号 INT,
+  hx_最小尺寸_宽 INT, hx_最小尺寸_高 INT, hx_最大尺寸_宽 INT, hx_最大尺寸_高 INT, hx_每边出血 DECIMAL(10,2), hx_命名代码 VARCHAR(50), hx_大版工艺 VARCHAR(100), hx_大版纸张 VARCHAR(100),
+  hx_每平米价格 DECIMAL(10,2) NOT NULL DEFAULT 0) DEFAULT CHARSET=utf8mb4;
+CREATE TABLE IF NOT EXISTS `yxk_异形卡尺寸表` (id INT AUTO_INCREMENT PRIMARY KEY, hx_尺寸名称 VARCHAR(100), hx_宽 INT, hx_高 INT, hx_序号 INT, hx_参与算价 TINYINT(1) NOT NULL DEFAULT 1,
+  hx_显示 TINYINT(1) NOT NULL DEFAULT 1, hx_启用 TINYINT(1) NOT NULL DEFAULT 1) DEFAULT CHARSET=utf8mb4;
+CREATE TABLE IF NOT EXISTS `yxk_异形卡数量表` (id INT AUTO_INCREMENT PRIMARY KEY, hx_数量 INT, hx_是否启用 TINYINT(1) NOT NULL DEFAULT 1, hx_序号 INT) DEFAULT CHARSET=utf8mb4;
+CREATE TABLE IF NOT EXISTS `yxk_异形卡加工表` (id INT AUTO_INCREMENT PRIMARY KEY, hx_加工名称 VARCHAR(100), hx_说明 VARCHAR(200), hx_类型 VARCHAR(50), hx_是否启用 TINYINT(1) NOT NULL DEFAULT 1,
+  hx_序号 INT, 分类 VARCHAR(50), hx_单价 DECIMAL(10,2) NOT NULL DEFAULT 0) DEFAULT CHARSET=utf8mb4;
+CREATE TABLE IF NOT EXISTS `yxk_异形卡参数表` (id INT AUTO_INCREMENT PRIMARY KEY, hx_参数名 VARCHAR(100), hx_参数值 VARCHAR(200), 材料编码 VARCHAR(20), 材料名称 VARCHAR(100)) DEFAULT CHARSET=utf8mb4;
+CREATE TABLE IF NOT EXISTS `yxk_异形卡_报价表` (id INT AUTO_INCREMENT PRIMARY KEY, bj_id INT, 材料名称 VARCHAR(100), 尺寸名称 VARCHAR(100), 实际长 DOUBLE, 实际宽 DOUBLE, 款数 INT,
+  数量名称 VARCHAR(50), 清废加工有无 VARCHAR(10), 烫金加工 VARCHAR(100), 压线或打针孔线加工 VARCHAR(100), 打码加工 VARCHAR(100), 胶头加工 VARCHAR(100), 过膜触感膜加工 VARCHAR(100),
+  压纹加工 VARCHAR(100), 击凸加工 VARCHAR(100), 刮刮卡加工 VARCHAR(100), 加工备注 TEXT, 备注 TEXT, 价格 DECIMAL(18,2)) DEFAULT CHARSET=utf8mb4;
+-- 空白不干胶 (bj_空白不干胶): materials (price per m²), colours, sizes (side 0 = free entry; N_/S_编码 for file names), quantities, processing
+-- (多排 choices and 有无切平张 with its per-sheet fee), die-cuts (price per 1000), cores (price per roll), delivery times, and the quote records.
+CREATE TABLE IF NOT EXISTS `kbbgj_空白不干胶材料表` (id INT AUTO_INCREMENT PRIMARY KEY, hx_材料名称 VARCHAR(100), hx_克重 INT, hx_是否启用 TINYINT(1) NOT NULL DEFAULT 1, hx_序号 INT,
+  文件名 VARCHAR(50), hx_每平米价格 DECIMAL(10,2) NOT NULL DEFAULT 0) DEFAULT CHARSET=utf8mb4;
+CREATE TABLE IF NOT EXISTS `kbbgj_空白不干胶颜色表` (id INT AUTO_INCREMENT PRIMARY KEY, hx_颜色名称 VARCHAR(50), hx_是否启用 TINYINT(1) NOT NULL DEFAULT 1, hx_序号 INT) DEFAULT CHARSET=utf8mb4;
+CREATE TABLE IF NOT EXISTS `kbbgj_空白不干胶尺寸表` (id INT AUTO_INCREMENT PRIMARY KEY, hx_尺寸名称 VARCHAR(100), hx_宽 INT, hx_高 INT, hx_是否启用 TINYINT(1) NOT NULL DEFAULT 1, hx_序号 INT,
+  N_编码 VARCHAR(8), S_编码 VARCHAR(8)) DEFAULT CHARSET=utf8mb4;
+CREATE TABLE IF NOT EXISTS `kbbgj_空白不干胶数量表` (id INT AUTO_INCREMENT PRIMARY KEY, 说明 VARCHAR(50), 有效 INT NOT NULL DEFAULT 1, 排序 INT) DEFAULT CHARSET=utf8mb4;
+CREATE TABLE IF NOT EXISTS `kbbgj_空白不干胶加工表` (id INT AUTO_INCREMENT PRIMARY KEY, 类型名称 VARCHAR(50), 类型 VARCHAR(50), 有效 INT NOT NULL DEFAULT 1, 排序 INT, 加工方式 VARCHAR(50),
+  单价 DECIMAL(10,2) NOT NULL DEFAULT 0, 每个货品收费金钱 DECIMAL(10,2) NOT NULL DEFAULT 0, 每张加工费 DECIMAL(10,4) NOT NULL DEFAULT 0, 盖数 INT NOT NULL DEFAULT 0,
+  每盖加工费 DECIMAL(10,2) NOT NULL DEFAULT 0, 套数 INT NOT NULL DEFAULT 0, 每套加工费 DECIMAL(10,2) NOT NULL DEFAULT 0, 每刀加工费 DECIMAL(10,2) NOT NULL DEFAULT 0,
+  分页加工费 DECIMAL(10,2) NOT NULL DEFAULT 0, 纸价占比 DECIMAL(10,2) NOT NULL DEFAULT 0, 有无效果图 VARCHAR(10), f张数 DECIMAL(10,2) NOT NULL DEFAULT 0) DEFAULT CHARSET=utf8mb4;
+CREATE TABLE IF NOT EXISTS `kbbgj_空白不干胶模切表` (id INT AUTO_INCREMENT PRIMARY KEY, hx_模切名称 VARCHAR(50), hx_是否启用 TINYINT(1) NOT NULL DEFAULT 1, hx_序号 INT,
+  hx_单价 DECIMAL(10,2) NOT NULL DEFAULT 0) DEFAULT CHARSET=utf8mb4;
+CREATE TABLE IF NOT EXISTS `kbbgj_空白不干胶卷芯表` (id INT AUTO_INCREMENT PRIMARY KEY, 类型 VARCHAR(50), 有效 INT NOT NULL DEFAULT 1, 排序 INT, 单价 DECIMAL(10,2) NOT NULL DEFAULT 0) DEFAULT CHARSET=utf8mb4;
+CREATE TABLE IF NOT EXISTS `kbbgj_空白不干胶货期表` (id INT AUTO_INCREMENT PRIMARY KEY, 文字备注 VARCHAR(100), 有效 INT NOT NULL DEFAULT 1, 排序 INT) DEFAULT CHARSET=utf8mb4;
+CREATE TABLE IF NOT EXISTS `kbbgj_空白不干胶_报价表` (id INT AUTO_INCREMENT PRIMARY KEY, bj_id INT, 材料名称 VARCHAR(100), 颜色名称 VARCHAR(200), 尺寸名称 VARCHAR(100), 实际长 DOUBLE,
+  实际宽 DOUBLE, 数量名称 VARCHAR(50), 多排名称 VARCHAR(50), 多排数 INT, 多排跳距 DOUBLE, 多排边距 DOUBLE, 模切名称 VARCHAR(50), 有无卷芯 VARCHAR(10), 卷芯类型 VARCHAR(50),
+  卷芯高度名称 VARCHAR(50), 每卷数量 INT, 切平张 VARCHAR(10), 货期名称 VARCHAR(100), 加工单备注文字 TEXT, 备注 TEXT, 价格 DECIMAL(18,2)) DEFAULT CHARSET=utf8mb4;
