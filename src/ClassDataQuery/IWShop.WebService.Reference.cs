@@ -1,4 +1,8 @@
 namespace mivetro.ClassDataQuery {
+    using ph_喷绘_加工表 = mivetro.ph_喷绘_加工表.ph_喷绘_加工表1;
+    using bg_不干胶_尺寸表 = mivetro.pb_配版.bg_不干胶_尺寸表;
+    using bg_不干胶_品种表 = mivetro.pb_配版.bg_不干胶_品种表;
+    using bg_不干胶_数量表 = mivetro.pb_配版.bg_不干胶_数量表;
     public partial class re_返回所有类 {
 
         /// <summary>

@@ -1,4 +1,8 @@
 namespace mivetro.ClassDataQuery {
+    using bgjhb_合版不干胶_材料表 = mivetro.pb_配版.bgjhb_合版不干胶_材料表;
+    using su_数码打印_尺寸 = mivetro.pb_配版.su_数码打印_尺寸;
+    using hbdp_合版吊牌克重表 = mivetro.pb_配版.hbdp_合版吊牌克重表;
+    using hbdp_合版吊牌数量表 = mivetro.pb_配版.hbdp_合版吊牌数量表;
     using System.Xml.Serialization;
 
     

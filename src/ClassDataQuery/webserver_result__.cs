@@ -1,4 +1,6 @@
 namespace mivetro.ClassDataQuery {
+    using dm_海报单张_品种表 = mivetro.pb_配版.dm_海报单张_品种表;
+    using dm_海报单张_数量表 = mivetro.pb_配版.dm_海报单张_数量表;
     using System.Xml.Serialization;
 
     public partial class re_返回所有类 {

@@ -1,4 +1,7 @@
 namespace mivetro.bu_补印提交记录表 {
+    using MySoapHeader = mivetro.bj_报价记录总表.MySoapHeader;
+    using re_返回通用类 = mivetro.bj_报价记录总表.re_返回通用类;
+    using bu_补印提交记录表1 = mivetro.dalrenor.bu_补印提交记录表;
     using System;
     using System.Web.Services;
     using System.Diagnostics;

@@ -1,4 +1,5 @@
 namespace mivetro.bu_补印提交记录表 {
+    using bu_补印提交记录表1 = mivetro.dalrenor.bu_补印提交记录表;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.33440")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

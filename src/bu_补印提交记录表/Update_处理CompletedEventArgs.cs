@@ -1,4 +1,5 @@
 namespace mivetro.bu_补印提交记录表 {
+    using re_返回通用类 = mivetro.bj_报价记录总表.re_返回通用类;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.33440")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -1,4 +1,5 @@
 namespace mivetro.check_twofile {
+    using re_返回通用类 = mivetro.bj_报价记录总表.re_返回通用类;
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System;

@@ -1,4 +1,6 @@
 namespace mivetro.dalrenor {
+    using bj_合版吊牌_报价记录 = mivetro.bj_合版吊牌_报价记录1.bj_合版吊牌_报价记录1;
+    using bj_可变码刮刮卡_报价记录表 = mivetro.bj_可变码刮刮卡_报价记录表.bj_可变码刮刮卡_报价记录表1;
     using System.Web.Services;
     using System.Diagnostics;
     using System.Web.Services.Protocols;

@@ -1,4 +1,6 @@
 namespace mivetro.filenamecheck {
+    using mp_名片_加工价格表 = mivetro.ClassDataQuery.mp_名片_加工价格表;
+    using tt_通用产品与数量对应表 = mivetro.ClassDataQuery.tt_通用产品与数量对应表;
 
     /// <remarks/>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]

@@ -1,5 +1,6 @@
 namespace mivetro.order_管理
 {
+    using t_产品大类表 = mivetro.kd_manger.t_产品大类表;
     using System.Xml.Serialization;
     
     

@@ -4,6 +4,16 @@ using System.Xml.Serialization;
 
 namespace mivetro.pb_配版
 {
+    using t_产品大类表 = mivetro.kd_manger.t_产品大类表;
+    using ku_cun_库存纸张产品表 = mivetro.kd_manger.ku_cun_库存纸张产品表;
+    using ld_联单_纸张表 = mivetro.ClassDataQuery.ld_联单_纸张表;
+    using ld_联单_联数表 = mivetro.ClassDataQuery.ld_联单_联数表;
+    using ld_联单_尺寸表 = mivetro.ClassDataQuery.ld_联单_尺寸表;
+    using ld_联单_数量表 = mivetro.ClassDataQuery.ld_联单_数量表;
+    using ld_联单_加工价格表 = mivetro.ClassDataQuery.ld_联单_加工价格表;
+    using xf_拼版信封_尺寸 = mivetro.ClassDataQuery.xf_拼版信封_尺寸;
+    using other_其他产品_品种表 = mivetro.ClassDataQuery.other_其他产品_品种表;
+    using other_其他_数量表 = mivetro.ClassDataQuery.other_其他_数量表;
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34209")]
     [System.SerializableAttribute()]

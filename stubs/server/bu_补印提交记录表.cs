@@ -1,4 +1,4 @@
-using mivetro.bu_补印提交记录表;
+using bu_补印提交记录表1 = mivetro.dalrenor.bu_补印提交记录表;
 
 namespace server
 {
