@@ -26,7 +26,7 @@ namespace mivetro.ui.bjclient
             int bj_id = (int)p_id.GetValue(rec);
             if (bj_id == 0) p_id.SetValue(rec, bj_id = 报价中心id);
             var server = new mivetro.bj_报价记录总表.bj_报价记录总表();
-            if (server.get_by_报价中心id(bj_id) == null) server.insert_a_info_by_报价中心id(bj_id, 产品名称);
+            server.insert_a_info_by_报价中心id(bj_id, 产品名称);
             using (var cn = new MySqlConnection(TConfig.mysql_connectionString))
             {
                 cn.Open();
