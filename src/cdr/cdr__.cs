@@ -131,7 +131,7 @@ namespace mivetro.cdr
         //mivetro.ui.bjclient.ld_联单_报价组件 ld_联单_报价组件1; // 待组件编入
 
         System.Windows.Forms.TabPage tabPage_PVC名片;
-        //mivetro.ui.bjclient.mppvc mppvc1; // 待组件编入
+        mivetro.ui.bjclient.mppvc mppvc1;
         System.Windows.Forms.GroupBox groupBox7;
         System.Windows.Forms.Label l_PVC名片报价结果;
         System.Windows.Forms.Button bt_PVC名片报价;

@@ -1,20 +1,13 @@
-using System;
+﻿using System;
 using System.Windows.Forms;
-using hx.GH;
 using System.Data;
-using hx.Properties;
-using hx.gd;
 using DevComponents.DotNetBar;
 
-using hx.az_操作员表;
 
 using mivetro.u_会员表;
-using hx.u_权限表;
 
 using mivetro.ClassDataQuery;
 using mivetro.dalrenor;
-using hx.ClassProductQuery.名片数量种类表;
-using hx.PVC_烫版_颜色;
 using mivetro.bj_报价记录总表;
 
 namespace mivetro.ui.bjclient
@@ -30,6 +23,9 @@ namespace mivetro.ui.bjclient
         private mp_pvc名片_品种表[] mp_pvc名片_品种表_li = null;
         private mp_pvc名片_数量表[] mp_pvc名片_数量表_li = null;
         private ClassDataQuery.mp_pvc_加工价格表[] mp_pvc_加工价格表_li = null;
+        private mivetro.mppvc.pvc名片_选项表<mp_pvc名片_尺寸表> mp_pvc名片_尺寸表_server = new mivetro.mppvc.pvc名片_选项表<mp_pvc名片_尺寸表>();
+        private mivetro.mppvc.pvc名片_选项表<mp_pvc名片_品种表> mp_pvc名片_品种表_server = new mivetro.mppvc.pvc名片_选项表<mp_pvc名片_品种表>();
+        private mivetro.mppvc.pvc名片_选项表<mp_pvc名片_数量表> mp_pvc名片_数量表_server = new mivetro.mppvc.pvc名片_选项表<mp_pvc名片_数量表>();
         #endregion
 
         #region 函数
@@ -61,7 +57,7 @@ namespace mivetro.ui.bjclient
                 }
                 foreach (ClassDataQuery.mp_pvc名片_尺寸表 x in mp_pvc名片_尺寸表_li)
                 {
-                    mp_尺寸名称.Items.Add(x.名称);
+                    mp_尺寸名称.Items.Add(x.hx_名片_尺寸名称);
                 }
                 this.mp_尺寸名称.SelectedIndex = 0;
             }
@@ -81,7 +77,7 @@ namespace mivetro.ui.bjclient
                 }
                 foreach (mp_pvc名片_品种表 x in mp_pvc名片_品种表_li)
                 {
-                    this.mp_品种名称.Items.Add(x.设计编号);
+                    this.mp_品种名称.Items.Add(x.hx_名片品种名称);
                 }
                 this.mp_品种名称.SelectedIndex = 0;
             }
@@ -102,7 +98,7 @@ namespace mivetro.ui.bjclient
                 }
                 foreach (mp_pvc名片_数量表 x in mp_pvc名片_数量表_li)
                 {
-                    this.mp_数量.Items.Add(x.数量内容);
+                    this.mp_数量.Items.Add(x.hx_数量.ToString());
                 }
                 this.mp_数量.SelectedIndex = 0;
             }
