@@ -77,6 +77,30 @@ namespace mivetro.tt_pvc工艺进度 {
         }
 
         /// <summary>
+        /// 大版 dbb 的上道工艺是否已完成：它至少已扫完 n 道工艺；没完成时 error_just 为原因
+        /// </summary>
+        [SoapDocumentMethod("http://tempuri.org/is_上道工艺完成", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public bool is_上道工艺完成(u_大版表 dbb, int n, out string error_just) {
+            object[] results = this.Invoke("is_上道工艺完成", new object[] {dbb, n});
+            error_just = ((string)(results[1]));
+            return ((bool)(results[0]));
+        }
+
+        /// <summary>
+        /// 打大版 id 的标签（打印机为选的 s_打印机，没选时为 打印机），带上传入消息
+        /// </summary>
+        public void printLableByID(int id, mivetro.hx_打印机 打印机, string s_打印机, string s_传入消息) {
+            mivetro.ui.jindu.打印单.打印(s_打印机 ?? 打印机.pt_Name, "大版标签" + id, "大版号:" + id, s_传入消息, "操作员:" + global_static_账户.user, "时间:" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+        }
+
+        /// <summary>
+        /// 打大版 id 的最后一张标签（末道工序）
+        /// </summary>
+        public void printLastLable(int id, mivetro.hx_打印机 打印机) {
+            mivetro.ui.jindu.打印单.打印(打印机.pt_Name, "大版最后标签" + id, "大版号:" + id, "末道工序", "操作员:" + global_static_账户.user, "时间:" + System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+        }
+
+        /// <summary>
         /// PVC 工艺进度的 xml 记录
         /// </summary>
         public class mode_pvc工艺进度 {

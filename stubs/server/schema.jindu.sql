@@ -82,3 +82,9 @@ CREATE TABLE IF NOT EXISTS 全局命令表 (
 );
 -- 打孔扫描：订单的主料（油纸不用顶端切机）
 ALTER TABLE tt_pvc工艺进度 ADD COLUMN IF NOT EXISTS 主料 VARCHAR(50);
+-- 靠位扫描：PVC 大版、工序库（pt_类型 1 为 PVC）、无版的活动（修复漏扫、修复丢失）
+CREATE TABLE IF NOT EXISTS u_大版表 (id INT PRIMARY KEY, c_yid INT, c_cid INT, c_zid INT);
+CREATE TABLE IF NOT EXISTS u_工序库表 (id INT PRIMARY KEY, pt_name VARCHAR(50), pt_sys VARCHAR(200), pt_类型 INT);
+CREATE TABLE IF NOT EXISTS 无版的活动记录表 (
+  id INT AUTO_INCREMENT PRIMARY KEY, c_大版表_yid INT, c_大版表_cid INT, c_大版表_zid INT, 活动名称 VARCHAR(50), 操作员 VARCHAR(50), 时间 DATETIME
+);

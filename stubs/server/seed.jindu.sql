@@ -48,3 +48,11 @@ INSERT IGNORE INTO print_机台设置 (id, hx_机台名称, hx_机型, hx_是否
   (77001, '打孔机1号', '打孔机', 1, 77001), (77002, '打孔机2号', '打孔机', 1, 77002);
 UPDATE tt_pvc工艺进度 SET 主料='PVC' WHERE id=77001 AND 主料 IS NULL;
 UPDATE tt_pvc工艺进度 SET 主料='油纸' WHERE id=77002 AND 主料 IS NULL;
+-- 靠位扫描：两张大版 81101（上道打孔已扫）、81102（还没扫过工艺），各一张订单；PVC 工序库
+INSERT IGNORE INTO u_大版表 (id, c_yid, c_cid, c_zid) VALUES (81101, 81001, 81011, 81021), (81102, 81002, 81012, 81022);
+INSERT IGNORE INTO order_订单表 (id, f_订单数量, f_报价, f_总金额, f_运费, hx_订单时间, hx_印刷文件名) VALUES
+  (81001, 800, 0.20, 160.00, 0, NOW(), 'PVC贵宾卡-孙八.pdf'), (81002, 300, 0.30, 90.00, 0, NOW(), 'PVC工作证-周九.pdf');
+INSERT IGNORE INTO tt_pvc工艺进度 (id, 大版号, 订单类型) VALUES (81001, 81101, 'PVC卡'), (81002, 81102, 'PVC卡');
+INSERT IGNORE INTO tt_pvc工艺流水 (id, 订单号, 大版号, 工艺名称, 状态, 数量, 时间) VALUES (81001, 81001, 81101, '打孔扫描', '已完成', '1', NOW());
+INSERT IGNORE INTO u_工序库表 (id, pt_name, pt_sys, pt_类型) VALUES
+  (81001, '靠位扫描', 'mivetro.【客户授权事件】.PVC客户端.daying.last', 1), (81002, '修复漏扫', '', 1), (81003, '修复丢失', '', 1);

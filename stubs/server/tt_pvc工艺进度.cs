@@ -86,5 +86,16 @@ namespace server
         {
             return 库.Table(na_内容 == "" ? "Table" : na_内容, "select id, 大版号, 订单类型, 主料, 当前工艺, 工艺状态 from tt_pvc工艺进度 where id=@id", ("@id", id));
         }
+        /// <summary>
+        /// 大版 dbb 已扫完（已完成）的工艺不少于 n 道时 true；否则 error_just 为原因
+        /// </summary>
+        public bool is_上道工艺完成(u_大版表 dbb, int n, out string error_just)
+        {
+            error_just = "";
+            int 道数 = Convert.ToInt32(库.值("select count(distinct 工艺名称) from tt_pvc工艺流水 where 大版号=@d and 状态='已完成'", ("@d", dbb.id)));
+            if (道数 >= n) return true;
+            error_just = "大版号" + dbb.id + "上道工艺未完成";
+            return false;
+        }
     }
 }

@@ -286,5 +286,22 @@ namespace mivetro.Tests
             Assert.Equal("订单号:77999 编号错误", 控件<Label>(f, "error_text").Text);
             f.Dispose();
         }
+        [Fact]
+        public void 靠位扫描记录大版并打标签_未知大版号不存在()
+        {
+            查("delete from tt_pvc工艺流水 where 大版号=81101 and 工艺名称='靠位扫描'");
+            var f = new kw_靠位扫描();
+            调用(f, "order_codebar_Load", null, EventArgs.Empty);
+            var box = 控件<TextBox>(f, "order_大版号");
+            box.Text = "81101";
+            调用(f, "textBox1_KeyPress", null, new KeyPressEventArgs((char)13));
+            Assert.Equal("靠位扫描成功!", 控件<Label>(f, "error_text").Text);
+            Assert.Equal("靠位扫描", 查("select 当前工艺 from tt_pvc工艺进度 where id=81001").Rows[0][0]);
+            Assert.Contains("大版号:81101", File.ReadAllText(Path.Combine("打印", "大版标签81101.txt")));
+            box.Text = "81999";
+            调用(f, "textBox1_KeyPress", null, new KeyPressEventArgs((char)13));
+            Assert.Equal("大版号不存在!", 控件<Label>(f, "error_text").Text);
+            f.Dispose();
+        }
     }
 }

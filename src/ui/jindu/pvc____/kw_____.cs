@@ -87,6 +87,7 @@ namespace mivetro.ui.jindu.pvc工艺进度
 
         private void textBox1_KeyPress(object sender, KeyPressEventArgs e)
         {
+            if (e.KeyChar == '\r') button1_Click(sender, e);
         }
 
         /// <summary>
