@@ -199,6 +199,8 @@ namespace mivetro.ui.bjclient
             报价返回.ms_价格 = "0";
             报价返回.ms_物品 = comb_品种名称.Text.ToString();
             报价返回.ms_打印文件 = a_file文件表.file地址;
+            报价返回.mi_报价号 = u_报价的用户表.报价中心id;
+            报价返回.mi_会员id = u_报价的用户表.hx_id;
             报价 a_报价 = bj_刮刮卡_报价记录表_server.add_刮刮卡_报价(报价返回, comb_尺寸名称.Text.Trim(), comb_品种名称.Text.Trim(), int.Parse(comb_数量.Text.Trim()), sn_备注);
             return ui_返回结果;
         }

@@ -11,11 +11,8 @@ using mivetro.ClassDataQuery;
 using mivetro.bj_报价记录总表;
 using mivetro.bj_精装纪念册_报价记录表;
 using mivetro.ui.bjclient.文件名选择类;
-using mivetro.C_CLIENT;
 using mivetro.u_会员表;
-using mivetro.u_收货人地址表;
 using mivetro.dalrenor;
-using mivetro.u_类型及工序;
 
 namespace mivetro.ui.bjclient
 {
@@ -166,7 +163,7 @@ namespace mivetro.ui.bjclient
 
             List<jzjnc_精装纪念册_加工表> jzjnc_精装纪念册_加工表_alllist = bj_精装纪念册_DataQuery.get_jzjnc_精装纪念册_加工表_();
 
-            communication_util.bind_DataSource<jzjnc_精装纪念册_加工表>(comb_成品尺寸, jzjnc_精装纪念册_加工表_alllist, "hx_成品规格", "id");
+            communication_util.bind_DataSource<jzjnc_精装纪念册_加工表>(comb_成品尺寸, jzjnc_精装纪念册_加工表_alllist, "hx_精装纪念册_加工名称", "id");
 
             // Binding styles come only from processing rows enabled for the cover; the inner-page
             // subset is built but not bound here.
@@ -177,7 +174,7 @@ namespace mivetro.ui.bjclient
                 return cu.hx_内页_启用;
             });
 
-            communication_util.bind_DataSource<jzjnc_精装纪念册_加工表>(comb_BindingStyle, jzjnc_封面加工表_li, "hx_装订方式", "id");
+            communication_util.bind_DataSource<jzjnc_精装纪念册_加工表>(comb_BindingStyle, jzjnc_封面加工表_li, "hx_精装纪念册_加工名称", "id");
 
             // The quote servers are created last, so the explicit interface methods that use them
             // are only valid after Load has run.
@@ -355,7 +352,7 @@ namespace mivetro.ui.bjclient
                 }
             });
             
-            communication_util.bind_DataSource<jzjnc_精装纪念册_克重表>(comb_CoverWeight, jzjnc_精装纪念册_封面克重表_li, "hx_克重", "id");
+            communication_util.bind_DataSource<jzjnc_精装纪念册_克重表>(comb_CoverWeight, jzjnc_精装纪念册_封面克重表_li, "hx_精装纪念册_品种名称", "id");
 
         }
 
@@ -376,7 +373,7 @@ namespace mivetro.ui.bjclient
 
                 }
             });
-            communication_util.bind_DataSource<jzjnc_精装纪念册_克重表>(comb_Page1Weight, jzjnc_精装纪念册_内页1克重表_li, "hx_克重", "id");
+            communication_util.bind_DataSource<jzjnc_精装纪念册_克重表>(comb_Page1Weight, jzjnc_精装纪念册_内页1克重表_li, "hx_精装纪念册_品种名称", "id");
         }
 
         /// <summary>
@@ -395,7 +392,7 @@ namespace mivetro.ui.bjclient
                     return false;
                 }
             });
-            communication_util.bind_DataSource<jzjnc_精装纪念册_克重表>(comb_Page2Weight, jzjnc_精装纪念册_内页2克重表_li, "hx_克重", "id");
+            communication_util.bind_DataSource<jzjnc_精装纪念册_克重表>(comb_Page2Weight, jzjnc_精装纪念册_内页2克重表_li, "hx_精装纪念册_品种名称", "id");
         }
 
         private void cb_封面_覆膜_CheckedChanged(object sender, EventArgs e) {

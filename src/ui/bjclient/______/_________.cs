@@ -4,7 +4,7 @@ namespace mivetro.ui.bjclient.文件名选择类
      /// Holds settings for one file chosen by name: page size, page count and output choices; every
      /// property is a plain get and set with no checks.
      /// </summary>
-     public class b_按文件名自动选择类
+     public partial class b_按文件名自动选择类
     {
         string cdr_文件名;
         double cdr_页面宽;
