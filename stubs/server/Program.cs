@@ -168,9 +168,9 @@ namespace server
                     回复成员.Insert(0, 成员(方法.Name + "Result", 方法.ReturnType, 方法.ReturnTypeCustomAttributes));
                 XmlMembersMapping 回复映射 = importer.ImportMembersMapping(或(a.ResponseElementName, 方法.Name + "Response"), 或(a.ResponseNamespace, tempuri),
                     回复成员.ToArray(), true);
-                XmlSerializer[] xs = XmlSerializer.FromMappings(new XmlMapping[] { 请求映射, 回复映射 });
-                请求 = xs[0];
-                回复 = xs[1];
+                // 分开建：Mono 把两边都是单个 int 的一对映射合在一起建时会报重复键
+                请求 = XmlSerializer.FromMappings(new XmlMapping[] { 请求映射 })[0];
+                回复 = XmlSerializer.FromMappings(new XmlMapping[] { 回复映射 })[0];
 
                 处理类 = typeof(Program).Assembly.GetType("server." + 服务 + "_服务") ?? throw new Exception("服务器没有处理类 " + 服务 + "_服务");
                 Type[] 参数类型 = ps.Select(p => p.ParameterType).ToArray();

@@ -81,12 +81,9 @@ namespace server
             return 库.Rows<bj_报价记录总表1>("select * from bj_报价记录总表1 where id=@id", ("id", bj_id)).Select(h => h.hx_会员id).FirstOrDefault();
         }
 
-        /// <summary>
-        /// 新的报价中心id：先占下一行空表头，同时报价的人不会拿到同一个号
-        /// </summary>
         public int new_报价中心id()
         {
-            return Convert.ToInt32(库.值("insert into bj_报价记录总表1 (hx_报价类型, hx_报价时间, hx_会员id, hx_价格, hx_是否转订单) values ('', @p0, 0, 0, 0); select last_insert_id();", DateTime.Now));
+            return Convert.ToInt32(库.Table("Table", "select ifnull(max(id),0)+1 from bj_报价记录总表1").Rows[0][0]);
         }
 
         public bj_报价记录总表1 get_by_报价中心id(int 报价中心id)
@@ -142,7 +139,7 @@ namespace server
         public int Add(bj_报价记录总表_model model)
         {
             int id = new_报价中心id();
-            库.执行("update bj_报价记录总表1 set hx_报价类型=@产品, hx_报价时间=@时间, hx_类型报价表id=@明细, hx_备注=@备注 where id=@id",
+            库.执行("insert into bj_报价记录总表1 (id, hx_报价类型, hx_报价时间, hx_会员id, hx_价格, hx_类型报价表id, hx_是否转订单, hx_备注) values (@id, @产品, @时间, 0, 0, @明细, 0, @备注)",
                 ("id", id), ("产品", model.hx_class_name), ("时间", model.hx_当前时间), ("明细", model.hx_报价id), ("备注", model.hx_顾客备注));
             return id;
         }

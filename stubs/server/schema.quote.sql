@@ -1,11 +1,9 @@
 -- Quote centre (ui/bjclient): quote headers, members, shipping ways, and the detail tables of the quote screens.
 CREATE TABLE IF NOT EXISTS `bj_报价记录总表1` (
-  id INT AUTO_INCREMENT PRIMARY KEY, hx_报价类型 VARCHAR(100), hx_报价时间 DATETIME, hx_会员id INT NOT NULL DEFAULT 0,
+  id INT PRIMARY KEY, hx_报价类型 VARCHAR(100), hx_报价时间 DATETIME, hx_会员id INT NOT NULL DEFAULT 0,
   hx_价格 DECIMAL(18,2) NOT NULL DEFAULT 0, hx_会员公司名 VARCHAR(200), hx_类型报价表id INT NOT NULL DEFAULT 0,
   hx_用户级别代码 VARCHAR(50), hx_是否转订单 TINYINT(1) NOT NULL DEFAULT 0, hx_备注 TEXT, hx_报价明细 VARCHAR(100)
 ) DEFAULT CHARSET=utf8mb4;
--- 报价中心id 由库生成（new_报价中心id 先占一行空表头）；旧库的表也改成自增
-ALTER TABLE `bj_报价记录总表1` MODIFY id INT AUTO_INCREMENT;
 CREATE TABLE IF NOT EXISTS `u_会员表1` (
   id INT AUTO_INCREMENT PRIMARY KEY, hx_id INT NOT NULL DEFAULT 0, hx_账号 VARCHAR(100), hx_电话 VARCHAR(50), 用户名 VARCHAR(100),
   会员身份 VARCHAR(50), 排序 INT NOT NULL DEFAULT 0, uid VARCHAR(50), account VARCHAR(100), company VARCHAR(200),

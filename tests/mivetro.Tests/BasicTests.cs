@@ -274,7 +274,7 @@ namespace mivetro.Tests
             t.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
-                    if (f.GetType().Name.Contains("MessageBox")) { if (f.AcceptButton != null) f.AcceptButton.PerformClick(); else f.Close(); }
+                    if (f.GetType().Name.Contains("MessageBox")) { if (f.Visible && f.AcceptButton != null) f.AcceptButton.PerformClick(); }
                     else if (f is window_timu) f.Close();
             };
             t.Start();
