@@ -32,6 +32,7 @@ namespace mivetro
             菜单("订单", "品质处理", () => new b_品质处理());
             菜单("订单", "数码订单配版", () => new ui.order.数码拼版.数码订单配版(订单管理()?.da_order.CurrentRow));
             菜单("订单", "数码流程开单", () => new ui.order.数码管理.b_数码流程开单(订单管理()?.da_order.CurrentRow));
+            菜单("订单", "批量杂件下单", () => new b_批量杂件下单());
             菜单("订单", "生产进度列印", () => { var s = new b_生产进度列印(订单表(true), 订单表(false)); s.init_load(); return s; });
             菜单("财务", "收款", () => new b_收款(this));
             菜单("财务", "财务备注", () =>
@@ -44,6 +45,16 @@ namespace mivetro
             菜单("财务", "流量查询", () => { var s = new b_流量查询(); s.initcontrols(); return s; });
             菜单("财务", "流水账", () => { var s = new b_流水账(); s.ini_load(); return s; });
             菜单("财务", "业务回款", () => { var s = new b_业务回款(); s.ini_load(); return s; });
+            菜单("财务", "收款更换会员", () =>
+            {
+                var s = new ui.caiwu.收款修改.cai_收款更换会员();
+                int id;
+                houkuan.cai_收款表 m = int.TryParse(Microsoft.VisualBasic.Interaction.InputBox("收款ID", "收款更换会员"), out id) ? new houkuan.houkuan().GetModel(id) : null;
+                if (m != null) { s.Mode = m; s.Is_修改 = true; }
+                Form f = new Form { Text = "收款更换会员", ClientSize = s.Size, StartPosition = FormStartPosition.CenterParent };
+                f.Controls.Add(s);
+                return f;
+            });
             菜单("财务", "大图", () =>
             {
                 OpenFileDialog ofd = new OpenFileDialog { Filter = "图片|*.bmp;*.png;*.jpg;*.jpeg;*.gif" };

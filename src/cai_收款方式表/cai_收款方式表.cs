@@ -24,5 +24,14 @@ namespace mivetro.cai_收款方式表 {
             object[] results = this.Invoke("get_base_info", new object[0]);
             return ((DataTable)(results[0]));
         }
+
+        /// <summary>
+        /// 全部收款方式
+        /// </summary>
+        [SoapDocumentMethod("http://tempuri.org/GetAll", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public cai_收款方式表1[] GetAll() {
+            object[] results = this.Invoke("GetAll", new object[0]);
+            return ((cai_收款方式表1[])(results[0]));
+        }
     }
 }

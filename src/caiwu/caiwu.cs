@@ -44,5 +44,42 @@ namespace mivetro.caiwu {
             object[] results = this.Invoke("fun_按对象ID查流水_DataTable", new object[] {id, sql});
             return ((DataTable)(results[0]));
         }
+
+        /// <summary>
+        /// 客户下单时记财务收支用的参数（批量下单共用 客户下单财务基础类_s）
+        /// </summary>
+        [System.SerializableAttribute()]
+        [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+        public class 客户下单财务基础类 {
+            public string hx_收款类型 { get; set; }
+            public string hx_扣款类型 { get; set; }
+            public string hx_财务参与类型 { get; set; }
+            public string hx_商务人员 { get; set; }
+            public double hx_平台费 { get; set; }
+            public double hx_提成 { get; set; }
+            public string hx_商务备注 { get; set; }
+            public string hx_订单类型 { get; set; }
+        }
+
+        public static 客户下单财务基础类 客户下单财务基础类_s = new 客户下单财务基础类();
+
+        /// <summary>
+        /// 会员是否已反查账目（可以下单扣款）
+        /// </summary>
+        [SoapHeader("MySoapHeaderValue")]
+        [SoapDocumentMethod("http://tempuri.org/get_是否反查", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public bool get_是否反查(int sn_会员号) {
+            object[] results = this.Invoke("get_是否反查", new object[] {sn_会员号});
+            return ((bool)(results[0]));
+        }
+
+        /// <summary>
+        /// 设会员的反查标记
+        /// </summary>
+        [SoapHeader("MySoapHeaderValue")]
+        [SoapDocumentMethod("http://tempuri.org/set_是否反查", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public void set_是否反查(int sn_会员号, bool 是否) {
+            this.Invoke("set_是否反查", new object[] {sn_会员号, 是否});
+        }
     }
 }

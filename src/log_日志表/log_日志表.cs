@@ -32,5 +32,13 @@ namespace mivetro.log_日志表 {
         public void add_文本日志(string 内容, string 模块, System.DateTime 时间, string 操作人) {
             this.Invoke("add_文本日志", new object[] {内容, 模块, 时间, 操作人});
         }
+
+        /// <summary>
+        /// 记一条用户操作的日志：操作人为用户的账号
+        /// </summary>
+        [SoapDocumentMethod("http://tempuri.org/i_日志内容", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public void i_日志内容(mivetro.u_会员表.u_会员表1 用户, string 内容) {
+            this.Invoke("i_日志内容", new object[] {用户, 内容});
+        }
     }
 }

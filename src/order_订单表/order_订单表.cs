@@ -71,5 +71,23 @@ namespace mivetro.order_订单表 {
                 return 0;
             }
         }
+
+        /// <summary>
+        /// 按客户下单基础类生成订单，返回新订单号（逗号分开）
+        /// </summary>
+        [SoapDocumentMethod("http://tempuri.org/客户下单", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public string 客户下单(客户下单基础类 基础) {
+            object[] results = this.Invoke("客户下单", new object[] {基础});
+            return ((string)(results[0]));
+        }
+
+        /// <summary>
+        /// 为这些订单记财务收支并扣会员余额；result_message 为结果（含当前余额）
+        /// </summary>
+        [SoapDocumentMethod("http://tempuri.org/更新财务收支信息及当前余额", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public void 更新财务收支信息及当前余额(mivetro.caiwu.caiwu.客户下单财务基础类 财务, string[] 订单列表, out string result_message) {
+            object[] results = this.Invoke("更新财务收支信息及当前余额", new object[] {财务, 订单列表});
+            result_message = ((string)(results[0]));
+        }
     }
 }

@@ -24,5 +24,14 @@ namespace mivetro.t_产品大类表 {
             object[] results = this.Invoke("get_专属客户业务类型单选", new object[] {});
             return ((DataSet)(results[0]));
         }
+
+        /// <summary>
+        /// 启用的产品大类
+        /// </summary>
+        [SoapDocumentMethod("http://tempuri.org/get_启用产品大类", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public t_产品大类表1[] get_启用产品大类() {
+            object[] results = this.Invoke("get_启用产品大类", new object[0]);
+            return ((t_产品大类表1[])(results[0]));
+        }
     }
 }

@@ -12,6 +12,7 @@ namespace mivetro.u_会员表 {
 
         public int id { get; set; }
         public int hx_id { get; set; }
+        public int hx_会员号 { get; set; }
         [System.Xml.Serialization.XmlIgnore]
         public int Hx_Id { get { return hx_id; } set { hx_id = value; } }
         public string hx_账号 { get; set; }

@@ -13,5 +13,10 @@ namespace server
             t.TableName = "cai_收款方式表";
             return t;
         }
+
+        public mivetro.cai_收款方式表.cai_收款方式表1[] GetAll()
+        {
+            return 库.Rows<mivetro.cai_收款方式表.cai_收款方式表1>("select * from cai_收款方式表 order by id").ToArray();
+        }
     }
 }

@@ -31,5 +31,18 @@ namespace server
             t.TableName = "流水账";
             return t;
         }
+
+        /// <summary>
+        /// 会员（会员号 = u_会员表.客户编号）是否已反查账目
+        /// </summary>
+        public bool get_是否反查(int sn_会员号)
+        {
+            return System.Convert.ToInt32(库.值("SELECT IFNULL(MAX(hx_是否反查),0) FROM u_会员表 WHERE 客户编号=@p0", sn_会员号.ToString())) == 1;
+        }
+
+        public void set_是否反查(int sn_会员号, bool 是否)
+        {
+            库.执行("UPDATE u_会员表 SET hx_是否反查=@p0 WHERE 客户编号=@p1", 是否, sn_会员号.ToString());
+        }
     }
 }

@@ -16,5 +16,10 @@ namespace server
         {
             库.执行("INSERT INTO log_日志表1 (sn_出错信息, 模块, 时间, 操作人) VALUES (@p0,@p1,@p2,@p3)", 内容, 模块, 时间, 操作人);
         }
+
+        public void i_日志内容(mivetro.u_会员表.u_会员表1 用户, string 内容)
+        {
+            库.执行("INSERT INTO log_日志表1 (sn_出错信息, 模块, 时间, 操作人) VALUES (@p0,'用户操作',NOW(),@p1)", 内容, 用户.hx_账号);
+        }
     }
 }

@@ -64,5 +64,36 @@ namespace server
             if (n != 1) throw new Exception("订单不存在:" + model.f_订单ID);
             return 1;
         }
+
+        /// <summary>
+        /// 一个杂件文件生成一张订单（会员、大类、数量、后加工、金额、外发单位、尺寸、要求出货时间），返回新订单号
+        /// </summary>
+        public string 客户下单(客户下单基础类 基础)
+        {
+            库.执行("INSERT INTO order_订单表 (f_订单数量, f_总金额, fid_产品大类id, hx_订单时间, hx_印刷文件名, hx_文件目录, hx_加工价格, hx_后加工类型, hx_备注, hx_成本价,"
+                + " hx_印刷外发单位名称, hx_杂件尺寸, hx_会员号, hx_要求出货时间, hx_issued_status) VALUES (@p0,@p1,@p2,NOW(),@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10,@p11,@p12,@p13)",
+                基础.hx_产品数量, 基础.hx_订单总金额, (int)基础.hx_产品大类, 基础.hx_文件名, 基础.hx_文件path, 基础.hx_后加工价格, 基础.hx_后加工类型, 基础.hx_订单备注, 基础.hx_成本价,
+                基础.hx_印刷外发单位名称, 基础.hx_杂件尺寸, 基础.hx_会员号, 基础.hx_出货单生成时间, 基础.hx_直接杂件生成成品订单 ? "成品" : "待生产");
+            return Convert.ToString(库.值("SELECT MAX(id) FROM order_订单表 WHERE hx_会员号=@p0 AND hx_印刷文件名=@p1", 基础.hx_会员号, 基础.hx_文件名));
+        }
+
+        /// <summary>
+        /// 每张订单记一笔财务支出（订单总金额）并从会员余额扣去，回复会员的当前余额
+        /// </summary>
+        public void 更新财务收支信息及当前余额(mivetro.caiwu.caiwu.客户下单财务基础类 财务, string[] 订单列表, out string result_message)
+        {
+            result_message = "";
+            foreach (string id in 订单列表)
+            {
+                DataTable o = 库.Table("o", "SELECT f_总金额, hx_会员号 FROM order_订单表 WHERE id=@p0", id);
+                if (o.Rows.Count == 0) continue;
+                object 金额 = o.Rows[0]["f_总金额"], 会员号 = o.Rows[0]["hx_会员号"];
+                库.执行("INSERT INTO cai_财务收支表 (订单id, 会员号, 金额, 收款类型, 扣款类型, 财务参与类型, 商务人员, 平台费, 提成, 备注, 订单类型, 时间)"
+                    + " VALUES (@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10,NOW())", id, 会员号, 金额, 财务.hx_收款类型, 财务.hx_扣款类型, 财务.hx_财务参与类型,
+                    财务.hx_商务人员, 财务.hx_平台费, 财务.hx_提成, 财务.hx_商务备注, 财务.hx_订单类型);
+                库.执行("UPDATE u_会员表 SET hx_余额=hx_余额-@p0 WHERE 客户编号=@p1", 金额, Convert.ToString(会员号));
+                result_message = "当前余额:" + 库.值("SELECT hx_余额 FROM u_会员表 WHERE 客户编号=@p0", Convert.ToString(会员号));
+            }
+        }
     }
 }

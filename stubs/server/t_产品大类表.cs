@@ -16,5 +16,10 @@ namespace server
             ds.Tables.Add(库.Table("t_产品大类表", "SELECT id AS `编号`, hx_大类名称 AS `大类名称` FROM `t_产品大类表` WHERE hx_是否启用=1 ORDER BY hx_序号, id"));
             return ds;
         }
+
+        public mivetro.t_产品大类表.t_产品大类表1[] get_启用产品大类()
+        {
+            return 库.Rows<mivetro.t_产品大类表.t_产品大类表1>("SELECT * FROM t_产品大类表 WHERE hx_是否启用=1 ORDER BY hx_序号, id").ToArray();
+        }
     }
 }

@@ -370,5 +370,24 @@ namespace mivetro.Tests
                 Assert.Equal("VIP会员", 会员列("f_级别", "H66001"));
             }
         }
+
+        [Fact]
+        public void 批理修改结算方式_选中的会员设上全部结算方式()
+        {
+            using (var main = new newmain())
+            {
+                main.hx_server1.执行Sql语句("update u_会员表 set 代理结算方式=NULL where 客户编号='80001'");
+                var s = 会员管理(main, "80001");
+                var t = 关闭提示();
+                using (var f = new b_批理修改结算方式(s))
+                {
+                    f.Show();
+                    Assert.Equal("1", 控件<Label>(f, "l_选中行数").Text);
+                    控件<Button>(f, "button1").PerformClick();
+                }
+                t.Stop();
+                Assert.Equal("1,2,3", 会员列("代理结算方式", "80001"));
+            }
+        }
     }
 }

@@ -16,6 +16,12 @@ namespace mivetro.ui.controls
             Controls.Add(lab_配送信息);
         }
 
+        /// <summary>清空配送信息</summary>
+        public void set_clear()
+        {
+            lab_配送信息.Text = "";
+        }
+
         /// <summary>显示登陆会员的配送信息</summary>
         public void 配送信息_Show()
         {

@@ -1,5 +1,4 @@
 using Microsoft.Win32;
-using MyCreditCardControl;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -79,7 +78,7 @@ namespace mivetro.ui.order
             t_产品大类表_server = new t_产品大类表.t_产品大类表();
             order_订单表_server = new order_订单表.order_订单表();
             t_产品大类表_li = t_产品大类表_server.get_启用产品大类();
-            caiwu_server = new caiwu.caiwu();
+            caiwu_server = new mivetro.caiwu.caiwu();
             t_印刷外发单位_server = new mivetro.t_印刷外发单位.t_印刷外发单位();
             t_印刷外发单位_li = t_印刷外发单位_server.get_启用印刷外发单位();
         }
@@ -196,7 +195,7 @@ namespace mivetro.ui.order
                                     // The type shown in the grid must match the name of an enabled
                                     // product category. First throws if nothing matches, which
                                     // stops the remaining rows.
-                                    客户_基础类.hx_产品大类 = (byte)t_产品大类表_li.First(f => f.hx_产品大类名称 == row.Cells["hx_订单类型"].Value.ToString()).hx_SN;
+                                    客户_基础类.hx_产品大类 = (byte)t_产品大类表_li.First(f => f.hx_大类名称 == row.Cells["hx_订单类型"].Value.ToString()).id;
                                     客户_基础类.hx_产品数量 = 产品数量;
                                     客户_基础类.hx_后加工类型 = row.Cells["hx_后加工"].Value.ToString();
                                     客户_基础类.hx_后加工价格 = double.Parse(row.Cells["hx_后加工价格"].Value.ToString());
@@ -216,7 +215,7 @@ namespace mivetro.ui.order
                                     // This is a shared static instance. Its fields are filled
                                     // again from the registry for every row before the finance
                                     // update runs.
-                                    caiwu.caiwu.客户下单财务基础类 客户下单财务基础类_s32 = caiwu.caiwu.客户下单财务基础类_s;
+                                    mivetro.caiwu.caiwu.客户下单财务基础类 客户下单财务基础类_s32 = mivetro.caiwu.caiwu.客户下单财务基础类_s;
                                     客户下单财务基础类_s32.hx_收款类型 = reg_get(this, "收款类型");
                                     客户下单财务基础类_s32.hx_扣款类型 = reg_get(this, "扣款类型");
                                     客户下单财务基础类_s32.hx_财务参与类型 = reg_get(this, "财务参与类型");
@@ -292,9 +291,9 @@ namespace mivetro.ui.order
                                 dv_杂件.Rows[n].Cells["hx_数量"].Value = int.Parse(S_file.Substring(8));
                                 for (int i2 = 0; i2 < t_产品大类表_li.Length; i2++)
                                 {
-                                    if (t_产品大类表_li[i2].hx_SN == int.Parse(S_file.Substring(4, 4)))
+                                    if (t_产品大类表_li[i2].id == int.Parse(S_file.Substring(4, 4)))
                                     {
-                                        dv_杂件.Rows[n].Cells["hx_订单类型"].Value = t_产品大类表_li[i2].hx_产品大类名称;
+                                        dv_杂件.Rows[n].Cells["hx_订单类型"].Value = t_产品大类表_li[i2].hx_大类名称;
                                         break;
                                     }
                                 }

@@ -80,5 +80,34 @@ namespace mivetro.ui.tool
                 return Convert.ToInt32(cmd.ExecuteScalar());
             }
         }
+
+        /// <summary>
+        /// 一行的列名与值
+        /// </summary>
+        public static Dictionary<string, object> get_主查询_数据(DataRow 行)
+        {
+            return 行.Table.Columns.Cast<DataColumn>().ToDictionary(c => c.ColumnName, c => 行[c] == DBNull.Value ? null : 行[c]);
+        }
+
+        /// <summary>
+        /// 执行语句（可多条）；出错时提示（参数要求时连语句一起）并返回 false
+        /// </summary>
+        public static bool execute(string sql, 传入参数类 参数)
+        {
+            try
+            {
+                using (var cn = new MySqlConnection(TConfig.mysql_connectionString))
+                {
+                    cn.Open();
+                    new MySqlCommand(sql, cn).ExecuteNonQuery();
+                }
+                return true;
+            }
+            catch (Exception ex)
+            {
+                System.Windows.Forms.MessageBox.Show(ex.Message + (参数.is_显示Sql ? "\r\n" + sql : ""), 全局参数类.mb_标题);
+                return false;
+            }
+        }
     }
 }

@@ -23,6 +23,7 @@ namespace mivetro.ui.basic.会员管理
             this.bt_修改业务员 = new System.Windows.Forms.Button();
             this.bt_修改客户类型 = new System.Windows.Forms.Button();
             this.bt_修改用户级别 = new System.Windows.Forms.Button();
+            this.bt_修改结算方式 = new System.Windows.Forms.Button();
             this.dataGridView1 = new System.Windows.Forms.DataGridView();
             this.c_选择 = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.复选框2 = new System.Windows.Forms.DataGridViewCheckBoxColumn();
@@ -91,6 +92,16 @@ namespace mivetro.ui.basic.会员管理
             this.bt_修改用户级别.UseVisualStyleBackColor = true;
             this.bt_修改用户级别.Click += new System.EventHandler(this.bt_修改用户级别_Click);
             this.panel1.Controls.Add(this.bt_修改用户级别);
+            // 
+            // bt_修改结算方式
+            // 
+            this.bt_修改结算方式.Location = new System.Drawing.Point(648, 8);
+            this.bt_修改结算方式.Name = "bt_修改结算方式";
+            this.bt_修改结算方式.Size = new System.Drawing.Size(120, 28);
+            this.bt_修改结算方式.Text = "批量修改结算方式";
+            this.bt_修改结算方式.UseVisualStyleBackColor = true;
+            this.bt_修改结算方式.Click += new System.EventHandler(this.bt_修改结算方式_Click);
+            this.panel1.Controls.Add(this.bt_修改结算方式);
             // 
             // panel1
             // 
@@ -229,6 +240,7 @@ namespace mivetro.ui.basic.会员管理
         private System.Windows.Forms.Button bt_修改业务员;
         private System.Windows.Forms.Button bt_修改客户类型;
         private System.Windows.Forms.Button bt_修改用户级别;
+        private System.Windows.Forms.Button bt_修改结算方式;
         public System.Windows.Forms.DataGridView dataGridView1;
         private System.Windows.Forms.DataGridViewCheckBoxColumn c_选择;
         private System.Windows.Forms.DataGridViewCheckBoxColumn 复选框2;

@@ -75,5 +75,11 @@ namespace mivetro.ui.basic.会员管理
             using (var f = new b_批量修改用户级别(this)) f.ShowDialog();
             ini_load();
         }
+
+        private void bt_修改结算方式_Click(object sender, EventArgs e)
+        {
+            using (var f = new b_批理修改结算方式(this)) f.ShowDialog();
+            ini_load();
+        }
     }
 }

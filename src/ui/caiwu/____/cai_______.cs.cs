@@ -4,13 +4,10 @@ using System.Windows.Forms;
 using Sunny.UI;
 using mivetro;
 using hx.cai_收款_会员更换;
-using hx.cai_收款方式表;
 using mivetro.ClassDataQuery;
 using hx.ClassVariable;
 using hx.ClassVariableControl;
 using hx.hx_会员表类;
-using hx.MessageShowClass;
-using hx.SqlServerControl;
 using mivetro.u_会员表;
 
 namespace mivetro.ui.caiwu.收款修改
