@@ -11,7 +11,7 @@ namespace mivetro.ClassDataQuery
     /// given", which callers must not quietly read as zero.
     /// </summary>
     [Serializable, XmlType(Namespace="http://tempuri.org/"), DebuggerStepThrough, DesignerCategory("code"), GeneratedCode("System.Xml", "4.0.30319.33440")]
-    public class mp_特种纸名片_加工表
+    public partial class mp_特种纸名片_加工表
     {
         private int idField;
 

@@ -11,7 +11,7 @@ namespace mivetro.ClassDataQuery
     /// can be only partly filled.
     /// </summary>
     [Serializable, XmlType(Namespace="http://tempuri.org/"), DebuggerStepThrough, DesignerCategory("code"), GeneratedCode("System.Xml", "4.0.30319.33440")]
-    public class mp_特种纸名片_品种与数量对应表
+    public partial class mp_特种纸名片_品种与数量对应表
     {
         private int idField;
 

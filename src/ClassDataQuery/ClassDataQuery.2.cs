@@ -4,7 +4,7 @@ namespace mivetro.ClassDataQuery {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class mp_特种纸名片_品种表 {
+    public partial class mp_特种纸名片_品种表 {
         
         private int idField;
         
@@ -184,7 +184,7 @@ namespace mivetro.ClassDataQuery {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class mp_特种纸名片_类型表 {
+    public partial class mp_特种纸名片_类型表 {
         
         private int idField;
         
@@ -237,7 +237,7 @@ namespace mivetro.ClassDataQuery {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class mp_特种纸名片_尺寸表 {
+    public partial class mp_特种纸名片_尺寸表 {
         
         private int idField;
         

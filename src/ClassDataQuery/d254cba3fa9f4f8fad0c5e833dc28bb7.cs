@@ -11,7 +11,7 @@ namespace mivetro.ClassDataQuery
     /// two are not interchangeable in code.
     /// </summary>
     [Serializable, XmlType(Namespace="http://tempuri.org/"), DebuggerStepThrough, DesignerCategory("code"), GeneratedCode("System.Xml", "4.0.30319.33440")]
-    public class mp_特种纸名片_数量表
+    public partial class mp_特种纸名片_数量表
     {
         private int idField;
 

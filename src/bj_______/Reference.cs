@@ -156,7 +156,7 @@ namespace mivetro.bj_报价记录总表 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="bj_报价记录总表", Namespace="http://tempuri.org/")]
-    public class bj_报价记录总表1 {
+    public partial class bj_报价记录总表1 {
         
         /// <summary>
         /// 报价单的数量（明细表的 数量，DataQueryFrom 填写）

@@ -11,7 +11,7 @@ namespace mivetro.bj_特种纸名片_报价记录表 {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public class bj_特种纸名片_报价记录表1 {
+    public partial class bj_特种纸名片_报价记录表1 {
         
         private int idField;
         

@@ -175,6 +175,16 @@ namespace mivetro.bj_报价记录总表 {
             return ((新api.dalrenor.BJ_报价记录表[])(results[0]));
         }
 
+        /// <summary>
+        /// 保存本地计算的特种纸名片报价：明细与表头，返回明细的 guid
+        /// </summary>
+        [SoapHeader("MySoapHeaderValue")]
+        [SoapDocumentMethod("http://tempuri.org/get_保存内容", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public string get_保存内容(mivetro.bj_特种纸名片_报价记录表.bj_特种纸名片_报价记录表1 rec, bj_报价记录总表1 head) {
+            object[] results = this.Invoke("get_保存内容", new object[] {rec, head});
+            return ((string)(results[0]));
+        }
+
         #region 报价单表头作为数据行（画册报价的 BCtrl.con_b）
         /// <summary>报价子项id（报价中心id）</summary>
         public int hx_报价子项id { get; set; }

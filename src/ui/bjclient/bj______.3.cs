@@ -30,7 +30,8 @@ namespace mivetro.ui.bjclient
 
             #region 添加名片大类内容
             comb_名片大类.DataSource = new mp_特种纸名片_类型表.mp_特种纸名片_类型表_Datasource_ComboBox(mp_特种纸名片_类型表.get_表原型());
-            comb_名片大类.DisplayMember = "hx_分类类别";
+            comb_名片大类.DisplayMember = "hx_名称类别";
+            comb_尺寸名称.DataSource = mp_特种纸名片_尺寸表_list;
 
             #endregion
 
@@ -78,7 +79,7 @@ namespace mivetro.ui.bjclient
             var c_尺寸 = (mp_特种纸名片_尺寸表)comb_尺寸名称.SelectedItem;
             //品种这里要注意了，给限制死了，如果品种和大类不匹配，那么报价无效
             string s_品种名称 = comb_品种名称.Text;
-            string s_名片大类名称 = c_大类.hx_分类类别;
+            string s_名片大类名称 = c_大类.hx_名称类别;
             // Single needs exactly one variety whose name and category both match. If the variety
             // text does not belong to the chosen category, or matches more than one row, this
             // throws instead of producing a quote.
@@ -96,7 +97,7 @@ namespace mivetro.ui.bjclient
             string s_尺寸内容 = "";
             // Custom sizes are read from the text boxes and must both be filled in. Otherwise the
             // size comes from the size row.
-            if (c_尺寸.hx_名片尺寸名称.Equals("自定义"))
+            if (c_尺寸.hx_尺寸名称.Equals("自定义"))
             {
                 if (string.IsNullOrEmpty(txt_自定义宽.Text.Trim()))
                 {
@@ -114,8 +115,8 @@ namespace mivetro.ui.bjclient
             }
             else
             {
-                i宽 = (float)c_尺寸.hx_宽;
-                i高 = (float)c_尺寸.hx_高;
+                i宽 = (float)c_尺寸.hx_尺寸宽;
+                i高 = (float)c_尺寸.hx_尺寸高;
                 s_尺寸内容 = "尺寸:" + i宽.ToString() + "*" + i高.ToString() + " ";
             }
             #endregion
@@ -152,7 +153,7 @@ namespace mivetro.ui.bjclient
             #endregion
             #region 2.1.1 取出每款印刷费用
 
-            var c_品种与数量对应表list = mp_特种纸名片_品种与数量对应表_list.Where(cu => cu.hx_名片品种类型表对应的id.Equals(c_品种.g_id)).ToList();
+            var c_品种与数量对应表list = mp_特种纸名片_品种与数量对应表_list.Where(cu => cu.hx_品种id.Equals(c_品种.id)).ToList();
             // A variety with no quantity rows cannot be priced, so the quote stops with a message
             // before any price is set.
             if (c_品种与数量对应表list.Count == 0)
@@ -161,7 +162,7 @@ namespace mivetro.ui.bjclient
                 return cl_返回结果;
             }
             //这个地方是为了处理影响价格的，影响价格的参数有： 品种（品种）、数量（品种）、面数（单双面）、款数、烫金（加工部分）、预留引导尺寸（加工部分）、贴胶平光膜（加工部分）、贴胶哑膜（加工部分）
-            c_品种与数量对应表 = c_品种与数量对应表list.Single(cu => cu.hx_名片数量表.Equals(Convert.ToInt32(comb_数量.SelectedItem)) && cu.hx_普通_单面价格.Equals(1.0f));
+            c_品种与数量对应表 = c_品种与数量对应表list.Single(cu => cu.hx_名片数量表.Equals(Convert.ToInt32(comb_数量.Text)) && cu.hx_普通_单面价格.Equals(1.0f));
             // The first design costs the base rate and each extra design adds the per-design rate.
             // For example, base 30, extra 5 and 3 designs give 30 + 5*2 = 40.
             float i印刷单价 = c_品种与数量对应表.hx_普通_ードー教程均价 + c_品种与数量对应表.hx_普通_加速价格 * (i款数 - 1);
@@ -385,7 +386,7 @@ namespace mivetro.ui.bjclient
             cl_返回结果.bj_技术分类列表 = new List<bj_返回结果.bj_技术分类类>();
             cl_返回结果.bj_技术分类列表.Add(new bj_返回结果.bj_技术分类类
             {
-                gmpbgj_特种不干胶_技术分类对应的id = c_大类.g_id,
+                gmpbgj_特种不干胶_技术分类对应的id = c_大类.id,
                 hx_价格性质 = ((float)Math.Round((f_单个加工费用列表.Sum()), 2)) == 0 ? "单张计费" : "的是计入单价的印刷费用"
             });
             #region 额外加速信息
@@ -398,7 +399,7 @@ namespace mivetro.ui.bjclient
                 hx_大类名称 = comb_名片大类.Text,
                 hx_品种名称 = comb_品种名称.Text,
                 hx_数量名称 = comb_数量.Text,
-                hx_尺寸名称 = c_尺寸.hx_名片尺寸名称,
+                hx_尺寸名称 = c_尺寸.hx_尺寸名称,
 
                 is_拼大张 = cb_拼大张.Checked,
                 hx_拼大张高数 = Convert.ToInt32(txt_拼大张高数.Text.Trim() == "" ? "0" : txt_拼大张高数.Text),
@@ -416,15 +417,15 @@ namespace mivetro.ui.bjclient
             // what loads the result that goes back to the caller.
             string bj_guid = bj_报价记录总表_server.get_保存内容(s_要保存的, new bj_报价记录总表.bj_报价记录总表1()
             {
-                sn_报价对应表 = ((Enum)(这个老是让我变动的表.mp_特种纸名片_报价记录表)).get_枚举名称(),
-                sn_加工价格 = f_总加工费用,
+                hx_报价明细 = ((Enum)(这个老是让我变动的表.mp_特种纸名片_报价记录表)).get_枚举名称(),
+                hx_加工价格 = (decimal)f_总加工费用,
                 is_加速服务 = cu_送资料,
                 is_自取服务 = cu_自取,
-                sn_印刷费 = cl_返回结果.f_印刷价格,
+                hx_印刷价格 = (decimal)cl_返回结果.f_印刷价格,
                 sn_单个数量张数的印刷费用 = cl_返回结果.f_最后价格 - f_总加工费用,
                 hx_款数 = i款数,
                 hx_双面 = i双面数,
-                sn_单款张数 = cb_拼大张.Checked ? (Convert.ToInt32(txt_拼大张高数.Text.Trim() == "" ? "0" : txt_拼大张高数.Text) * Convert.ToInt32(txt_拼大张宽数.Text.Trim() == "" ? "0" : txt_拼大张宽数.Text)) : Convert.ToInt32(comb_数量.SelectedItem)
+                sn_单款张数 = cb_拼大张.Checked ? (Convert.ToInt32(txt_拼大张高数.Text.Trim() == "" ? "0" : txt_拼大张高数.Text) * Convert.ToInt32(txt_拼大张宽数.Text.Trim() == "" ? "0" : txt_拼大张宽数.Text)) : Convert.ToInt32(comb_数量.Text)
             });
             return bj_取报价记录的返回对象(bj_guid);
 
@@ -513,7 +514,7 @@ namespace mivetro.ui.bjclient
         {
             var c_尺寸 = (mp_特种纸名片_尺寸表)comb_尺寸名称.SelectedItem;
             // The custom size panel is shown only for the size literally named "自定义".
-            if (c_尺寸.hx_名片尺寸名称.Equals("自定义"))
+            if (c_尺寸.hx_尺寸名称.Equals("自定义"))
             {
                 panel_自定义尺寸.Visible = true;
             }
@@ -528,7 +529,7 @@ namespace mivetro.ui.bjclient
             var search_大类 = (mp_特种纸名片_类型表)comb_名片大类.SelectedItem;
             // Varieties are filtered by category name, not id. The quantity list is then refreshed
             // directly, because changing the data source may not raise its own event.
-            var c_基础品种筛选 = mp_特种纸名片_品种表_list.Where(cu => cu.hx_分类类别.Equals(search_大类.hx_分类类别)).ToList(); ;
+            var c_基础品种筛选 = mp_特种纸名片_品种表_list.Where(cu => cu.hx_分类类别.Equals(search_大类.hx_名称类别)).ToList(); ;
             comb_品种名称.DataSource =new mp_特种纸名片_品种表.mp_特种纸名片_品种表_ComboBox(c_基础品种筛选);
             comb_品种名称.DisplayMember = "hx_名片品种名称";
             comb_品种名称_SelectedIndexChanged(null, null);
@@ -537,7 +538,7 @@ namespace mivetro.ui.bjclient
         private void comb_品种名称_SelectedIndexChanged(object sender, EventArgs e)
         {
             var search_大类 = (mp_特种纸名片_类型表)comb_名片大类.SelectedItem;
-            var c_基础品种筛选 = mp_特种纸名片_品种表_list.Where(cu => cu.hx_分类类别.Equals(search_大类.hx_分类类别)).ToList(); ;
+            var c_基础品种筛选 = mp_特种纸名片_品种表_list.Where(cu => cu.hx_分类类别.Equals(search_大类.hx_名称类别)).ToList(); ;
             // A category with no varieties clears the quantity list so that no stale quantity can
             // be quoted.
             if (c_基础品种筛选.Count == 0)
@@ -547,8 +548,8 @@ namespace mivetro.ui.bjclient
                 return;
             }
             // First throws when the selected variety name is not in the filtered list.
-            int i_品种表id = c_基础品种筛选.First(cu => cu.hx_名片品种名称.Equals(comb_品种名称.SelectedItem.ToString())).g_id;
-            comb_数量.DataSource = new mp_特种纸名片_品种与数量对应表.mp_特种纸名片_品种与数量对应表_show_Datasource_ComboBox(mp_特种纸名片_品种与数量对应表_list.Where(cu => cu.hx_名片品种类型表对应的id.Equals(i_品种表id)).ToList());
+            int i_品种表id = c_基础品种筛选.First(cu => cu.hx_名片品种名称.Equals(comb_品种名称.SelectedItem.ToString())).id;
+            comb_数量.DataSource = new mp_特种纸名片_品种与数量对应表.mp_特种纸名片_品种与数量对应表_show_Datasource_ComboBox(mp_特种纸名片_品种与数量对应表_list.Where(cu => cu.hx_品种id.Equals(i_品种表id)).ToList());
             comb_数量.DisplayMember = "hx_名片数量";
         }
 
