@@ -16,6 +16,8 @@ namespace mivetro.dalrenor {
         private MySoapHeader mySoapHeaderValueField;
 
         public bj() {
+            this.Url = mivetro.statics.global_static_服务器ip.服务地址("bj");
+            this.MySoapHeaderValue = new MySoapHeader { UserID = mivetro.statics.global_static_账户.user, PassWord = mivetro.statics.global_static_账户.pass, Sn_uid = mivetro.statics.global_static_账户.uid, Sn_用户名 = mivetro.statics.global_static_账户.user, Sn_当前类名称 = "bj" };
         }
         
         public MySoapHeader MySoapHeaderValue {
