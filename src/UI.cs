@@ -5,7 +5,7 @@ namespace mivetro
     /// <summary>
     /// 界面的统一样式
     /// </summary>
-    public static class UI
+    public static partial class UI
     {
         /// <summary>
         /// 列表的规则：只读、整行选中、不加新行、单选

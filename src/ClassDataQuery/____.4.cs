@@ -7,7 +7,7 @@ namespace mivetro.ClassDataQuery
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://tempuri.org/")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
-    public class tt_通用尺寸与产品对应表
+    public partial class tt_通用尺寸与产品对应表
     {
 
         private int idField;
@@ -92,7 +92,7 @@ namespace mivetro.ClassDataQuery
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://tempuri.org/")]
-    public class tt_通用产品与数量对应表
+    public partial class tt_通用产品与数量对应表
     {
 
         private int idField;

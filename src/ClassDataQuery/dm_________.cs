@@ -8,6 +8,11 @@ namespace mivetro.ClassDataQuery {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public class dm_海报单张_尺寸表 {
+        /// <summary>启用的行（服务器的表），按序号</summary>
+        public static dm_海报单张_尺寸表[] get_通用_list() {
+            return new CDataQuery_HX<dm_海报单张_尺寸表>(configNetServer.path_PHP).DataNo(false, "", new System.Collections.Generic.List<string>(), new System.Collections.Generic.List<string>()).list.ToArray();
+        }
+
         
         private int idField;
         

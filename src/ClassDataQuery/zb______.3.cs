@@ -6,7 +6,7 @@ namespace mivetro.ClassDataQuery {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class zb_纸杯加工表 {
+    public partial class zb_纸杯加工表 {
         
         private int idField;
         

@@ -6,6 +6,10 @@ namespace mivetro.ClassDataQuery {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public partial class zb_纸杯材料表 {
+        public int id { get; set; }
+        /// <summary>材料名称（下拉框显示）</summary>
+        public string hx_材料名称 { get; set; }
+
         
         private string guid主键Field;
         

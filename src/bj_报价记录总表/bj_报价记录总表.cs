@@ -134,5 +134,15 @@ namespace mivetro.bj_报价记录总表 {
             object[] results = this.Invoke("DataQueryFrom", new object[] {bj_id});
             return ((bj_报价记录总表1)(results[0]));
         }
+
+        /// <summary>
+        /// 报价单表头（一行），s_订单报价单号 为报价号
+        /// </summary>
+        [SoapHeader("MySoapHeaderValue")]
+        [SoapDocumentMethod("http://tempuri.org/Get_表信息", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet Get_表信息(int bj_id) {
+            object[] results = this.Invoke("Get_表信息", new object[] {bj_id});
+            return ((System.Data.DataSet)(results[0]));
+        }
     }
 }

@@ -10,6 +10,14 @@ namespace mivetro.pb_配版
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://tempuri.org/")]
     public class dm_海报单张_品种表
     {
+        /// <summary>启用的行（服务器的表），按序号</summary>
+        public static dm_海报单张_品种表[] get_通用_list() {
+            return new mivetro.ClassDataQuery.CDataQuery_HX<dm_海报单张_品种表>(configNetServer.path_PHP).DataNo(false, "", new System.Collections.Generic.List<string>(), new System.Collections.Generic.List<string>()).list.ToArray();
+        }
+
+        /// <summary>品种（纸张）名称，加工按它对应</summary>
+        public override string ToString() { return hx_单张_名称; }
+
 
         private int idField;
 

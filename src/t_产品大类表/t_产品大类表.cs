@@ -24,5 +24,14 @@ namespace mivetro.t_产品大类表 {
             object[] results = this.Invoke("get_专属客户业务类型单选", new object[] {});
             return ((DataSet)(results[0]));
         }
+
+        /// <summary>
+        /// 报价号的产品大类：列 s_产品大类（报价类型）、s_报价版本（报价记录所在的明细表）
+        /// </summary>
+        [SoapDocumentMethod("http://tempuri.org/Get_表信息", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public DataSet Get_表信息(int bj_id) {
+            object[] results = this.Invoke("Get_表信息", new object[] {bj_id});
+            return ((DataSet)(results[0]));
+        }
     }
 }

@@ -36,6 +36,10 @@ namespace mivetro.u_会员表 {
 
         [System.Xml.Serialization.XmlIgnore]
         public int u_hx_会员ID { get { return hx_id; } set { hx_id = value; } }
+        public int u_会员号 { get { return hx_id; } set { hx_id = value; } }
+        public string u_用户名 { get { return 用户名; } set { 用户名 = value; } }
+        /// <summary>代理返佣（活动的代理差价）</summary>
+        public decimal bj_代理返佣 { get; set; }
         /// <summary>显示的会员名称</summary>
         [System.Xml.Serialization.XmlIgnore]
         public string u_会员显示名称 { get { return ToString(); } }

@@ -113,5 +113,15 @@ namespace server
             if (head != null) head.shuliang = get_数量(bj_id);
             return head;
         }
+
+        /// <summary>
+        /// 报价单表头（一行），s_订单报价单号 为报价号
+        /// </summary>
+        public System.Data.DataSet Get_表信息(int bj_id)
+        {
+            System.Data.DataSet ds = new System.Data.DataSet("ds");
+            ds.Tables.Add(库.Table("bj_报价记录总表1", "select *, cast(id as char) as s_订单报价单号 from bj_报价记录总表1 where id=@id", ("id", bj_id)));
+            return ds;
+        }
     }
 }

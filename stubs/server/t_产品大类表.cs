@@ -16,5 +16,15 @@ namespace server
             ds.Tables.Add(库.Table("t_产品大类表", "SELECT id AS `编号`, hx_大类名称 AS `大类名称` FROM `t_产品大类表` WHERE hx_是否启用=1 ORDER BY hx_序号, id"));
             return ds;
         }
+
+        /// <summary>
+        /// 报价号的产品大类：s_产品大类 为报价单的报价类型，s_报价版本 为报价记录所在的明细表
+        /// </summary>
+        public DataSet Get_表信息(int bj_id)
+        {
+            DataSet ds = new DataSet("ds");
+            ds.Tables.Add(库.Table("t_产品大类表", "SELECT id, hx_报价类型 AS s_产品大类, hx_报价明细 AS s_报价版本 FROM bj_报价记录总表1 WHERE id=@p0", bj_id));
+            return ds;
+        }
     }
 }

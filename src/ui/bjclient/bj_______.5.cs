@@ -94,7 +94,7 @@ namespace mivetro.ui.bjclient
 
         void bj_组件接口.set_显示的报价号的内容(int bj_id)
         {
-
+            set_显示的报价号的内容2(bj_id);
         }
 
         /// <summary>
@@ -127,15 +127,43 @@ namespace mivetro.ui.bjclient
             
         }
 
+        /// <summary>
+        /// 抽纸不算价：须选品种、数量是大于0的整数；新建报价单表头，保存选择（记录id 为报价号），失败时删掉表头
+        /// </summary>
         public bj_返回结果 get_名片算价2(u_会员表.u_会员表1 u_报价的用户表, mivetro.dalrenor.z_发货方式表 get_发货方式, string sn_备注, bool is_订单编辑报价 = false, string sn_下单方式 = "")
         {
-
-            return null;
+            int i_数量, i_款数;
+            if (mp_品种名称.SelectedIndex < 0) return new bj_返回结果("报价失败，请选择品种");
+            if (!int.TryParse(mp_数量.Text.Trim(), out i_数量) || i_数量 <= 0) return new bj_返回结果("报价失败，数量必须是大于0的整数");
+            int.TryParse(mp_款数.Text.Trim(), out i_款数);
+            bj_抽纸记录表.bj_抽纸记录表1 row = new bj_抽纸记录表.bj_抽纸记录表1
+            {
+                id = u_报价的用户表.报价中心id, hx_品种名称 = mp_品种名称.Text, hx_类型名称 = cj_类型.Text, hx_款数 = i_款数, hx_数量 = i_数量,
+                hx_腹膜 = check_腹膜.Checked, hx_腹膜类型 = comboBox_腹膜.Text, hx_其他 = check_其他.Checked, hx_其他加工 = combo_其他列表.Text, hx_备注 = sn_备注,
+            };
+            bj_报价记录总表_server.insert_a_info_by_报价中心id(u_报价的用户表.报价中心id, bj_报价中心.get_产品名称(GetType()));
+            try
+            {
+                if (bj_抽纸记录表_server.Add(row) > 0) return new bj_返回结果().get_报价对象(row, u_报价的用户表.报价中心id);
+            }
+            catch (Exception ex)
+            {
+                bj_报价记录总表_server.delete_by_报价中心id(u_报价的用户表.报价中心id);
+                return new bj_返回结果("报价失败，保存失败:" + ex.Message);
+            }
+            bj_报价记录总表_server.delete_by_报价中心id(u_报价的用户表.报价中心id);
+            return new bj_返回结果("报价失败，保存失败");
         }
 
+        /// <summary>
+        /// 按报价号读回：品种、类型、款数、数量、腹膜与其他加工
+        /// </summary>
         public void set_显示的报价号的内容2(int bj_id)
         {
-         
+            bj_抽纸记录表.bj_抽纸记录表1 row = bj_抽纸记录表_server.GetModel(bj_id);
+            if (row == null) return;
+            mp_品种名称.Text = row.hx_品种名称; cj_类型.Text = row.hx_类型名称; mp_款数.Text = row.hx_款数.ToString(); mp_数量.Text = row.hx_数量.ToString();
+            check_腹膜.Checked = row.hx_腹膜; comboBox_腹膜.Text = row.hx_腹膜类型; check_其他.Checked = row.hx_其他; combo_其他列表.Text = row.hx_其他加工;
         }
     }	
 }

@@ -26,6 +26,13 @@ namespace mivetro.ui.bjclient
         private System.Windows.Forms.ComboBox comb_纸箱类型;
         private System.Windows.Forms.CheckBox cb_纸箱;
         private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Panel p_色印数;
+        private System.Windows.Forms.FlowLayoutPanel p_印刷面_色印数;
+        private System.Windows.Forms.FlowLayoutPanel p_印刷面_印背面印数;
+        private System.Windows.Forms.Button bt_确认色印分配;
+        private mivetro.ui.bjclient.多选列表 isset_烫金列表;
+        private mivetro.ui.bjclient.多选列表 isset_烫银列表;
+        private System.Windows.Forms.CheckedListBox zb_纸杯工艺;
 
         protected override void Dispose(bool disposing)
         {
@@ -61,6 +68,13 @@ namespace mivetro.ui.bjclient
             this.comb_纸箱类型 = new System.Windows.Forms.ComboBox();
             this.cb_纸箱 = new System.Windows.Forms.CheckBox();
             this.label5 = new System.Windows.Forms.Label();
+            this.p_色印数 = new System.Windows.Forms.Panel();
+            this.p_印刷面_色印数 = new System.Windows.Forms.FlowLayoutPanel();
+            this.p_印刷面_印背面印数 = new System.Windows.Forms.FlowLayoutPanel();
+            this.bt_确认色印分配 = new System.Windows.Forms.Button();
+            this.isset_烫金列表 = new mivetro.ui.bjclient.多选列表();
+            this.isset_烫银列表 = new mivetro.ui.bjclient.多选列表();
+            this.zb_纸杯工艺 = new System.Windows.Forms.CheckedListBox();
             this.groupBox13.SuspendLayout();
             this.groupBox10.SuspendLayout();
             this.flowLayoutPanel2.SuspendLayout();
@@ -153,7 +167,7 @@ namespace mivetro.ui.bjclient
             this.groupBox10.Controls.Add(this.label5);
             this.groupBox10.Dock = System.Windows.Forms.DockStyle.Fill;
             this.groupBox10.Name = "groupBox10";
-            this.groupBox10.Size = new System.Drawing.Size(480, 160);
+            this.groupBox10.Size = new System.Drawing.Size(480, 310);
             this.groupBox10.TabIndex = 1;
             this.groupBox10.Text = "后加工";
             // 
@@ -163,6 +177,38 @@ namespace mivetro.ui.bjclient
             this.flowLayoutPanel2.Controls.Add(this.p_印刷面);
             this.flowLayoutPanel2.Controls.Add(this.p_包装袋);
             this.flowLayoutPanel2.Controls.Add(this.p_纸箱);
+            this.flowLayoutPanel2.Controls.Add(this.p_色印数);
+            this.flowLayoutPanel2.Controls.Add(this.isset_烫金列表);
+            this.flowLayoutPanel2.Controls.Add(this.isset_烫银列表);
+            this.flowLayoutPanel2.Controls.Add(this.zb_纸杯工艺);
+            // 
+            // p_色印数（正面、背面色数，确认色印分配）
+            // 
+            this.p_色印数.Controls.Add(this.p_印刷面_色印数);
+            this.p_色印数.Controls.Add(this.p_印刷面_印背面印数);
+            this.p_色印数.Controls.Add(this.bt_确认色印分配);
+            this.p_色印数.Name = "p_色印数";
+            this.p_色印数.Size = new System.Drawing.Size(230, 30);
+            this.p_印刷面_色印数.Location = new System.Drawing.Point(0, 2);
+            this.p_印刷面_色印数.Name = "p_印刷面_色印数";
+            this.p_印刷面_色印数.Size = new System.Drawing.Size(70, 26);
+            this.p_印刷面_印背面印数.Location = new System.Drawing.Point(72, 2);
+            this.p_印刷面_印背面印数.Name = "p_印刷面_印背面印数";
+            this.p_印刷面_印背面印数.Size = new System.Drawing.Size(70, 26);
+            this.bt_确认色印分配.Location = new System.Drawing.Point(146, 3);
+            this.bt_确认色印分配.Name = "bt_确认色印分配";
+            this.bt_确认色印分配.Size = new System.Drawing.Size(80, 23);
+            this.bt_确认色印分配.Text = "确认色印";
+            // 
+            // isset_烫金列表 / isset_烫银列表 / zb_纸杯工艺
+            // 
+            this.isset_烫金列表.Name = "isset_烫金列表";
+            this.isset_烫金列表.Size = new System.Drawing.Size(150, 80);
+            this.isset_烫银列表.Name = "isset_烫银列表";
+            this.isset_烫银列表.Size = new System.Drawing.Size(150, 80);
+            this.zb_纸杯工艺.CheckOnClick = true;
+            this.zb_纸杯工艺.Name = "zb_纸杯工艺";
+            this.zb_纸杯工艺.Size = new System.Drawing.Size(150, 80);
             this.flowLayoutPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.flowLayoutPanel2.Name = "flowLayoutPanel2";
             this.flowLayoutPanel2.TabIndex = 0;
@@ -269,7 +315,7 @@ namespace mivetro.ui.bjclient
             this.Controls.Add(this.groupBox10);
             this.Controls.Add(this.groupBox13);
             this.Name = "bj_纸杯报价组件";
-            this.Size = new System.Drawing.Size(480, 250);
+            this.Size = new System.Drawing.Size(480, 400);
             this.Load += new System.EventHandler(this.bj_纸杯报价组件_Load);
             this.groupBox13.ResumeLayout(false);
             this.groupBox13.PerformLayout();

@@ -28,14 +28,87 @@ namespace mivetro.ui.bjclient
             InitializeComponent();
         }
 
+        /// <summary>
+        /// 读入材料、数量、加工（印色类型、印刷面类型、纸箱、包装袋、烫金、烫银、工艺）、规格与材料对应、按文件名的参数；最后绑定材料（它带出规格）
+        /// </summary>
         public void ini_laod()
         {
-
+            zb_纸杯材料表_li = 读表<mivetro.ClassDataQuery.zb_纸杯材料表>().ToArray();
+            zb_纸张数量_li = 读表<mivetro.ClassDataQuery.zb_纸张数量>().ToArray();
+            zb_纸杯加工表_li = 读表<mivetro.ClassDataQuery.zb_纸杯加工表>().ToArray();
+            dm_纸杯_通用尺寸与产品对应表_li = 读表<mivetro.ClassDataQuery.tt_通用尺寸与产品对应表>().Where(t => t.hx_类型 == "纸杯").ToList();
+            zb_纸杯对应规格 = 读表<mivetro.ClassDataQuery.zb_纸杯对应规格表>();
+            cdr_参数记录 = 读表<mivetro.ClassDataQuery.zb_纸杯参数记录>();
+            zb_纸杯印色类型 = get_加工("印色类型"); zb_印刷面类型表_li = get_加工("印刷面类型"); zb_纸箱类型表_li = get_加工("纸箱类型"); zb_包装袋类型表_li = get_加工("包装袋类型");
+            foreach (var kv in new[] { System.Tuple.Create(comb_印色类型, zb_纸杯印色类型), System.Tuple.Create(comb_印刷面类型, zb_印刷面类型表_li),
+                System.Tuple.Create(comb_纸箱类型, zb_纸箱类型表_li), System.Tuple.Create(comb_包装袋类型, zb_包装袋类型表_li) })
+            {
+                kv.Item1.DisplayMember = "hx_加工名称"; kv.Item1.ValueMember = "guid主键"; kv.Item1.DataSource = kv.Item2;
+            }
+            isset_烫金列表.lb.Items.AddRange(get_加工("烫金").ToArray());
+            isset_烫银列表.lb.Items.AddRange(get_加工("烫银").ToArray());
+            zb_纸杯工艺.DisplayMember = "hx_加工名称";
+            zb_纸杯工艺.Items.AddRange(get_加工("工艺").ToArray());
+            zb_数量.DisplayMember = "cs_名称"; zb_数量.ValueMember = "guid主键"; zb_数量.DataSource = zb_纸张数量_li;
+            for (int i = 1; i <= 10; i++) zb_款数.Items.Add(i.ToString());
+            zb_款数.SelectedIndex = 0;
+            zb_材料名称.DisplayMember = "hx_材料名称"; zb_材料名称.ValueMember = "id"; zb_材料名称.DataSource = zb_纸杯材料表_li;
+            cb_印刷面_CheckedChanged(null, null); cb_纸箱_CheckedChanged(null, null); cb_包装袋_CheckedChanged(null, null);
         }
 
+        /// <summary>
+        /// 须选材料、规格、数量和款数，勾选的加工须选类型；登记算价参数后，黑熊报价引擎按材料、规格、数量、款数、印色和所选加工算价；
+        /// 新建报价单表头，保存纸杯记录，失败时删掉表头
+        /// </summary>
         public bj_返回结果 get_纸杯价格2(mivetro.u_会员表.u_会员表1 u_报价的用户表, mivetro.dalrenor.z_发货方式表 get_发货方式, string sn_备注, bool is_订单编辑报价 = false, string sn_下单方式 = "")
         {
-            return new bj_返回结果();
+            if (zb_材料名称.SelectedIndex < 0 || zb_规格型号.SelectedIndex < 0 || zb_数量.SelectedIndex < 0)
+                return new bj_返回结果 { JD_ok = false, JD_result = "报价失败，须选择材料、规格和数量" };
+            if (zb_款数.SelectedIndex < 0)
+                return new bj_返回结果 { JD_ok = false, JD_result = "报价失败，必须填写\"款数\"" };
+            foreach (var kv in new[] { System.Tuple.Create(cb_印刷面, comb_印刷面类型), System.Tuple.Create(cb_纸箱, comb_纸箱类型), System.Tuple.Create(cb_包装袋, comb_包装袋类型) })
+                if (kv.Item1.Checked && kv.Item2.SelectedIndex < 0)
+                    return new bj_返回结果 { JD_ok = false, JD_result = "报价失败，请选择" + kv.Item1.Text + "类型" };
+            Set_印刷面();
+            黑熊报价.kBHXV2客户端报价版 hxp = new 黑熊报价.kBHXV2客户端报价版(configNetServer.path_PHP_Socket);
+            hxp.SetAttr("客户备注", new 黑熊报价.cInfoCateName("", sn_备注));
+            hxp.SetAttr("款数", new 黑熊报价.cInfoCateName(zb_款数.Text, ""));
+            hxp.SetAttr("纸杯材料", new 黑熊报价.cInfoCateName("", zb_材料名称.Text));
+            hxp.SetAttr("纸杯规格", new 黑熊报价.cInfoCateName("", zb_规格型号.Text));
+            hxp.SetAttr("纸杯数量", new 黑熊报价.cInfoCateName("", zb_数量.Text));
+            hxp.SetAttr("纸杯印色", new 黑熊报价.cInfoCateName("", comb_印色类型.Text));
+            if (cb_印刷面.Checked) hxp.SetAttr("纸杯印刷面", new 黑熊报价.cInfoCateName("", comb_印刷面类型.Text));
+            if (cb_纸箱.Checked) hxp.SetAttr("纸杯纸箱", new 黑熊报价.cInfoCateName("", comb_纸箱类型.Text));
+            if (cb_包装袋.Checked) hxp.SetAttr("纸杯包装袋", new 黑熊报价.cInfoCateName("", comb_包装袋类型.Text));
+            if (isset_烫金列表.lb.CheckedItems.Count > 0) hxp.SetAttr("纸杯烫金", new 黑熊报价.cInfoCateName("", isset_烫金列表.lb.Text));
+
+            int bj_id = u_报价的用户表.报价中心id;
+            bj_报价记录总表_server = new mivetro.bj_报价记录总表.bj_报价记录总表();
+            bj_报价记录总表_server.insert_a_info_by_报价中心id(bj_id, bj_报价中心.get_产品名称(GetType()));
+            try
+            {
+                bool ok = mivetro.bj_纸杯_报价记录表.bj_纸杯_报价记录表.Client_pl.s_保存(new mivetro.bj_纸杯_报价记录表.bj_纸杯_报价记录表
+                {
+                    bj_id = bj_id, hx_品种_id = zb_纸杯材料表_li[zb_材料名称.SelectedIndex].guid主键, hx_数量_id = System.Convert.ToString(zb_数量.SelectedValue), zs_款数 = zb_款数.SelectedIndex + 1,
+                    hx_规格型号_id = ((mivetro.ClassDataQuery.zb_纸杯对应规格表)zb_规格型号.SelectedItem).hx_规格型号表_id,
+                    bl_印刷面加工 = cb_印刷面.Checked, hx_印色类_id = System.Convert.ToString(comb_印色类型.SelectedValue), hx_印刷面类型_id = cb_印刷面.Checked ? System.Convert.ToString(comb_印刷面类型.SelectedValue) : "",
+                    bl_纸箱加工 = cb_纸箱.Checked, hx_纸箱类型_id = cb_纸箱.Checked ? System.Convert.ToString(comb_纸箱类型.SelectedValue) : "",
+                    bl_包装袋加工 = cb_包装袋.Checked, hx_包装袋类型_id = cb_包装袋.Checked ? System.Convert.ToString(comb_包装袋类型.SelectedValue) : "",
+                    mp_印色数 = get_色印数(p_印刷面_色印数), mp_印背数 = get_色印数(p_印刷面_印背面印数),
+                    jr_烫金类型_id = string.Join("|", isset_烫金列表.get_选中的项目().guid主键), jr_烫银类型_id = string.Join("|", isset_烫银列表.get_选中的项目().guid主键), hx_备注 = sn_备注,
+                });
+                if (!ok)
+                {
+                    bj_报价记录总表_server.delete_by_报价中心id(bj_id);
+                    return new bj_返回结果 { JD_ok = false, JD_result = "报价失败，保存失败" };
+                }
+            }
+            catch (Exception ex)
+            {
+                bj_报价记录总表_server.delete_by_报价中心id(bj_id);
+                return new bj_返回结果 { JD_ok = false, JD_result = "报价失败，保存失败:" + ex.Message };
+            }
+            return new bj_返回结果 { JD_ok = true, JD_result = "报价成功。", JD_hxp = hxp, 报价号 = bj_id };
         }
 
         public void set_显示的报价号的内容2(int bj_id)

@@ -4,6 +4,7 @@ using mivetro.ui.bjclient.文件名选择类;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Concurrent;
+using System.Linq;
 using System.Drawing.Imaging;
 using System.IO.Compression;
 using System.Windows.Forms;
@@ -22,10 +23,18 @@ namespace mivetro.ui.bjclient
         {
             InitializeComponent();
         }
+        /// <summary>
+        /// 尺寸、数量、款数的选项；手柄颜色与类型（异型刀花）来自扇子加工表
+        /// </summary>
         public void ini_load()
         {
-
-
+            mivetro.ClassDataQuery.zb_扇子系统参数类.ini_load_regzb_扇子系统参数(this.mp_数量, this.mp_尺寸, this.mp_款数);
+            var jg = new CDataQuery_HX<san_扇子加工表>(configNetServer.path_PHP).DataNo(false, "", new System.Collections.Generic.List<string>(), new System.Collections.Generic.List<string>()).list;
+            ui_color_list = jg.Where(j => j.hx_类型 == "手柄颜色").Select(j => j.hx_加工名称).ToList();
+            hx_异型刀花applylist = jg.Where(j => j.hx_类型 == "异型刀花").Select(j => j.hx_加工名称).ToList();
+            comboBox_手柄色.DataSource = ui_color_list;
+            cj_类型.DataSource = hx_异型刀花applylist;
+            if (mp_款数.Items.Count > 0) mp_款数.SelectedIndex = 0;
         }
 
 
@@ -64,13 +73,60 @@ namespace mivetro.ui.bjclient
             this.combo_其他列表.Enabled = this.check_其他.Checked;
         }
 
+        /// <summary>
+        /// 须选尺寸、数量和款数，勾选其他加工时须选加工；黑熊报价引擎按尺寸、数量、款数、类型、手柄色和所选后加工算价；
+        /// 新建报价单表头，保存扇子记录和后加工作业记录，失败时删掉表头
+        /// </summary>
         public bj_返回结果 get_名片算价2(mivetro.u_会员表.u_会员表1 u_报价的用户表, mivetro.dalrenor.z_发货方式表 get_发货方式, string sn_备注, bool is_订单编辑报价 = false, string sn_下单方式 = "")
         {
-            return new bj_返回结果();
+            if (mp_尺寸.SelectedItem == null || mp_数量.SelectedItem == null)
+                return new bj_返回结果 { JD_ok = false, JD_result = "报价失败，须选择尺寸和数量" };
+            if (mp_款数.SelectedIndex < 0)
+                return new bj_返回结果 { JD_ok = false, JD_result = "报价失败，必须填写\"款数\"" };
+            if (check_其他.Checked && combo_其他列表.SelectedIndex < 0)
+                return new bj_返回结果 { JD_ok = false, JD_result = "报价失败，请选择其他加工" };
+            黑熊报价.kBHXV2客户端报价版 hxp = new 黑熊报价.kBHXV2客户端报价版(configNetServer.path_PHP_Socket);
+            hxp.SetAttr("客户备注", new 黑熊报价.cInfoCateName("", sn_备注));
+            hxp.SetAttr("款数", new 黑熊报价.cInfoCateName(mp_款数.Text, ""));
+            hxp.SetAttr("广告扇尺寸", new 黑熊报价.cInfoCateName("", mp_尺寸.Text));
+            hxp.SetAttr("广告扇数量", new 黑熊报价.cInfoCateName("", mp_数量.Text));
+            hxp.SetAttr("广告扇类型", new 黑熊报价.cInfoCateName("", cj_类型.Text));
+            hxp.SetAttr("广告扇手柄色", new 黑熊报价.cInfoCateName("", comboBox_手柄色.Text));
+            if (check_异形.Checked) hxp.SetAttr("广告扇异形", new 黑熊报价.cInfoCateName("", check_异形.Text));
+            if (check_其他.Checked) hxp.SetAttr("广告扇其他加工", new 黑熊报价.cInfoCateName("", combo_其他列表.Text));
+            if (checkBox_加急.Checked) hxp.SetAttr("广告扇加急", new 黑熊报价.cInfoCateName("", checkBox_加急.Text));
+
+            int bj_id = u_报价的用户表.报价中心id;
+            bj_报价记录总表_server = new mivetro.bj_报价记录总表.bj_报价记录总表();
+            bj_报价记录总表_server.insert_a_info_by_报价中心id(bj_id, bj_报价中心.get_产品名称(GetType()));
+            try
+            {
+                bool ok = bj_扇子报表记录表.bj_扇子报表记录表.Client_pl.s_保存(new bj_扇子报表记录表.bj_扇子报表记录表
+                {
+                    bj_id = bj_id, hx_数量_id = Convert.ToInt32(mp_数量.SelectedValue), hx_规格型号_id = Convert.ToInt32(mp_尺寸.SelectedValue), hs_款数 = mp_款数.SelectedIndex + 1,
+                    hx_手柄颜色_id = comboBox_手柄色.Text, hx_异型刀花_id = cj_类型.Text, hx_备注 = sn_备注,
+                }) && mivetro.bj_广告报价记录多类_作业表.bj_广告报价记录多类_作业表.Client_pl.s_保存(new mivetro.bj_广告报价记录多类_作业表.bj_广告报价记录多类_作业表
+                {
+                    bj_id = bj_id, bl_异型加工 = check_异形.Checked, jr_多项加工_bool = check_其他.Checked,
+                    jr_其他加工_id = check_其他.Checked ? Convert.ToString(combo_其他列表.SelectedValue) : "", bl_加急加工 = checkBox_加急.Checked,
+                });
+                if (!ok)
+                {
+                    bj_报价记录总表_server.delete_by_报价中心id(bj_id);
+                    return new bj_返回结果 { JD_ok = false, JD_result = "报价失败，保存失败" };
+                }
+            }
+            catch (Exception ex)
+            {
+                bj_报价记录总表_server.delete_by_报价中心id(bj_id);
+                return new bj_返回结果 { JD_ok = false, JD_result = "报价失败，保存失败:" + ex.Message };
+            }
+            return new bj_返回结果 { JD_ok = true, JD_result = "报价成功。", JD_hxp = hxp, 报价号 = bj_id };
         }
         public void set_显示的报价号的内容2(int bj_id)
         {
             this.bj_扇子报表记录表_server = bj_扇子报表记录表.bj_扇子报表记录表.Client_pl.s_获取满足条件的第一个记录_根据报价号(bj_id);
+            this.bj_广告报价记录多类_作业表_server = mivetro.bj_广告报价记录多类_作业表.bj_广告报价记录多类_作业表.Client_pl.s_获取满足条件的第一个记录_根据报价号(bj_id); // 同一报价号的后加工作业
 
             // The size, quantity and design combos are filled before the saved values are matched.
             // Without this there are no items to select.

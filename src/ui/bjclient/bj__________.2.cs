@@ -28,7 +28,8 @@ namespace mivetro.ui.bjclient
 
         private void bj_卷装不干胶_Load(object sender, EventArgs e)
         {
-
+            load_卷装不干胶();
+            Ini_默认勾选项();
         }
         public void Ini_默认勾选项()
         {

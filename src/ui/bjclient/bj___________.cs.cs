@@ -200,6 +200,7 @@ namespace mivetro.ui.bjclient
                     r.dl_详细信息_返回结果 = c11;
                 };
 
+                pb_mode.bj_id = mode_new.bj_id; // 明细记在这张报价单下
                 bj_彩色无纺布袋报价记录_server.save_2(pb_mode);
             };
 

@@ -25,6 +25,11 @@ namespace mivetro.ui.bjclient
             JD_ok = i_状态 > 0; Sn_文件名 = s_编号; JD_result = s_说明; Object = s_json;
         }
 
+        /// <summary>
+        /// 报价记录与报价号；记录为 null 时报价没有完成
+        /// </summary>
+        public bj_返回结果(object obj_报价记录, int bj_id) { 报价对象 = obj_报价记录; 报价号 = bj_id; b_成功 = obj_报价记录 != null; }
+
         #region 服务器报价（黑熊报价）
         public bool JD_ok { get; set; }
         public string JD_result { get; set; }
@@ -172,6 +177,15 @@ namespace mivetro.ui.bjclient
             不合格(ctrl, s_错误说明); return 0;
         }
 
+        #endregion
+
+        #region 基本价报价（彩色无纺布袋）
+        /// <summary>报价单表头的记录（显示方式、特殊报价、用户、活动规则）</summary>
+        [System.Xml.Serialization.XmlIgnore]
+        public mivetro.bj_报价记录总表.bj_报价记录总表_record bjmode { get; set; }
+        /// <summary>保存的表头记录（bj_id）</summary>
+        [System.Xml.Serialization.XmlIgnore]
+        public mivetro.bj_报价记录总表.bj_报价记录总表_record get_bj_记录 { get; set; }
         #endregion
 
         #region 其他

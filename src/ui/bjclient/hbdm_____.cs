@@ -9,6 +9,8 @@ using mivetro.ClassDataQuery;
 using mivetro.u_会员表;
 using mivetro.dalrenor;
 using mivetro.ui.bjclient.文件名选择类;
+using dm_海报单张_品种表 = mivetro.pb_配版.dm_海报单张_品种表;
+using dm_海报单张_数量表 = mivetro.pb_配版.dm_海报单张_数量表;
 
 namespace mivetro.ui.bjclient
 {
@@ -113,6 +115,8 @@ namespace mivetro.ui.bjclient
         public hbdm_报价组件()
         {
             InitializeComponent();
+            bj_报价记录总表_server = new mivetro.bj_报价记录总表.bj_报价记录总表();
+            bj_海报单张记录表_server = new mivetro.bj_海报单张记录表.bj_海报单张记录表();
         }
 
         /// <summary>
@@ -256,6 +260,7 @@ namespace mivetro.ui.bjclient
             this.dm_单双面.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.dm_单双面.Location = new System.Drawing.Point(360, 8);
             this.dm_单双面.Name = "dm_单双面";
+            this.dm_单双面.Items.AddRange(new object[] { "单面", "双面" });
             this.dm_单双面.Size = new System.Drawing.Size(120, 20);
             // 
             // label48
@@ -298,6 +303,7 @@ namespace mivetro.ui.bjclient
             this.dm_款数.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.dm_款数.Location = new System.Drawing.Point(80, 68);
             this.dm_款数.Name = "dm_款数";
+            this.dm_款数.Items.AddRange(new object[] { "1", "2", "3", "4", "5", "6", "7", "8", "9", "10" });
             this.dm_款数.Size = new System.Drawing.Size(200, 20);
             // 
             // groupBox10
@@ -357,6 +363,7 @@ namespace mivetro.ui.bjclient
             this.dm_覆膜类型.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.dm_覆膜类型.Location = new System.Drawing.Point(2, 2);
             this.dm_覆膜类型.Name = "dm_覆膜类型";
+            this.dm_覆膜类型.Items.AddRange(new object[] { "单面光膜", "双面光膜", "单面哑膜", "双面哑膜" });
             this.dm_覆膜类型.Size = new System.Drawing.Size(185, 20);
             // 
             // p_dm_压痕
@@ -380,6 +387,7 @@ namespace mivetro.ui.bjclient
             this.dm_压痕类型.Enabled = false;
             this.dm_压痕类型.Location = new System.Drawing.Point(92, 4);
             this.dm_压痕类型.Name = "dm_压痕类型";
+            this.dm_压痕类型.Items.AddRange(new object[] { "一道", "两道", "三道" });
             this.dm_压痕类型.Size = new System.Drawing.Size(185, 20);
             // 
             // p_dm_模切
@@ -403,6 +411,7 @@ namespace mivetro.ui.bjclient
             this.dm_模切类型.Enabled = false;
             this.dm_模切类型.Location = new System.Drawing.Point(92, 4);
             this.dm_模切类型.Name = "dm_模切类型";
+            this.dm_模切类型.Items.AddRange(new object[] { "直角", "圆角", "异形" });
             this.dm_模切类型.Size = new System.Drawing.Size(185, 20);
             // 
             // p_dm_折页
@@ -426,6 +435,7 @@ namespace mivetro.ui.bjclient
             this.dm_折页_类型.Enabled = false;
             this.dm_折页_类型.Location = new System.Drawing.Point(92, 4);
             this.dm_折页_类型.Name = "dm_折页_类型";
+            this.dm_折页_类型.Items.AddRange(new object[] { "对折", "风琴折", "关门折" });
             this.dm_折页_类型.Size = new System.Drawing.Size(185, 20);
             // 
             // p_dm_烫金
@@ -604,6 +614,7 @@ namespace mivetro.ui.bjclient
             this.comboBox_打号码.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_打号码.Location = new System.Drawing.Point(92, 4);
             this.comboBox_打号码.Name = "comboBox_打号码";
+            this.comboBox_打号码.Items.AddRange(new object[] { "一个号码", "两个号码" });
             this.comboBox_打号码.Size = new System.Drawing.Size(185, 20);
             // 
             // p_dm_打针孔
@@ -626,6 +637,7 @@ namespace mivetro.ui.bjclient
             this.comboBox_打针孔.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_打针孔.Location = new System.Drawing.Point(92, 4);
             this.comboBox_打针孔.Name = "comboBox_打针孔";
+            this.comboBox_打针孔.Items.AddRange(new object[] { "一条针孔", "两条针孔" });
             this.comboBox_打针孔.Size = new System.Drawing.Size(185, 20);
             // 
             // p_dm_其他
@@ -648,6 +660,7 @@ namespace mivetro.ui.bjclient
             this.combo_其他列表.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.combo_其他列表.Location = new System.Drawing.Point(92, 4);
             this.combo_其他列表.Name = "combo_其他列表";
+            this.combo_其他列表.Items.AddRange(new object[] { "打孔", "穿绳" });
             this.combo_其他列表.Size = new System.Drawing.Size(185, 20);
             // 
             // p_dm_特规裁切
@@ -670,6 +683,7 @@ namespace mivetro.ui.bjclient
             this.dm_jg_特规裁切_类型.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.dm_jg_特规裁切_类型.Location = new System.Drawing.Point(92, 4);
             this.dm_jg_特规裁切_类型.Name = "dm_jg_特规裁切_类型";
+            this.dm_jg_特规裁切_类型.Items.AddRange(new object[] { "圆角裁切", "异形裁切" });
             this.dm_jg_特规裁切_类型.Size = new System.Drawing.Size(185, 20);
             // 
             // p_dm_不切成品
@@ -804,6 +818,10 @@ namespace mivetro.ui.bjclient
 
             #endregion
 
+            //纸张（品种）列表，选中第一种时载入它的数量、尺寸和加工
+            dm_纸张名称.DisplayMember = "hx_单张_名称";
+            dm_纸张名称.DataSource = dm_海报单张_品种表_li;
+
             //品种对应的数量
             Set_海报品种对应数量();
 
@@ -928,12 +946,53 @@ namespace mivetro.ui.bjclient
         #region 按文件名生成选项
         public bj_返回结果 get_彩页价格2(u_会员表1 u_报价的用户表, z_发货方式表 get_发货方式, string sn_备注, bool is_订单编辑报价 = false, string sn_下单方式 = "")
         {
-            // This method always throws, so quoting through this control never returns a result.
-            throw new ApplicationException("abc必须端进行处理");
+            // 价格由服务器端处理（按纸张、尺寸、数量、单双面、款数和加工的价格行计算），客户端检查选项、建报价单表头、交服务器算价保存
+            foreach (string 参数 in new[] { "hx单双面", "hx_dm_品种", "hx_dm_数量", "hx_dm_款数", "hx_dm_尺寸", "hx_dm_覆膜", "hx_dm_压痕", "hx_dm_模切", "hx_dm_折页" })
+                if (!get_海报参数(参数)) return new bj_返回结果 { error_message = "报价失败，" + 参数.Replace("hx_dm_", "").Replace("hx", "") + "没有选好" };
+            dm_海报单张_品种表 pz = (dm_海报单张_品种表)dm_纸张名称.SelectedItem;
+            decimal d;
+            bj_海报单张记录表.bj_海报单张记录表1 row = new bj_海报单张记录表.bj_海报单张记录表1
+            {
+                hx_纸张_id = pz.id, hx_纸张名称 = pz.hx_单张_名称, hx_单双面 = dm_单双面.Text, hx_款数 = int.Parse(dm_款数.Text), hx_数量 = (int?)dm_数量.SelectedItem,
+                hx_单张尺寸名称 = dm_尺名称.Text, hx_是否覆膜 = dm_覆膜.Checked, hx_覆膜类型 = dm_覆膜类型.Text, hx_压痕 = dm_压痕.Checked, hx_压痕类型 = dm_压痕类型.Text,
+                hx_模切 = dm_模切.Checked, hx_模切类型 = dm_模切类型.Text, hx_是否折页 = dm_折页.Checked, hx_折页类型 = dm_折页_类型.Text,
+                hx_烫金 = dm_烫金.Checked, hx_烫金_宽 = decimal.TryParse(dm_烫金_宽.Text, out d) ? d : (decimal?)null, hx_烫金_高 = decimal.TryParse(dm_烫金_高.Text, out d) ? d : (decimal?)null,
+                hx_烫银 = dm_烫银.Checked, hx_烫银_宽 = decimal.TryParse(dm_烫银_宽.Text, out d) ? d : (decimal?)null, hx_烫银_高 = decimal.TryParse(dm_烫银_高.Text, out d) ? d : (decimal?)null,
+                hx_UV = dm_局部UV.Checked, hx_UV_宽 = decimal.TryParse(dm_uv_宽.Text, out d) ? d : (decimal?)null, hx_UV_高 = decimal.TryParse(dm_uv_高.Text, out d) ? d : (decimal?)null,
+                hx_打号码 = dm_打号码.Checked, hx_打号码_类型 = comboBox_打号码.Text, hx_打针孔 = dm_打针孔.Checked, hx_打针孔_类型 = comboBox_打针孔.Text,
+                hx_其他 = dm_其他.Checked, hx_其他加工 = combo_其他列表.Text, hx_特规裁切 = dm_特规裁切.Checked, hx_特规裁切类型 = dm_jg_特规裁切_类型.Text,
+                hx_不切成品 = dm_不切成品.Checked, hx_切成品 = dm_切成品.Checked, hx_加工备注 = text_加工备注.Text, hx_备注 = sn_备注, hx_会员号 = u_报价的用户表.hx_id,
+            };
+            bj_报价记录总表_server.insert_a_info_by_报价中心id(u_报价的用户表.报价中心id, bj_报价中心.get_产品名称(GetType()));
+            try
+            {
+                bj_返回结果 r = bj_海报单张记录表_server.jc_报价记录插入(u_报价的用户表.报价中心id, row);
+                if (!r.is_计算成功) bj_报价记录总表_server.delete_by_报价中心id(u_报价的用户表.报价中心id);
+                return r;
+            }
+            catch (Exception ex)
+            {
+                bj_报价记录总表_server.delete_by_报价中心id(u_报价的用户表.报价中心id);
+                return new bj_返回结果 { error_message = "报价失败，" + ex.Message };
+            }
         }
 
         public void set_显示的报价号的内容2(int bj_id)
         {
+            // 报价号的海报单张记录（记录id 即报价号）：纸张、单双面、款数、数量、尺寸与各项加工照记录选中
+            bj_海报单张记录表.bj_海报单张记录表1 row = bj_海报单张记录表_server.GetModel(bj_id);
+            if (row == null) return;
+            dm_纸张名称.SelectedItem = dm_海报单张_品种表_li.FirstOrDefault(p => p.id == row.hx_纸张_id);
+            dm_单双面.Text = row.hx_单双面; dm_款数.Text = row.hx_款数.ToString();
+            dm_数量.SelectedItem = row.hx_数量; dm_尺名称.SelectedItem = row.hx_单张尺寸名称;
+            dm_覆膜.Checked = row.hx_是否覆膜; dm_覆膜类型.Text = row.hx_覆膜类型; dm_压痕.Checked = row.hx_压痕; dm_压痕类型.Text = row.hx_压痕类型;
+            dm_模切.Checked = row.hx_模切; dm_模切类型.Text = row.hx_模切类型; dm_折页.Checked = row.hx_是否折页; dm_折页_类型.Text = row.hx_折页类型;
+            dm_烫金.Checked = row.hx_烫金; dm_烫金_宽.Text = row.hx_烫金_宽.ToString(); dm_烫金_高.Text = row.hx_烫金_高.ToString();
+            dm_烫银.Checked = row.hx_烫银; dm_烫银_宽.Text = row.hx_烫银_宽.ToString(); dm_烫银_高.Text = row.hx_烫银_高.ToString();
+            dm_局部UV.Checked = row.hx_UV; dm_uv_宽.Text = row.hx_UV_宽.ToString(); dm_uv_高.Text = row.hx_UV_高.ToString();
+            dm_打号码.Checked = row.hx_打号码; comboBox_打号码.Text = row.hx_打号码_类型; dm_打针孔.Checked = row.hx_打针孔; comboBox_打针孔.Text = row.hx_打针孔_类型;
+            dm_其他.Checked = row.hx_其他; combo_其他列表.Text = row.hx_其他加工; dm_特规裁切.Checked = row.hx_特规裁切; dm_jg_特规裁切_类型.Text = row.hx_特规裁切类型;
+            dm_不切成品.Checked = row.hx_不切成品; dm_切成品.Checked = row.hx_切成品; text_加工备注.Text = row.hx_加工备注;
         }
 
         void bj_组件接口.set_显示的报价号的内容(int bj_id)
@@ -1238,7 +1297,7 @@ namespace mivetro.ui.bjclient
 
             // The selected item must be a `dm_海报单张_品种表`, and a paper must already be selected. The
             // event path guarantees that with the index check before it.
-            int dm_纸张id = ((dm_海报单张_品种表)dm_纸张名称.SelectedItem).hx_id;
+            int dm_纸张id = ((dm_海报单张_品种表)dm_纸张名称.SelectedItem).id;
 
             // The result keeps the order of `dm_海报单张_数量表_li`. Duplicate mapping rows for the same
             // quantity do not repeat it, because the outer query walks the quantity table once. A
@@ -1246,8 +1305,8 @@ namespace mivetro.ui.bjclient
             var nums = from s in dm_海报单张_数量表_li
                        where (from c in dm_海报_通用产品与数量对应表_li
                               where c.hx_品种_id == dm_纸张id
-                              select c.hx_数量_id).Contains(s.hx_id)
-                       select s.hx_数量;
+                              select c.hx_数量_id).Contains(s.id)
+                       select s.hx_单张_数量;
 
             // Replacing the DataSource rebuilds the items, so any quantity chosen for the previous
             // paper is dropped.
@@ -1263,15 +1322,15 @@ namespace mivetro.ui.bjclient
             //改变尺寸
             this.dm_海报_通用尺寸与产品对应表_li = get_海报产品尺寸表_By_urlAndJsonPath();
 
-            int dm_纸张id = ((dm_海报单张_品种表)dm_纸张名称.SelectedItem).hx_id;
+            int dm_纸张id = ((dm_海报单张_品种表)dm_纸张名称.SelectedItem).id;
 
             // Same filtering as for quantities: sizes keep table order and appear once each, even
             // if a mapping row is repeated.
             var nums = from s in dm_海报单张_尺寸表_li
                        where (from c in dm_海报_通用尺寸与产品对应表_li
                               where c.hx_品种_id == dm_纸张id
-                              select c.hx_尺寸_id).Contains(s.hx_id)
-                       select s.hx_尺寸;
+                              select c.hx_尺寸_id).Contains(s.id)
+                       select s.hx_尺寸名称;
 
             // Replacing the DataSource drops any size chosen for the previous paper.
             dm_尺名称.DataSource = nums.ToList();

@@ -72,6 +72,40 @@ namespace mivetro.ui.bjclient.文件名选择类
          /// </summary>
          public string hx_折边工艺 = "";
 
+         /// <summary>文件类型（扩展名，如 cdr、pdf）</summary>
+         public string hx_file_type = "";
+
+         /// <summary>文件名中的生产单号</summary>
+         public string hx_scdbh = "";
+
+         /// <summary>文件名中解读出的海报单张数量（第一个为准）</summary>
+         public int[] hx_dm_数量 = new int[0];
+
+         /// <summary>文件的内容信息（各颜色图的实际数量）</summary>
+         public s_文件信息 cdr_文件信息co = new s_文件信息();
+
+         /// <summary>文件名中解读出的款数</summary>
+         public System.Collections.Generic.List<int> ls_k_款数值 = new System.Collections.Generic.List<int>();
+
+         /// <summary>文件要求印刷面</summary>
+         public bool it_IsOpen印刷面;
+
+         /// <summary>
+         /// 文件的内容信息
+         /// </summary>
+         public class s_文件信息
+         {
+             public System.Collections.Generic.List<s_颜色图> cto_color_img = new System.Collections.Generic.List<s_颜色图>();
+         }
+
+         /// <summary>
+         /// 文件中的一个颜色图（实际数量为颜色数）
+         /// </summary>
+         public class s_颜色图
+         {
+             public int s_实际数量;
+         }
+
          public class s_尺寸
          {
              public double high;
