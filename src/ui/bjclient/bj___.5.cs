@@ -1,17 +1,12 @@
 #region using
 
 using app;
-using mivetro.global;
 using mivetro.bj_碳带_报价记录表;
 using mivetro.bj_报价记录总表;
 using mivetro.dalrenor;
 using mivetro.ClassDataQuery;
 using mivetro.code;
 using mivetro.code.utils;
-using mivetro.config;
-using mivetro.control;
-using mivetro.control.bj;
-using mivetro.logs;
 using mivetro.u_会员表;
 using mivetro.ui.bjclient.文件名选择类;
 using mivetro.验证区域;
@@ -19,7 +14,6 @@ using DevComponents.DotNetBar.Controls;
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using mivetro.control.util;
 
 #endregion using
 namespace mivetro.ui.bjclient
@@ -100,6 +94,20 @@ namespace mivetro.ui.bjclient
 
         private void bj_碳带_Load(object sender, EventArgs e)
         {
+            //选项表从本地数据仓库读
+            this.td_碳带_品种表_list = app.realmHandle.instance.All<td_碳带_品种表>().ToList();
+            this.td_碳带_宽度表_list = app.realmHandle.instance.All<td_碳带_宽度表>().ToList();
+            this.td_碳带_长度表_list = app.realmHandle.instance.All<td_碳带_长度表>().ToList();
+            this.td_碳带_卷轴表_list = app.realmHandle.instance.All<td_碳带_卷轴表>().ToList();
+            this.td_碳带_数量表_list = app.realmHandle.instance.All<td_碳带_数量表>().ToList();
+            this.td_碳带_货期表_list = app.realmHandle.instance.All<td_碳带_货期表>().ToList();
+            Action<ComboBox, object, string> 绑定 = (c, list, value) => { c.DisplayMember = "Name"; c.ValueMember = value; c.DataSource = list; };
+            绑定(this.comb_材料名称, this.td_碳带_品种表_list, "id");
+            绑定(this.comb_宽度, this.td_碳带_宽度表_list, "id");
+            绑定(this.comb_长度, this.td_碳带_长度表_list, "id");
+            绑定(this.comb_卷轴名称, this.td_碳带_卷轴表_list, "id");
+            绑定(this.comb_数量, this.td_碳带_数量表_list, "id");
+            绑定(this.comb_货期类型, this.td_碳带_货期表_list, "hx_货期类型");
         }
 
         void bj_组件接口.set_按文件名生成选项(b_按文件名自动选择类 cdr_参数)

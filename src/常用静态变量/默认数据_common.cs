@@ -1,0 +1,15 @@
+namespace mivetro.常用静态变量
+{
+    /// <summary>
+    /// 常用的默认数据：产品常量为报价中心的产品名称（与报价单表头的 hx_报价类型 一致）
+    /// </summary>
+    public static class 默认数据_common
+    {
+        public const string const_碳带类型 = "碳带";
+        /// <summary>碳带报价记录在报价单表头里的区域</summary>
+        public const string const_碳带报价验证区域 = "碳带";
+        public const string const_客户报价 = "客户报价";
+        public const string const_是 = "是";
+        public const string const_否 = "否";
+    }
+}
