@@ -172,5 +172,36 @@ namespace mivetro
             提示.BackColor = ok ? System.Drawing.Color.Lime : System.Drawing.Color.Red;
             GetType().GetMethod(ok ? "play_ok" : "play_no")?.Invoke(this, null);
         }
+
+        /// <summary>
+        /// 播放提示音：名为 提示 的 datafile/系统声音/&lt;提示&gt;.wav（给的是 wav 路径时放它）；本机没有这个声音文件时不响
+        /// </summary>
+        public void PlayMusic(string 提示)
+        {
+            string 文件 = 提示.EndsWith(".wav") ? 提示 : System.IO.Path.Combine("datafile", "系统声音", 提示 + ".wav");
+            if (System.IO.File.Exists(文件)) mivetro.toolclass.PlayMusic.PlayFile(文件);
+        }
+
+        /// <summary>
+        /// 发货大类 大类id 下的发货方式（列 id、name）
+        /// </summary>
+        public System.Data.DataTable get_发货方式_客户端(int 大类id)
+        {
+            return mivetro.mpp.t_出库方式表.get_ds_出库方式表_发货大类(null, 大类id);
+        }
+
+        /// <summary>
+        /// 出货单 出货单id 里的订单 订单id 完成出库（从待出库里取出）：state "1" 成功
+        /// </summary>
+        public mivetro.chuhuo.re_返回通用类 出货单号完成绑定出库单号_从摇树中取出(string 订单id, string 出货单id)
+        {
+            int n = new mivetro.chuhou_出货单子表.chuhou_出货单子表().set_已出库(int.Parse(出货单id), int.Parse(订单id));
+            return new mivetro.chuhuo.re_返回通用类 { state = n > 0 ? "1" : "0", ret = n > 0 ? "" : "出货单(" + 出货单id + ")里没有订单(" + 订单id + ")" };
+        }
+
+        /// <summary>
+        /// 当天的主单号（年月日）
+        /// </summary>
+        public string 当天照片编号_通用 => System.DateTime.Now.ToString("yyyyMMdd");
 }
 }

@@ -24,5 +24,14 @@ namespace mivetro.t_出库方式表 {
             object[] results = this.Invoke("get_base_info", new object[] {});
             return ((DataTable)(results[0]));
         }
+
+        /// <summary>
+        /// 上级为 上级id 的出库方式（0 为发货大类），列 id、name
+        /// </summary>
+        [SoapDocumentMethod("http://tempuri.org/get_下级出库方式", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public DataTable get_下级出库方式(int 上级id) {
+            object[] results = this.Invoke("get_下级出库方式", new object[] {上级id});
+            return ((DataTable)(results[0]));
+        }
     }
 }

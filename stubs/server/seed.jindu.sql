@@ -56,3 +56,8 @@ INSERT IGNORE INTO tt_pvc工艺进度 (id, 大版号, 订单类型) VALUES (8100
 INSERT IGNORE INTO tt_pvc工艺流水 (id, 订单号, 大版号, 工艺名称, 状态, 数量, 时间) VALUES (81001, 81001, 81101, '打孔扫描', '已完成', '1', NOW());
 INSERT IGNORE INTO u_工序库表 (id, pt_name, pt_sys, pt_类型) VALUES
   (81001, '靠位扫描', 'mivetro.【客户授权事件】.PVC客户端.daying.last', 1), (81002, '修复漏扫', '', 1), (81003, '修复丢失', '', 1);
+-- 出库扫描：快递(1) 下的发货方式；出货单 86001 含订单 86001、86002（待出库，状态 14）
+INSERT IGNORE INTO t_出库方式表 (id, t_name, 上级id) VALUES (86001,'顺丰',1),(86002,'中通',1);
+INSERT IGNORE INTO chuhou_出货单总表 (id, hx_出货单号, s_出货单状态) VALUES (86001,'CH86001','备货中');
+INSERT IGNORE INTO order_订单表 (id, s_订单状态) VALUES (86001,'14'),(86002,'14');
+INSERT IGNORE INTO chuhou_出货单子表 (id, fid_出货单id, fid_订单id, s_状态) VALUES (86001,86001,86001,'待出库'),(86002,86001,86002,'待出库');

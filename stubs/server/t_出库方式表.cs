@@ -14,5 +14,13 @@ namespace server
         {
             return 库.Table("t_出库方式表", "SELECT * FROM `t_出库方式表` ORDER BY id");
         }
+
+        /// <summary>
+        /// 上级为 上级id 的出库方式（0 为发货大类），列 id、name
+        /// </summary>
+        public DataTable get_下级出库方式(int 上级id)
+        {
+            return 库.Table("t_出库方式表", "SELECT id, t_name AS name FROM `t_出库方式表` WHERE 上级id=@p0 ORDER BY id", 上级id);
+        }
     }
 }

@@ -303,5 +303,29 @@ namespace mivetro.Tests
             Assert.Equal("大版号不存在!", 控件<Label>(f, "error_text").Text);
             f.Dispose();
         }
+        [Fact]
+        public void 出库扫描按出货单号把订单记为已出库_未知出货单号不存在()
+        {
+            查("update order_订单表 set s_订单状态='14', i_出货单总表id=0 where id in (86001,86002)");
+            查("update chuhou_出货单子表 set s_状态='待出库' where fid_出货单id=86001");
+            var f = new ck_出库扫描();
+            var t = 关闭提示();  // 绑上发货大类时的选中变化在 ValueMember 设好前取值，提示一次
+            调用(f, "order_codebar_Load", null, EventArgs.Empty);
+            t.Dispose();
+            控件<CheckedListBox>(f, "listb_发货小类").SetItemChecked(0, true);
+            var box = 控件<TextBox>(f, "order_订单号");
+            box.Text = "86001";
+            调用(f, "textBox1_KeyPress", null, new KeyPressEventArgs((char)13));
+            Assert.Equal("出库单订单生成成功：86001", 控件<Label>(f, "error_text").Text);
+            var r = 查("select s_订单状态, i_出货单总表id from order_订单表 where id=86001").Rows[0];
+            Assert.Equal("15", r[0]);
+            Assert.Equal(86001, Convert.ToInt32(r[1]));
+            Assert.Equal("已出库", 查("select s_状态 from chuhou_出货单子表 where fid_出货单id=86001 and fid_订单id=86001").Rows[0][0]);
+            Assert.Equal("发货中", 查("select s_出货单状态 from chuhou_出货单总表 where id=86001").Rows[0][0]);
+            box.Text = "86999";
+            调用(f, "textBox1_KeyPress", null, new KeyPressEventArgs((char)13));
+            Assert.Equal("出货单号(86999)不存在", 控件<Label>(f, "error_text").Text);
+            f.Dispose();
+        }
     }
 }

@@ -295,7 +295,7 @@ namespace mivetro.ui.jindu.codebar
         {
             try
             {
-                PlayMusic.PlayFile(@"datafile/系统声音/OK.wav");
+                mivetro.toolclass.PlayMusic.PlayFile(@"datafile/系统声音/OK.wav");
             }
             catch (Exception e)
             {
@@ -307,7 +307,7 @@ namespace mivetro.ui.jindu.codebar
         {
             try
             {
-                PlayMusic.PlayFile(@"datafile/系统声音/no.wav");
+                mivetro.toolclass.PlayMusic.PlayFile(@"datafile/系统声音/no.wav");
             }
             catch (Exception e)
             {

@@ -1,5 +1,4 @@
 using mivetro;
-using hx.Common;
 namespace mivetro.ui.jindu.pvc工艺进度 {
     public partial class ck_出库扫描 {
         private System.ComponentModel.IContainer components = null;

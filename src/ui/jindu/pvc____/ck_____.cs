@@ -1,50 +1,20 @@
 using System;
 using System.Web;
 using System.Windows.Forms;
-using hx.tt_工艺进度;
-using hx.u_基础_成品工艺_服装.tehu;
-using hx.mpp;
-using hx.tt_pvc工艺进度;
 using System.Linq.Expressions;
-using hx.ys_印刷机;
-using PreBook.SharpZipLibDemo;
 using System.Drawing.Printing;
 using System.Drawing.Imaging;
-using hx.t_出库方式表;
-using hx.chuhuo;
 using mivetro.jd_进度确认;
 using mivetro.order_订单表;
-using hx.u_客户表;
-using hx.hx_客户端;
-using mivetro.ui.main.print;
-using hx.ts_快递订单表;
-using hx.u_基础_物品配送费;
 using System.Speech.Synthesis;
-using hx.hx_服务类;
-using hx.hx_服务端;
-using hx.mpp.xt_系统表;
-using hx.Common;
 
-using BookCore.BL.Enums;
-using BookCore.Models;
-using BookCore.BL;
-using iTextSharp.text.pdf;
 
 using System.Net.Sockets;
-using hx.Common;
-using hx.Control;
-using PreBook.Models;
-using PreBook.BL.Impl;
 using System.IO.Ports;
-using PreBook.ui;
-using PreBook.Common;
-using PreBook.Models.Entities;
-using PreBook.BL;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Speech.Synthesis;
 using System.Web;
-using hx.Common;
 using System.Windows.Forms;
 
 namespace mivetro.ui.jindu.pvc工艺进度
@@ -64,7 +34,7 @@ namespace mivetro.ui.jindu.pvc工艺进度
         public mivetro.order_订单表.order_订单表 order_订单表_server;
         private mivetro.order_订单表.order_订单表1 order_订单表_add;//子表
         mivetro.chuhuo.re_返回通用类 re;
-        public mivetro.chuhou_出货单总表.chuhou_出货单总表 chuhou_出货单总表_server;
+        public mivetro.chuhou_出货单总表.chuhou_出货单总表1 chuhou_出货单总表_server;
         mivetro.jd_进度确认.jd_进度确认 jd_进度确认_ser;
         int id_发货大类;
         public ck_出库扫描()
@@ -79,7 +49,7 @@ namespace mivetro.ui.jindu.pvc工艺进度
         private void order_codebar_Load(object sender, EventArgs e)
         {
             comb_发货大类.DataBindings.Clear();
-            comb_发货大类.DataSource = t_出库方式表.get_ds_出库方式表_发货大类(t_出库方式表_server, 0);
+            comb_发货大类.DataSource = mivetro.mpp.t_出库方式表.get_ds_出库方式表_发货大类(t_出库方式表_server, 0);
             comb_发货大类.ValueMember = "id";
             comb_发货大类.DisplayMember = "name";
             comb_发货大类.SelectedIndex = 0;
@@ -183,7 +153,7 @@ namespace mivetro.ui.jindu.pvc工艺进度
         /// </summary>
         public mivetro.chuhuo.re_返回通用类 is_出货单号入库(int 出货单总表_id)
         {
-            mivetro.chuhou_出货单总表.chuhou_出货单总表 chuhou_出货单总表_server = mivetro.mpp.chuhou_出货单总表.get_现有所有_出货单总表(出货单总表_id);
+            mivetro.chuhou_出货单总表.chuhou_出货单总表1 chuhou_出货单总表_server = mivetro.mpp.chuhou_出货单总表.get_现有所有_出货单总表(出货单总表_id);
             mivetro.chuhuo.re_返回通用类 re = new mivetro.chuhuo.re_返回通用类();
             // This second lookup decides existence; it overwrites the value loaded by
             // get_现有所有_出货单总表 on the line above.

@@ -434,7 +434,7 @@ namespace mivetro.ui.jindu.工艺进度.pvc工艺进度
         {
             try
             {
-                PlayMusic.PlayFile(@"datafile/系统声音/OK.wav");
+                mivetro.toolclass.PlayMusic.PlayFile(@"datafile/系统声音/OK.wav");
             }
             catch (Exception e)
             {
@@ -446,7 +446,7 @@ namespace mivetro.ui.jindu.工艺进度.pvc工艺进度
         {
             try
             {
-                PlayMusic.PlayFile(@"datafile/系统声音/no.wav");
+                mivetro.toolclass.PlayMusic.PlayFile(@"datafile/系统声音/no.wav");
             }
             catch (Exception e)
             {
