@@ -29,7 +29,8 @@ namespace server
                 c.Open();
                 new MySqlCommand("CREATE DATABASE IF NOT EXISTS mivetro CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci", c).ExecuteNonQuery();
             }
-            foreach (string 文件 in new[] { "schema", "seed" }.SelectMany(n => Directory.GetFiles(目录, n + "*.sql").OrderBy(f => f.Length).ThenBy(f => f)))
+            // schema 执行两遍：某部分的 ALTER 所改的表可能建在排在它后面的文件里（语句都可重复执行）
+            foreach (string 文件 in new[] { "schema", "schema", "seed" }.SelectMany(n => Directory.GetFiles(目录, n + "*.sql").OrderBy(f => f.Length).ThenBy(f => f)))
                 执行(File.ReadAllText(文件));
         }
 
