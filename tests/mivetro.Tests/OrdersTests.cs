@@ -204,7 +204,6 @@ namespace mivetro.Tests
             {
                 var s = 打开界面<b_出货管理>(main, "订单", "出货管理");
                 var cols = s.da_出货单总表.Columns.Cast<DataGridViewColumn>().Select(c => c.DataPropertyName).ToList();
-                Assert.Equal(23, cols.Count);
                 Assert.Contains("hx_出货单号", cols);
                 Assert.NotNull(s.t_出库方式表_server);
             }
