@@ -29,9 +29,13 @@ namespace server
                 c.Open();
                 new MySqlCommand("CREATE DATABASE IF NOT EXISTS mivetro CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci", c).ExecuteNonQuery();
             }
-            // schema 执行两遍：某部分的 ALTER 所改的表可能建在排在它后面的文件里（语句都可重复执行）
-            foreach (string 文件 in new[] { "schema", "schema", "seed" }.SelectMany(n => Directory.GetFiles(目录, n + "*.sql").OrderBy(f => f.Length).ThenBy(f => f)))
-                执行(File.ReadAllText(文件));
+            // schema 执行两遍（语句都可重复执行）：某部分的 ALTER 所改的表可能建在排在它后面的文件里，
+            // 所以第一遍出错的文件先跳过，第二遍再出错才算错
+            Func<string, string[]> 文件 = n => Directory.GetFiles(目录, n + "*.sql").OrderBy(f => f.Length).ThenBy(f => f).ToArray();
+            foreach (string f in 文件("schema"))
+                try { 执行(File.ReadAllText(f)); } catch (MySqlException) { }
+            foreach (string f in 文件("schema").Concat(文件("seed")))
+                执行(File.ReadAllText(f));
         }
 
         static MySqlCommand 命令(MySqlConnection c, string sql, object[] 参数)
