@@ -117,7 +117,7 @@ namespace mivetro.Tests
                 var m = 控件<MenuStrip>(main, "menuStrip1");
                 ToolStripMenuItem 出货 = null, 生产 = null;
                 foreach (ToolStripMenuItem i in m.Items) { if (i.Text == "出货打包") 出货 = i; if (i.Text == "生产进度") 生产 = i; }
-                Assert.Equal(new[] { "订单号扫描快递单号", "成品入库整版", "合包打单", "打标签", "打包扫描", "代理统一打单" }, System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(System.Linq.Enumerable.Cast<ToolStripItem>(出货.DropDownItems), i => i.Text)));
+                Assert.Equal(new[] { "订单号扫描快递单号", "成品入库整版", "合包打单", "打标签", "打包扫描", "代理统一打单", "出库扫描" }, System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(System.Linq.Enumerable.Cast<ToolStripItem>(出货.DropDownItems), i => i.Text)));
                 Assert.Contains(System.Linq.Enumerable.Cast<ToolStripItem>(生产.DropDownItems), i => i.Text == "大版开加工单");
             }
         }
