@@ -6,5 +6,10 @@ namespace mivetro.ClassDataQuery {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public partial class bgjhb_合版不干胶_尺寸表 {
+        public int id { get; set; }
+        [System.Xml.Serialization.XmlElementAttribute("bgjhb_合版不干胶_尺寸表")]
+        public string bgjhb_合版不干胶_尺寸表1 { get; set; }
+        public string hx_支持合版加工 { get; set; }
+        public bool is_启用 { get; set; }
     }
 }

@@ -157,5 +157,11 @@ namespace mivetro.pb_配版 {
                 this.hx_分类名称Field = value;
             }
         }
+        public bool hx_是否支持过光 { get; set; }
+        public bool hx_是否支持光油 { get; set; }
+        public bool hx_是否支持烫金 { get; set; }
+        public string hx_不干胶对应的材料 { get; set; }
+        /// <summary>合版不干胶报价：每平米价格</summary>
+        public decimal hx_每平米价格 { get; set; }
     }
 }

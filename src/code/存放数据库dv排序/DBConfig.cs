@@ -55,5 +55,43 @@ namespace mivetro.code.存放数据库dv排序
             }
             return list.Where(条件).ToList();
         }
+
+        /// <summary>读入合版不干胶的选项表（bgjhb_ 开头的表和 切成品数量），每个表一个 DataTable</summary>
+        public static System.Data.DataSet UdtData()
+        {
+            System.Data.DataSet data = new System.Data.DataSet();
+            using (MySqlConnection conn = new MySqlConnection(TConfig.mysql_connectionString))
+            {
+                conn.Open();
+                List<string> 表 = new List<string> { "切成品数量" };
+                using (MySqlCommand cmd = new MySqlCommand("show tables like 'bgjhb\\_%'", conn))
+                using (MySqlDataReader r = cmd.ExecuteReader())
+                    while (r.Read()) 表.Add(r.GetString(0));
+                foreach (string t in 表)
+                    new MySqlDataAdapter("select * from `" + t + "` order by id", conn).Fill(data, t);
+            }
+            return data;
+        }
+
+        /// <summary>data 中以 T 的类名命名的表的行（列按属性名或其 XmlElement 名），满足 条件 或 保留 的行</summary>
+        public static List<T> GetbgjhbList<T>(System.Data.DataSet data, Func<T, bool> 条件 = null, Func<T, bool> 保留 = null) where T : new()
+        {
+            List<T> list = new List<T>();
+            System.Data.DataTable t = data.Tables[typeof(T).Name];
+            if (t == null) return list;
+            foreach (System.Data.DataRow dr in t.Rows)
+            {
+                T row = new T();
+                foreach (var p in typeof(T).GetProperties())
+                {
+                    var x = (System.Xml.Serialization.XmlElementAttribute)Attribute.GetCustomAttribute(p, typeof(System.Xml.Serialization.XmlElementAttribute));
+                    string 列 = x != null && !string.IsNullOrEmpty(x.ElementName) ? x.ElementName : p.Name;
+                    if (!t.Columns.Contains(列) || dr.IsNull(列)) continue;
+                    p.SetValue(row, Convert.ChangeType(dr[列], Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType));
+                }
+                if (条件 == null || 条件(row) || (保留 != null && 保留(row))) list.Add(row);
+            }
+            return list;
+        }
     }
 }

@@ -10,6 +10,8 @@ using mivetro.dalrenor;
 using mivetro.bj_报价记录总表;
 using mivetro.bj_合版不干胶_报价记录表;
 using Sunny.UI;
+using mivetro.code.存放数据库dv排序;
+using bgjhb_合版不干胶_材料表 = mivetro.pb_配版.bgjhb_合版不干胶_材料表;
 
 namespace mivetro.ui.bjclient
 {
@@ -144,6 +146,7 @@ namespace mivetro.ui.bjclient
 
             #region 读取data里的数据
                             DataSet data = DBConfig.UdtData();
+            this.bgjhb_合版不干胶_叁数表_list = DBConfig.GetbgjhbList<bgjhb_合版不干胶_叁数表>(data); //材料与分类的选择处理要用参数表，先读
             #endregion 读取data里的数据
 
             #region 初始化不需要触发使用的状态
@@ -181,10 +184,12 @@ namespace mivetro.ui.bjclient
 
             #region 材料
             this.comb_材料.Items.Clear();
+            this.comboBox_分类名称.Items.Clear();//分类与材料同序，按下标对应
             for (int i = 0; i < data.Tables["bgjhb_合版不干胶_材料表"].Rows.Count; i++)
             {
                 DataRow dr = data.Tables["bgjhb_合版不干胶_材料表"].Rows[i];
                 this.comb_材料.Items.Add(dr["hx_不干胶材料"]);
+                this.comboBox_分类名称.Items.Add(dr["hx_分类名称"]);
             }
             this.comb_材料.SelectedIndex = 0;
             #endregion
@@ -288,7 +293,6 @@ namespace mivetro.ui.bjclient
             #endregion
 
             #region 加工选项
-            this.bgjhb_合版不干胶_叁数表_list = DBConfig.GetbgjhbList<bgjhb_合版不干胶_叁数表>(data);
 
             // Only processing rows whose hx_支持合版加工 matches the configured parameter and that are
             // enabled are kept; the third argument is passed through to DBConfig with the 模切 row
@@ -296,18 +300,18 @@ namespace mivetro.ui.bjclient
             this.bgjhb_合版不干胶_加工_list = DBConfig.GetbgjhbList<bgjhb_合版不干胶_加工>(data, w =>
                 w.hx_支持合版加工 == get_参数值(DB_Param.P_hx_支持合版加工)
             && w.is_启用 == true
-            , u => u.bgjhb_合版不干胶_加工 == "模切");
+            , u => u.bgjhb_合版不干胶_加工1 == "模切");
                             
 
             bgjhb_合版不干胶_加工 k;
-            k = bgjhb_合版不干胶_加工_list.Find(w => w.bgjhb_合版不干胶_加工 == "模切");
+            k = bgjhb_合版不干胶_加工_list.Find(w => w.bgjhb_合版不干胶_加工1 == "模切");
             // The die-cut caption shows the fee only when a 模切 row exists with a positive fee and
             // is either per-hand or special-price; otherwise the designer text stays.
             if (k != null && k.hx_加工费 > 0 && k.is_手数 == true) this.cb_模切.Text = "模切 " + k.hx_加工费 + " 元/手";
             else if (k != null && k.hx_加工费 > 0 && k.is_SpecialSalePrice == true) this.cb_模切.Text = "模切 " + k.hx_加工费 + " 元/手";
 
             #region 修改文字提示
-            k = bgjhb_合版不干胶_加工_list.Find(w => w.bgjhb_合版不干胶_加工 == param_util._33_不干胶模切备注);
+            k = bgjhb_合版不干胶_加工_list.Find(w => w.bgjhb_合版不干胶_加工1 == param_util._33_不干胶模切备注);
             if (k != null)
             {
                 // For these tooltip rows the hx_加工费 field is used as the tooltip text, not as a
@@ -315,7 +319,7 @@ namespace mivetro.ui.bjclient
                 this.toolTip1.SetToolTip(this.cb_模切, k.hx_加工费 + "。");//模切
             }
 
-            k = bgjhb_合版不干胶_加工_list.Find(w => w.bgjhb_合版不干胶_加工 == param_util._34_不干胶划线成品大小限制说明);
+            k = bgjhb_合版不干胶_加工_list.Find(w => w.bgjhb_合版不干胶_加工1 == param_util._34_不干胶划线成品大小限制说明);
             if (k != null)
             {
                 this.toolTip1.SetToolTip(this.cb_划线, k.hx_加工费 + "。");//划线
@@ -340,11 +344,11 @@ namespace mivetro.ui.bjclient
 
             #region 处理备注选项
             bgjhb_合版不干胶_叁数表 temp_叁数表;
-            temp_叁数表 = bgjhb_合版不干胶_叁数表_list.Find(w => w.bgjhb_合版不干胶_叁数表 == param_util._19_碳带味备注);
+            temp_叁数表 = bgjhb_合版不干胶_叁数表_list.Find(w => w.bgjhb_合版不干胶_叁数表1 == param_util._19_碳带味备注);
             if (temp_叁数表 != null) this.toolTip1.SetToolTip(this.cb_烫金, temp_叁数表.hx_备注);
-            temp_叁数表 = bgjhb_合版不干胶_叁数表_list.Find(w => w.bgjhb_合版不干胶_叁数表 == param_util._20_热打钢备注);
+            temp_叁数表 = bgjhb_合版不干胶_叁数表_list.Find(w => w.bgjhb_合版不干胶_叁数表1 == param_util._20_热打钢备注);
             if (temp_叁数表 != null) this.toolTip1.SetToolTip(this.cb_烫金2, temp_叁数表.hx_备注);
-            temp_叁数表 = bgjhb_合版不干胶_叁数表_list.Find(w => w.bgjhb_合版不干胶_叁数表 == param_util._23_涂银类型_亚光银珠光银);
+            temp_叁数表 = bgjhb_合版不干胶_叁数表_list.Find(w => w.bgjhb_合版不干胶_叁数表1 == param_util._23_涂银类型_亚光银珠光银);
             if (temp_叁数表 != null) this.toolTip1.SetToolTip(this.comb_涂银类型, temp_叁数表.hx_备注);
             #endregion 处理备注选项
 
@@ -372,8 +376,8 @@ namespace mivetro.ui.bjclient
             {
 
                 //拒绝掉停用的材料
-                if (tingyong_list.Contains(o.bgjhb_合版不干胶_尺寸表)) continue;
-                this.comb_尺寸.Items.Add(o.bgjhb_合版不干胶_尺寸表);
+                if (tingyong_list.Contains(o.bgjhb_合版不干胶_尺寸表1)) continue;
+                this.comb_尺寸.Items.Add(o.bgjhb_合版不干胶_尺寸表1);
             }
             this.comb_尺寸.Items.Add("自定义尺寸");
             // Index 0 is always 卷装, so the custom size panel starts disabled.
@@ -381,7 +385,7 @@ namespace mivetro.ui.bjclient
             #endregion
 
             #region 划线大小限制
-            bgjhb_合版不干胶_叁数表 k_划线大小限制 = bgjhb_合版不干胶_叁数表_list.Find(w => w.bgjhb_合版不干胶_叁数表 == param_util._25_划线成品大小限制);
+            bgjhb_合版不干胶_叁数表 k_划线大小限制 = bgjhb_合版不干胶_叁数表_list.Find(w => w.bgjhb_合版不干胶_叁数表1 == param_util._25_划线成品大小限制);
             if (k_划线大小限制 != null)
             {
                 // The same single configured value fills both width and height, so the limit is
@@ -391,14 +395,14 @@ namespace mivetro.ui.bjclient
             }
             #endregion
             #region 烫金大小限制
-            bgjhb_合版不干胶_叁数表 k_烫金大小限制 = bgjhb_合版不干胶_叁数表_list.Find(w => w.bgjhb_合版不干胶_叁数表 == param_util._21_烫金大小限制);
+            bgjhb_合版不干胶_叁数表 k_烫金大小限制 = bgjhb_合版不干胶_叁数表_list.Find(w => w.bgjhb_合版不干胶_叁数表1 == param_util._21_烫金大小限制);
             if (k_烫金大小限制 != null)
             {
                 this.txt_烫金_宽.Text = k_烫金大小限制.hx_optionname;
                 this.txt_烫金_高.Text = k_烫金大小限制.hx_optionname;
             }
 
-            bgjhb_合版不干胶_叁数表 k_热打钢大小限制 = bgjhb_合版不干胶_叁数表_list.Find(w => w.bgjhb_合版不干胶_叁数表 == param_util._22_热打钢大小限制);
+            bgjhb_合版不干胶_叁数表 k_热打钢大小限制 = bgjhb_合版不干胶_叁数表_list.Find(w => w.bgjhb_合版不干胶_叁数表1 == param_util._22_热打钢大小限制);
             if (k_热打钢大小限制 != null)
             {
                 this.txt_烫金_宽2.Text = k_热打钢大小限制.hx_optionname;
@@ -483,7 +487,7 @@ namespace mivetro.ui.bjclient
         {
             foreach (bgjhb_合版不干胶_叁数表 o in bgjhb_合版不干胶_叁数表_list)
             {
-                if (o.bgjhb_合版不干胶_叁数表 == s_参数名)
+                if (o.bgjhb_合版不干胶_叁数表1 == s_参数名)
                 {
                     return o.hx_optionname;
                 }
@@ -622,7 +626,7 @@ namespace mivetro.ui.bjclient
             List<string> tingyong_list = new List<string>();
             // Disabled materials are skipped only when the parameter row exists and its value is
             // not 可用; duplicates are dropped.
-            bgjhb_合版不干胶_叁数表 k = bgjhb_合版不干胶_叁数表_list.Find(w => w.bgjhb_合版不干胶_叁数表 == DB_Param.P_hx_停用不干胶材料);
+            bgjhb_合版不干胶_叁数表 k = bgjhb_合版不干胶_叁数表_list.Find(w => w.bgjhb_合版不干胶_叁数表1 == DB_Param.P_hx_停用不干胶材料);
             if (k != null && k.hx_optionname != "可用")
             {
                 string tingyongstr = get_参数值(DB_Param.P_hx_停用不干胶材料);

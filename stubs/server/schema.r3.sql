@@ -1,0 +1,15 @@
+CREATE TABLE IF NOT EXISTS `bgjhb_不干胶模切类型` (id INT PRIMARY KEY, `bgjhb_不干胶模切类型` VARCHAR(100));
+CREATE TABLE IF NOT EXISTS `bgjhb_烫金颜色` (id INT PRIMARY KEY, `bgjhb_烫金颜色` VARCHAR(100));
+CREATE TABLE IF NOT EXISTS `bgjhb_划线类型` (id INT PRIMARY KEY, `bgjhb_划线类型` VARCHAR(100));
+CREATE TABLE IF NOT EXISTS `bgjhb_涂银类型` (id INT PRIMARY KEY, `bgjhb_涂银类型` VARCHAR(100));
+CREATE TABLE IF NOT EXISTS `bgjhb_打包要求打包类型` (id INT PRIMARY KEY, `bgjhb_打包要求打包类型` VARCHAR(100));
+CREATE TABLE IF NOT EXISTS `bgjhb_打包要求打包数量` (id INT PRIMARY KEY, `bgjhb_打包要求打包数量` VARCHAR(100));
+CREATE TABLE IF NOT EXISTS `bgjhb_参样工艺类型` (id INT PRIMARY KEY, `bgjhb_参样工艺类型` VARCHAR(100));
+CREATE TABLE IF NOT EXISTS `bgjhb_印色类型` (id INT PRIMARY KEY, `bgjhb_印色类型` VARCHAR(100));
+CREATE TABLE IF NOT EXISTS `bgjhb_最大款数` (id INT PRIMARY KEY, `bgjhb_最大款数` VARCHAR(100));
+CREATE TABLE IF NOT EXISTS `bgjhb_不干胶表面处理类型` (id INT PRIMARY KEY, `不干胶表面处理类型` VARCHAR(100));
+CREATE TABLE IF NOT EXISTS `切成品数量` (id INT PRIMARY KEY, hx_切成品数量 VARCHAR(20));
+CREATE TABLE IF NOT EXISTS `bgjhb_合版不干胶_叁数表` (id INT PRIMARY KEY, `bgjhb_合版不干胶_叁数表` VARCHAR(100), hx_optionname VARCHAR(200), hx_备注 VARCHAR(200));
+CREATE TABLE IF NOT EXISTS `bgjhb_合版不干胶_加工` (id INT PRIMARY KEY, `bgjhb_合版不干胶_加工` VARCHAR(100), hx_支持合版加工 VARCHAR(20), is_启用 TINYINT(1), hx_加工费 DECIMAL(12,2), is_手数 TINYINT(1), is_SpecialSalePrice TINYINT(1));
+CREATE TABLE IF NOT EXISTS `bgjhb_合版不干胶_尺寸表` (id INT PRIMARY KEY, `bgjhb_合版不干胶_尺寸表` VARCHAR(100), hx_支持合版加工 VARCHAR(20), is_启用 TINYINT(1));
+CREATE TABLE IF NOT EXISTS `bgjhb_合版不干胶_材料表` (id INT PRIMARY KEY, hx_不干胶材料 VARCHAR(100), hx_是否启用 TINYINT(1), hx_分类名称 VARCHAR(100), hx_是否支持过光 TINYINT(1), hx_是否支持光油 TINYINT(1), hx_是否支持烫金 TINYINT(1), hx_不干胶对应的材料 VARCHAR(100), hx_每平米价格 DECIMAL(12,2));

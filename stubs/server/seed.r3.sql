@@ -1,0 +1,15 @@
+INSERT IGNORE INTO `bgjhb_不干胶模切类型` VALUES (84001,'普通模切'),(84002,'异形模切');
+INSERT IGNORE INTO `bgjhb_烫金颜色` VALUES (84011,'金色'),(84012,'银色');
+INSERT IGNORE INTO `bgjhb_划线类型` VALUES (84021,'直线');
+INSERT IGNORE INTO `bgjhb_涂银类型` VALUES (84031,'亚光银'),(84032,'珠光银');
+INSERT IGNORE INTO `bgjhb_打包要求打包类型` VALUES (84041,'按款打包');
+INSERT IGNORE INTO `bgjhb_打包要求打包数量` VALUES (84051,'100');
+INSERT IGNORE INTO `bgjhb_参样工艺类型` VALUES (84061,'按样');
+INSERT IGNORE INTO `bgjhb_印色类型` VALUES (84071,'四色');
+INSERT IGNORE INTO `bgjhb_最大款数` VALUES (84081,'1');
+INSERT IGNORE INTO `bgjhb_不干胶表面处理类型` VALUES (84091,'覆亮膜'),(84092,'覆哑膜');
+INSERT IGNORE INTO `切成品数量` VALUES (84101,'1000'),(84102,'5000');
+INSERT IGNORE INTO `bgjhb_合版不干胶_叁数表` VALUES (84111,'hx_支持合版加工','是',''),(84112,'hx_停用不干胶材料','',''),(84113,'启用不干胶模切类型','启用',''),(84114,'启用不干胶划线成品大小限制','启用',''),(84115,'划线成品大小限制','50','');
+INSERT IGNORE INTO `bgjhb_合版不干胶_加工` VALUES (84121,'模切','是',1,30,1,0),(84122,'烫金','是',1,80,0,0);
+INSERT IGNORE INTO `bgjhb_合版不干胶_尺寸表` VALUES (84131,'50x50','是',1),(84132,'90x54','是',1);
+INSERT IGNORE INTO `bgjhb_合版不干胶_材料表` VALUES (84141,'铜版纸不干胶',1,'铜版纸',1,1,1,'',12),(84142,'PVC不干胶',1,'PVC',1,1,0,'',20);
