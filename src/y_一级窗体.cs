@@ -17,6 +17,9 @@ namespace mivetro
 
         public DataGridView dg_订单;
 
+        /// <summary>规格列表（第 6 列为规格文字）</summary>
+        public DataGridView dg_规格 = new DataGridView { SelectionMode = DataGridViewSelectionMode.FullRowSelect, AllowUserToAddRows = false };
+
         /// <summary>当前订单号</summary>
         public string hx_当前订单号;
 

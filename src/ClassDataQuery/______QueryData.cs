@@ -574,6 +574,13 @@ namespace mivetro.ClassDataQuery
     [System.Serializable()]
     public class hcty_通用画册内页单双面表
     {
+        /// <summary>文件名中表示此项的关键词</summary>
+        public string hx_关键词 { get; set; }
+
+        /// <summary>
+        /// 启用的行，按序号（从服务器读选项表）
+        /// </summary>
+        public static System.Collections.Generic.List<hcty_通用画册内页单双面表> GetList() { return new CDataQuery_HX<hcty_通用画册内页单双面表>(null).DataNo(false, "", new System.Collections.Generic.List<string>(), new System.Collections.Generic.List<string>()).list; }
 
         private int idField;
 
@@ -654,6 +661,13 @@ namespace mivetro.ClassDataQuery
     [System.Serializable()]
     public class hcty_通用画册内页颜色表
     {
+        /// <summary>文件名中表示此项的关键词</summary>
+        public string hx_关键词 { get; set; }
+
+        /// <summary>
+        /// 启用的行，按序号（从服务器读选项表）
+        /// </summary>
+        public static System.Collections.Generic.List<hcty_通用画册内页颜色表> GetList() { return new CDataQuery_HX<hcty_通用画册内页颜色表>(null).DataNo(false, "", new System.Collections.Generic.List<string>(), new System.Collections.Generic.List<string>()).list; }
 
         private int idField;
 

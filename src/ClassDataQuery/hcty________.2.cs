@@ -10,6 +10,13 @@ namespace mivetro.ClassDataQuery
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public class hcty_通用画册尺寸表 {
+        /// <summary>文件名中表示此项的关键词</summary>
+        public string hx_关键词 { get; set; }
+
+        /// <summary>
+        /// 启用的行，按序号（从服务器读选项表）
+        /// </summary>
+        public static System.Collections.Generic.List<hcty_通用画册尺寸表> GetList() { return new CDataQuery_HX<hcty_通用画册尺寸表>(null).DataNo(false, "", new System.Collections.Generic.List<string>(), new System.Collections.Generic.List<string>()).list; }
         private int idField;
         private string hx_产品大类名称Field;
         private string hx_尺寸名称Field;

@@ -10,6 +10,13 @@ namespace mivetro.ClassDataQuery
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public class hcty_通用画册加工表 {
+        /// <summary>0 常规（勾选即可），1 另有类型可选</summary>
+        public System.Nullable<int> hx_分类 { get; set; }
+
+        /// <summary>
+        /// 启用的行，按序号（从服务器读选项表）
+        /// </summary>
+        public static System.Collections.Generic.List<hcty_通用画册加工表> GetList() { return new CDataQuery_HX<hcty_通用画册加工表>(null).DataNo(false, "", new System.Collections.Generic.List<string>(), new System.Collections.Generic.List<string>()).list; }
         private int idField;
         private string hx_加工名称Field;
         private string hx_说明Field;

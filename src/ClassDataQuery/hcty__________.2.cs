@@ -11,6 +11,10 @@ namespace mivetro.ClassDataQuery {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public class hcty_通用画册烫金类型表 {
+        /// <summary>
+        /// 启用的行，按序号（从服务器读选项表）
+        /// </summary>
+        public static System.Collections.Generic.List<hcty_通用画册烫金类型表> GetList() { return new CDataQuery_HX<hcty_通用画册烫金类型表>(null).DataNo(false, "", new System.Collections.Generic.List<string>(), new System.Collections.Generic.List<string>()).list; }
         
         private int idField;
         

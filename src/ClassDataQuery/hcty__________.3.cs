@@ -10,6 +10,10 @@ namespace mivetro.ClassDataQuery
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
     [XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public class hcty_通用画册装订方式表 {
+        /// <summary>
+        /// 启用的行，按序号（从服务器读选项表）
+        /// </summary>
+        public static System.Collections.Generic.List<hcty_通用画册装订方式表> GetList() { return new CDataQuery_HX<hcty_通用画册装订方式表>(null).DataNo(false, "", new System.Collections.Generic.List<string>(), new System.Collections.Generic.List<string>()).list; }
         private int idField;
         private string hx_产品大类名称Field;
         private string hx_装订方式名称Field;

@@ -11,6 +11,18 @@ namespace mivetro.ClassDataQuery {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public class hcty_通用画册加工设置表 {
+        /// <summary>所属设置（封面设置 / 内页设置）</summary>
+        public string hx_外页加工工艺名称 { get; set; }
+
+        /// <summary>
+        /// 启用的行，按序号（从服务器读选项表）
+        /// </summary>
+        public static System.Collections.Generic.List<hcty_通用画册加工设置表> GetList() { return new CDataQuery_HX<hcty_通用画册加工设置表>(null).DataNo(false, "", new System.Collections.Generic.List<string>(), new System.Collections.Generic.List<string>()).list; }
+
+        /// <summary>
+        /// 启用的行中满足 条件 的（如 x => x.Contains(y => y.hx_外页加工工艺名称, "封面设置")）
+        /// </summary>
+        public static System.Collections.Generic.List<hcty_通用画册加工设置表> GetList(System.Func<查询条件<hcty_通用画册加工设置表>, 查询条件<hcty_通用画册加工设置表>> 条件) { return 条件(new 查询条件<hcty_通用画册加工设置表>()).筛选(GetList()); }
         
         private int idField;
         

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using mivetro.ClassDataQuery;
 using mivetro.配置文件类;
-using mivetro.Local;
 using mivetro.文档类;
 using mivetro.ServiceReference1;
 using mivetro.bj_报价记录总表;
@@ -238,79 +237,79 @@ namespace mivetro.ui.bjclient
                     Control control_item;
 
                     //覆膜
-                    if (li_通用画册加工表_封面.hx_名称.Equals("覆膜"))
+                    if (li_通用画册加工表_封面.hx_加工名称.Equals("覆膜"))
                     {                                          
-                        cb_封面覆膜.Text = li_通用画册加工表_封面.hx_名称;
+                        cb_封面覆膜.Text = li_通用画册加工表_封面.hx_加工名称;
                         // The checkbox Tag holds the setting row and the panel Tag holds the
                         // process row. Code that reads these controls back depends on that split.
                         cb_封面覆膜.Tag = hcty_通用画册加工设置表_封面item;
                         control_item = p_封面覆膜;
                         containerControl = flowLayoutPanel1;
                     }
-                    else if (li_通用画册加工表_封面.hx_名称.Equals("过塑"))
+                    else if (li_通用画册加工表_封面.hx_加工名称.Equals("过塑"))
                     {                        
-                        cb_封面过塑.Text = li_通用画册加工表_封面.hx_名称;
+                        cb_封面过塑.Text = li_通用画册加工表_封面.hx_加工名称;
                         cb_封面过塑.Tag = hcty_通用画册加工设置表_封面item;
                         control_item = p_封面过塑;
                         containerControl = flowLayoutPanel1;
                     }
-                    else if (li_通用画册加工表_封面.hx_名称.Equals("对裱"))
+                    else if (li_通用画册加工表_封面.hx_加工名称.Equals("对裱"))
                     {
                         
-                        cb_封面对裱.Text = li_通用画册加工表_封面.hx_名称;
+                        cb_封面对裱.Text = li_通用画册加工表_封面.hx_加工名称;
                         cb_封面对裱.Tag = hcty_通用画册加工设置表_封面item;
                         control_item = p_封面对裱;
                         containerControl = flowLayoutPanel1;
                     }
-                    else if (li_通用画册加工表_封面.hx_名称.Equals("加胶片"))
+                    else if (li_通用画册加工表_封面.hx_加工名称.Equals("加胶片"))
                     {
                         
-                        cb_封面加胶片.Text = li_通用画册加工表_封面.hx_名称;
+                        cb_封面加胶片.Text = li_通用画册加工表_封面.hx_加工名称;
                         cb_封面加胶片.Tag = hcty_通用画册加工设置表_封面item;
                         control_item = p_封面加胶片;
                         containerControl = flowLayoutPanel1;
                     }
-                    else if (li_通用画册加工表_封面.hx_名称.Equals("加卡纸"))
+                    else if (li_通用画册加工表_封面.hx_加工名称.Equals("加卡纸"))
                     {
                         control_item = p_封面加卡纸;
-                        cb_封面加卡纸.Text = li_通用画册加工表_封面.hx_名称;
+                        cb_封面加卡纸.Text = li_通用画册加工表_封面.hx_加工名称;
                         cb_封面加卡纸.Tag = hcty_通用画册加工设置表_封面item;
                         containerControl = flowLayoutPanel1;
                     }
-                    else if (li_通用画册加工表_封面.hx_名称.Equals("吸塑"))
+                    else if (li_通用画册加工表_封面.hx_加工名称.Equals("吸塑"))
                     {
                         control_item = p_吸塑;
-                        cb_吸塑.Text = li_通用画册加工表_封面.hx_名称;
+                        cb_吸塑.Text = li_通用画册加工表_封面.hx_加工名称;
                         cb_吸塑.Tag = hcty_通用画册加工设置表_封面item;
                         containerControl = flowLayoutPanel1;
                     }
-                    else if (li_通用画册加工表_封面.hx_名称.Equals("打码"))
+                    else if (li_通用画册加工表_封面.hx_加工名称.Equals("打码"))
                     {
                         control_item = p_打码;
 
-                        cb_打码.Text = li_通用画册加工表_封面.hx_名称;
+                        cb_打码.Text = li_通用画册加工表_封面.hx_加工名称;
                         cb_打码.Tag = hcty_通用画册加工设置表_封面item;
                         containerControl = flowLayoutPanel1;
                     }
-                    else if (li_通用画册加工表_封面.hx_名称.Equals("压型"))
+                    else if (li_通用画册加工表_封面.hx_加工名称.Equals("压型"))
                     {
                         control_item = p_压型;
 
-                        cb_压型.Text = li_通用画册加工表_封面.hx_名称;
+                        cb_压型.Text = li_通用画册加工表_封面.hx_加工名称;
                         cb_压型.Tag = hcty_通用画册加工设置表_封面item;
                         containerControl = flowLayoutPanel1;
                     }
-                    else if (li_通用画册加工表_封面.hx_名称.Equals("封面勒口"))
+                    else if (li_通用画册加工表_封面.hx_加工名称.Equals("封面勒口"))
                     {
                         control_item = p_封面勒口;
-                        cb_封面勒口.Text = li_通用画册加工表_封面.hx_名称;
+                        cb_封面勒口.Text = li_通用画册加工表_封面.hx_加工名称;
                         cb_封面勒口.Tag = hcty_通用画册加工设置表_封面item;
                         containerControl = flowLayoutPanel1;
                     }
-                    else if (li_通用画册加工表_封面.hx_名称.Equals("打包要求"))
+                    else if (li_通用画册加工表_封面.hx_加工名称.Equals("打包要求"))
                     {
                         control_item = p_打包要求;
-                        cb_打包要求.Text = li_通用画册加工表_封面.hx_名称;
+                        cb_打包要求.Text = li_通用画册加工表_封面.hx_加工名称;
                         cb_打包要求.Tag = hcty_通用画册加工设置表_封面item;
 
                         // The packing-type combo carries the process row, so the chosen packing
@@ -343,7 +342,7 @@ namespace mivetro.ui.bjclient
                     FlowLayoutPanel containerControl;
 
                     //压纹
-                    if (li_通用画册加工表_封面.hx_名称.Equals("压纹"))
+                    if (li_通用画册加工表_封面.hx_加工名称.Equals("压纹"))
                     {
                         containerControl = flowLayoutPanel1;
                         // Emboss types are loaded only when the embossing process is configured
@@ -360,7 +359,7 @@ namespace mivetro.ui.bjclient
                         comb_压纹类型.Tag = li_通用画册加工表_封面;
                         
 
-                        cb_压纹.Text = li_通用画册加工表_封面.hx_名称;
+                        cb_压纹.Text = li_通用画册加工表_封面.hx_加工名称;
                         cb_压纹.Tag = hcty_通用画册加工设置表_封面item;
 
                         // Unlike the category-0 path, the type-driven panels make their own
@@ -370,7 +369,7 @@ namespace mivetro.ui.bjclient
                         containerControl.Controls.Add(p_压纹);
                     }
                     //烫金
-                    else if (li_通用画册加工表_封面.hx_名称.Equals("烫金"))
+                    else if (li_通用画册加工表_封面.hx_加工名称.Equals("烫金"))
                     {
                         containerControl = flowLayoutPanel1;
                         var list_类型li = hcty_通用画册烫金类型表.GetList();
@@ -386,28 +385,28 @@ namespace mivetro.ui.bjclient
 
                         p_烫金.Visible = true;
                         cb_烫金.Tag = hcty_通用画册加工设置表_封面item;
-                        cb_烫金.Text = li_通用画册加工表_封面.hx_名称;
+                        cb_烫金.Text = li_通用画册加工表_封面.hx_加工名称;
                         p_烫金.Tag = li_通用画册加工表_封面;
                         containerControl.Controls.Add(p_烫金);
                     }
                     //UV
-                    else if (li_通用画册加工表_封面.hx_名称.Equals("UV"))
+                    else if (li_通用画册加工表_封面.hx_加工名称.Equals("UV"))
                     {
                        
                         containerControl = flowLayoutPanel1;
 
                         cb_UV.Tag = hcty_通用画册加工设置表_封面item;
-                        cb_UV.Text = li_通用画册加工表_封面.hx_名称;
+                        cb_UV.Text = li_通用画册加工表_封面.hx_加工名称;
                         p_UV.Tag = li_通用画册加工表_封面;
                         containerControl.Controls.Add(p_UV);
                         
                     }
-                    else if (li_通用画册加工表_封面.hx_名称.Equals("击凸"))
+                    else if (li_通用画册加工表_封面.hx_加工名称.Equals("击凸"))
                     {
                         containerControl = flowLayoutPanel1;
 
                         cb_击凸.Tag = hcty_通用画册加工设置表_封面item;
-                        cb_击凸.Text = li_通用画册加工表_封面.hx_名称;
+                        cb_击凸.Text = li_通用画册加工表_封面.hx_加工名称;
                         p_击凸.Tag = li_通用画册加工表_封面;
                         containerControl.Controls.Add(p_击凸);
                     }
@@ -453,25 +452,25 @@ namespace mivetro.ui.bjclient
                     Control control_item;
 
                     //覆膜
-                    if (li_通用画册加工表_内页_con.hx_名称.Equals("覆膜"))
+                    if (li_通用画册加工表_内页_con.hx_加工名称.Equals("覆膜"))
                     {
-                        cb_内页覆膜.Text = li_通用画册加工表_内页_con.hx_名称;
+                        cb_内页覆膜.Text = li_通用画册加工表_内页_con.hx_加工名称;
                         cb_内页覆膜.Tag = hcty_通用画册加工设置表_内页item;
                         control_item = p_内页覆膜;
                         // Inner finishes go into flowLayoutPanel2, so they stay separate from the
                         // cover finishes in flowLayoutPanel1.
                         containerControl = flowLayoutPanel2;
                     }
-                    else if (li_通用画册加工表_内页_con.hx_名称.Equals("过塑"))
+                    else if (li_通用画册加工表_内页_con.hx_加工名称.Equals("过塑"))
                     {
-                        cb_内页过塑.Text = li_通用画册加工表_内页_con.hx_名称;
+                        cb_内页过塑.Text = li_通用画册加工表_内页_con.hx_加工名称;
                         cb_内页过塑.Tag = hcty_通用画册加工设置表_内页item;
                         control_item = p_内页过塑;
                         containerControl = flowLayoutPanel2;
                     }
-                    else if (li_通用画册加工表_内页_con.hx_名称.Equals("对裱"))
+                    else if (li_通用画册加工表_内页_con.hx_加工名称.Equals("对裱"))
                     {
-                        cb_内页对裱.Text = li_通用画册加工表_内页_con.hx_名称;
+                        cb_内页对裱.Text = li_通用画册加工表_内页_con.hx_加工名称;
                         cb_内页对裱.Tag = hcty_通用画册加工设置表_内页item;
                         control_item = p_内页对裱;
                         containerControl = flowLayoutPanel2;
