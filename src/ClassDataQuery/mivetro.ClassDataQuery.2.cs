@@ -354,6 +354,12 @@ namespace mivetro.ClassDataQuery {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public class suxk_数码小卡_品种表 {
+        /// <summary>品种所属的小卡尺寸（suxk_数码小卡_尺寸表.id；0 为自定义尺寸）</summary>
+        public string sn_小卡尺寸ID { get; set; }
+
+        /// <summary>下拉用的一行（ID、材料名称）</summary>
+        public (string ID, string name) get_DropList侧编辑使用() { return (id.ToString(), hx_材料名称); }
+
         
         private int idField;
         

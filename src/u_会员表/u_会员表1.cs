@@ -49,6 +49,13 @@ namespace mivetro.u_会员表 {
         [System.Xml.Serialization.XmlIgnore]
         public string u_会员显示名称 { get { return ToString(); } }
 
+        /// <summary>会员的结算方式（没有白名单时作下单方式）</summary>
+        public string sn_结算方式 { get; set; }
+        /// <summary>是否自动读取白名单（0 不读）</summary>
+        public int is_自动读取白名单 { get; set; }
+        [System.Xml.Serialization.XmlIgnore]
+        public int sn_id { get { return hx_id; } set { hx_id = value; } }
+
         public int get_本表id() { return hx_id; }
 
         public string get_本表账户名() { return string.IsNullOrEmpty(hx_账号) ? account : hx_账号; }

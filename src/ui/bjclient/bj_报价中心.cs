@@ -147,6 +147,7 @@ namespace mivetro.ui.bjclient
             string s_错误 = get_错误(r);
             if (s_错误 != null) { lab_提示.Text = s_错误; return r; }
             if (r.bj_记录表 != null && (r.bj_记录表.box_杂件 != null || r.bj_记录表.box_数码卷标不干胶 != null)) r.报价号 = r.bj_记录表.保存(u.报价中心id, get_产品名称(当前组件.GetType()));
+            if (r.存表data is ClassDataQuery.suxk_数码小卡记录表) bj_报价记录总表_server.insert_a_info_by_报价中心id(u.报价中心id, get_产品名称(当前组件.GetType()));
             decimal? d_价格 = get_价格(r);
             int bj_id = r.报价号 > 0 ? r.报价号 : r.默认报价号 > 0 ? r.默认报价号 : u.报价中心id;
             if (d_价格.HasValue && bj_id == u.报价中心id && bj_报价记录总表_server.get_by_报价中心id(bj_id) != null)
@@ -200,6 +201,7 @@ namespace mivetro.ui.bjclient
             if (r.JD_hxp is 黑熊报价.kBHXV2客户端报价版 && decimal.TryParse(((黑熊报价.kBHXV2客户端报价版)r.JD_hxp).GetTotalPrice().String_TotalPrice, out d)) return d;
             if (r.f_最后价格 != 0) return (decimal)r.f_最后价格;
             if (r.hx_totalPrice != 0) return r.hx_totalPrice;
+            if (r.存表data is ClassDataQuery.suxk_数码小卡记录表) return ((ClassDataQuery.suxk_数码小卡记录表)r.存表data).hx_总价;
             if (decimal.TryParse(r.str_计算结果, out d)) return d;
             return null;
         }
