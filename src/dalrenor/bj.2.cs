@@ -456,6 +456,20 @@ namespace mivetro.dalrenor {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("MySoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/bj_菜谱", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public tt_报价结果 bj_菜谱(bj_菜谱_报价记录 model, int userid, string passwrod, z_发货方式表 sn_配送方式, bool is_报价加折扣, string sn_下单方式) {
+            object[] results = this.Invoke("bj_菜谱", new object[] {
+                        model,
+                        userid,
+                        passwrod,
+                        sn_配送方式,
+                        is_报价加折扣,
+                        sn_下单方式});
+            return ((tt_报价结果)(results[0]));
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [System.Web.Services.Protocols.SoapHeaderAttribute("MySoapHeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/bj_卷标", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public tt_报价结果 bj_卷标(bj_卷标_报价记录 model, int userid, string passwrod, z_发货方式表 sn_配送方式, bool is_报价加折扣, string sn_下单方式) {
             object[] results = this.Invoke("bj_卷标", new object[] {

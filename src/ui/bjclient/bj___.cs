@@ -4,10 +4,8 @@ using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using mivetro.dalrenor;
-using mivetro.mxnhx.搜索下拉框;
 using mivetro.ClassDataQuery;
 using mivetro.u_会员表;
-using mivetro.bj_报价重量表;
 using mivetro.ui.bjclient.文件名选择类;
 
 namespace mivetro.ui.bjclient
@@ -170,6 +168,7 @@ namespace mivetro.ui.bjclient
 
         void bj_组件接口.set_按文件名生成选项(b_按文件名自动选择类 cdr_参数)
         {
+            bj_方法_客户端.cdr_参数 = cdr_参数;
             int temp_int = cdr_参数.comb_尺寸.IndexOf("(");
             // Drops any "(...)" suffix, so "16K(185*260)" becomes "16K", which does not match the
             // list items that keep the dimensions.
@@ -220,11 +219,60 @@ namespace mivetro.ui.bjclient
         }
 
         /// <summary>
-        /// Reloading a saved menu quote is not supported; the panel is left unchanged.
+        /// 读回已保存的菜谱报价（没有记录时界面不变）
         /// </summary>
         void bj_组件接口.set_显示的报价号的内容(int bj_id)
         {
+            mivetro.dalrenor.bj_菜谱_报价记录 r = bj_菜谱_报价记录_server.get_by_报价id(bj_id);
+            if (r == null) return;
+            comb_封面品种名称.Text = r.cp_封面品种; comb_封面材质名称.Text = r.cp_封面材质; comb_内页品种名称.Text = r.cp_内页品种; comb_内页材质名称.Text = r.cp_内页材质;
+            comb_尺寸名称.Text = r.cp_尺寸名称; txt_自定义尺寸宽.Text = r.cp_宽.ToString("0.##"); txt_自定义尺寸高.Text = r.cp_高.ToString("0.##");
+            comb_装订方式.Text = r.cp_装订方式; txt_数量.Text = r.cp_数量.ToString(); txt_内页P数.Text = r.cp_内页P数.ToString();
+            foreach (CheckBox cb in get_加工勾选()) cb.Checked = ("," + r.cp_封面加工 + "," + r.cp_内页加工 + ",").Contains("," + cb.Text + ",");
+            comb_封面覆膜类型.Text = r.cp_封面覆膜类型; comb_内页覆膜类型.Text = r.cp_内页覆膜类型;
+            txt_封面烫印宽.Text = r.cp_封面烫印宽.ToString("0.##"); txt_封面烫印高.Text = r.cp_封面烫印高.ToString("0.##");
+            txt_封面烫凹宽.Text = r.cp_封面烫凹宽.ToString("0.##"); txt_封面烫凹高.Text = r.cp_封面烫凹高.ToString("0.##");
+            txt_封面加工备注.Text = r.cp_封面加工备注; txt_内页加工备注.Text = r.cp_内页加工备注;
+            p_封面加工备注.Visible = cb_封面雕刻.Checked;
+        }
 
+        CheckBox[] get_加工勾选() { return new[] { cb_封面覆膜, cb_封面烫印, cb_封面烫凹, cb_封面UV彩印, cb_封面雕刻, cb_内页覆膜, cb_内页模切翻书线 }; }
+
+        /// <summary>
+        /// 菜谱报价：数量、内页P数须是正整数，自定义尺寸须填宽高；由服务器按选项表计价并保存（报价号 = 报价中心id）
+        /// </summary>
+        private bj_返回结果 get_菜谱(u_会员表1 u_报价的用户表, string sn_备注, z_发货方式表 get_发货方式)
+        {
+            bj_返回结果 ret = new bj_返回结果();
+            mivetro.dalrenor.bj_菜谱_报价记录 model = new mivetro.dalrenor.bj_菜谱_报价记录();
+            model.cp_数量 = ret.parse_int(txt_数量, "请输入正确的数量");
+            if (!ret.is_err && model.cp_数量 <= 0) ret.不合格(txt_数量, "请输入正确的数量");
+            if (!ret.is_err) model.cp_内页P数 = ret.parse_int(txt_内页P数, "请输入正确的内页P数");
+            if (!ret.is_err && model.cp_内页P数 <= 0) ret.不合格(txt_内页P数, "请输入正确的内页P数");
+            if (!ret.is_err && panel_自定义尺寸.Visible)
+            {
+                model.cp_宽 = ret.parse_decimal(txt_自定义尺寸宽, "自定义宽格式错误");
+                if (!ret.is_err) model.cp_高 = ret.parse_decimal(txt_自定义尺寸高, "自定义高格式错误");
+            }
+            if (ret.is_err) return ret;
+            model.cp_封面品种 = comb_封面品种名称.Text; model.cp_封面材质 = comb_封面材质名称.Text;
+            model.cp_内页品种 = comb_内页品种名称.Text; model.cp_内页材质 = comb_内页材质名称.Text;
+            model.cp_尺寸名称 = comb_尺寸名称.Text; model.cp_装订方式 = comb_装订方式.Text;
+            model.cp_封面加工 = string.Join(",", get_加工勾选().Take(5).Where(cb => cb.Checked).Select(cb => cb.Text));
+            model.cp_内页加工 = string.Join(",", get_加工勾选().Skip(5).Where(cb => cb.Checked).Select(cb => cb.Text));
+            model.cp_封面覆膜类型 = cb_封面覆膜.Checked ? comb_封面覆膜类型.Text : "";
+            model.cp_内页覆膜类型 = cb_内页覆膜.Checked ? comb_内页覆膜类型.Text : "";
+            decimal d;
+            model.cp_封面烫印宽 = decimal.TryParse(txt_封面烫印宽.Text, out d) ? d : 0; model.cp_封面烫印高 = decimal.TryParse(txt_封面烫印高.Text, out d) ? d : 0;
+            model.cp_封面烫凹宽 = decimal.TryParse(txt_封面烫凹宽.Text, out d) ? d : 0; model.cp_封面烫凹高 = decimal.TryParse(txt_封面烫凹高.Text, out d) ? d : 0;
+            model.cp_封面加工备注 = txt_封面加工备注.Text; model.cp_内页加工备注 = txt_内页加工备注.Text; model.cp_备注 = sn_备注;
+            model.bj_报价记录总表_id = u_报价的用户表.报价中心id;
+            mivetro.dalrenor.tt_报价结果 tt = new mivetro.dalrenor.bj().bj_菜谱(model, u_报价的用户表.id, mivetro.statics.global_static_账户.pass, get_发货方式, true, "");
+            if (!string.IsNullOrEmpty(tt.hx_错误原因)) { ret.SetError(tt.hx_错误原因); return ret; }
+            ret.报价号 = tt.hx_报价号 ?? 0;
+            ret.f_最后价格 = (float)(tt.hx_报价金额 ?? 0);
+            ret.报价对象 = model;
+            return ret;
         }
 
         bj_返回结果 bj_组件接口.get_报价结果(u_会员表1 u_报价的用户表, string sn_备注)
@@ -236,7 +284,7 @@ namespace mivetro.ui.bjclient
 
             if (u_报价的用户表 == null)
             {
-                u_报价的用户表 = u_会员表.get_Currentu_会员表1();
+                u_报价的用户表 = u_会员表1.get_Currentu_会员表1();
             }
 
             // Shipping is passed through, but order edit and order mode are ignored for menus.

@@ -65,6 +65,9 @@ namespace mivetro.ui.bjclient.文件名选择类
          /// </summary>
          public string comb_印刷数 = "";
 
+         /// <summary>文件名里的尺寸、单双面（菜谱取作装订方式）、底数（内页 P 数，如 "24P"）、烫金 "宽|高"、击凸 "高|宽"、参数备注</summary>
+         public string comb_尺寸 = "", comb_单双面 = "", comb_底数 = "", comb_烫金颜色In = "", comb_击凸 = "", enc_参数备注 = "";
+
          /// <summary>
          /// 文件名中的成品尺寸（high 长边，low 短边）
          /// </summary>
