@@ -38,7 +38,7 @@ namespace mivetro.Tests
         /// 界面的提示框出现时按下它的默认按钮，测试不会停在模态框上
         static System.Windows.Forms.Timer 关闭提示()
         {
-            var t = new System.Windows.Forms.Timer { Interval = 200 };
+            var t = 新计时器(200);
             t.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) if (f.GetType().Name.Contains("MessageBox")) f.Close(); };
             t.Start();
             return t;
@@ -270,7 +270,7 @@ namespace mivetro.Tests
         /// 确认框按确定（AcceptButton），其它提示框关掉；打开的浏览器窗口也关掉
         static System.Windows.Forms.Timer 确定提示()
         {
-            var t = new System.Windows.Forms.Timer { Interval = 200 };
+            var t = 新计时器(200);
             t.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())

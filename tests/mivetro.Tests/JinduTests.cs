@@ -226,7 +226,7 @@ namespace mivetro.Tests
     
         static Timer 关闭提示()
         {
-            var t = new Timer { Interval = 200 };
+            var t = 新计时器(200);
             t.Tick += (s, e) => { foreach (Form f in System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Cast<Form>(Application.OpenForms))) if (f.GetType().Name.Contains("MessageBox")) f.Close(); };
             t.Start();
             return t;

@@ -54,7 +54,7 @@ namespace mivetro.Tests
                 // login() shows the server's refusal in a modal message box; a timer closes the box
                 // and notes that it appeared.
                 Form 提示 = null;
-                Timer timer = new Timer { Interval = 300 };
+                Timer timer = 新计时器(300);
                 timer.Tick += (s, e) =>
                 {
                     提示 = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name.Contains("MessageBox"));

@@ -40,7 +40,7 @@ namespace mivetro.Tests
         static void 在对话框中<T>(ToolStripMenuItem item, Action<T> drive) where T : Form
         {
             Exception err = null;
-            var timer = new Timer { Interval = 100 };
+            var timer = 新计时器(100);
             timer.Tick += (s, e) =>
             {
                 T f = Application.OpenForms.OfType<T>().FirstOrDefault();
@@ -163,7 +163,7 @@ namespace mivetro.Tests
                 控件<TextBox>(s, "textBox_金额").Text = "256.5";
                 控件<TextBox>(s, "textBox_备注").Text = 备注;
                 控件<TextBox>(s, "time_时间").Text = "2026-01-02";
-                var timer = new Timer { Interval = 200 };   // 关掉保存后的“回款登记完成”提示
+                var timer = 新计时器(200);   // 关掉保存后的“回款登记完成”提示
                 timer.Tick += (o, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != main).ToList()) f.Close(); };
                 timer.Start();
                 控件<Button>(s, "b_center_业务回款保存").PerformClick();
@@ -290,7 +290,7 @@ namespace mivetro.Tests
         /// </summary>
         static Timer 关闭提示()
         {
-            var t = new Timer { Interval = 200 };
+            var t = 新计时器(200);
             t.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) if (f.GetType().Name.Contains("MessageBox")) f.Close(); };
             t.Start();
             return t;
@@ -398,7 +398,7 @@ namespace mivetro.Tests
                 f.Show();
                 Assert.Equal("80001", 控件<TextBox>(s, "txt_原会员号").Text);
                 Assert.Equal("结算测试会员甲", 控件<TextBox>(s, "text原客户名称").Text);
-                var t = new Timer { Interval = 200 };   // 确认框按确定，其它提示关掉
+                var t = 新计时器(200);   // 确认框按确定，其它提示关掉
                 t.Tick += (o, e) => { foreach (Form m in Application.OpenForms.Cast<Form>().ToArray()) if (m.GetType().Name.Contains("MessageBox")) { if (m.AcceptButton != null) m.AcceptButton.PerformClick(); else m.Close(); } };
                 t.Start();
                 控件<TextBox>(s, "text_会员号").Text = "80002";
@@ -427,7 +427,7 @@ namespace mivetro.Tests
                 foreach (var kv in new[] { ("hx_订单类型", "名片"), ("hx_文件名", 文件名), ("hx_文件path", "/tmp/" + 文件名), ("hx_数量", "100"), ("hx_后加工", "覆膜"), ("hx_后加工价格", "5"),
                     ("hx_订单总金额", "120"), ("hx_订单备注", "测试"), ("hx_外发单位", "外发甲"), ("hx_成本价", "1"), ("hx_成品大小", "90x54"), ("hx_欠款订单", "") })
                     r.Cells[kv.Item1].Value = kv.Item2;
-                var t = new Timer { Interval = 200 };   // 确认框按确定，结果提示关掉
+                var t = 新计时器(200);   // 确认框按确定，结果提示关掉
                 t.Tick += (o, e) => { foreach (Form m in Application.OpenForms.Cast<Form>().ToArray()) if (m.GetType().Name.Contains("MessageBox")) { if (m.AcceptButton != null) m.AcceptButton.PerformClick(); else m.Close(); } };
                 t.Start();
                 控件<Button>(f, "button1").PerformClick();

@@ -31,7 +31,7 @@ namespace mivetro.Tests
         /// </summary>
         static Timer 选文件(string s_文件)
         {
-            var t = new Timer { Interval = 300 };
+            var t = 新计时器(300);
             t.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !(f is newmain)).ToArray())

@@ -51,7 +51,7 @@ namespace mivetro.Tests
                 Assert.Equal(new[] { "中号(200*250)" }, 控件<ComboBox>(p, "comb_尺寸名称").Items.Cast<string>().ToArray());
 
                 选择(p, "水晶奖牌", "樱桃木托", "中号(200*250)", "金色", "abc", "2");
-                using (var t = new Timer { Interval = 200 })
+                using (var t = 新计时器(200))
                 {
                     t.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) if (f.GetType().Name.Contains("MessageBox")) f.Close(); };
                     t.Start();

@@ -9,7 +9,7 @@ namespace mivetro.Tests
     /// <summary>
     /// 报价中心的第三批报价组件（quote8c）：每种一个测试，都需要服务器（aaa.config 的地址）
     /// </summary>
-    public class Quote8cTests
+    public class Quote8cTests : 界面测试
     {
         static bj_报价中心 打开报价中心(newmain main)
         {
@@ -40,7 +40,7 @@ namespace mivetro.Tests
         /// </summary>
         static Timer 关闭提示(System.Collections.Generic.List<string> 提示)
         {
-            var t = new Timer { Interval = 200 };
+            var t = 新计时器(200);
             t.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())

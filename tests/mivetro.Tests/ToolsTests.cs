@@ -165,7 +165,7 @@ namespace mivetro.Tests
             mivetro.statics.global_static_服务器ip.s_业务服务器复制基础资料.服务器ip = Regex.Match(File.ReadAllText(f), @"https?://[^<""\s]+").Value;
             using (var main = new newmain())
             {
-                var t = new System.Windows.Forms.Timer { Interval = 200 };
+                var t = 新计时器(200);
                 t.Tick += (s, e) =>
                 {
                     var u = System.Windows.Forms.Application.OpenForms.OfType<mivetro.fileupload.upload2>().FirstOrDefault();
