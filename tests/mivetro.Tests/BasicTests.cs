@@ -345,6 +345,7 @@ namespace mivetro.Tests
                     f.Show();
                     Assert.Equal("选中行数:1条", 控件<Label>(f, "l_选中行数").Text);
                     控件<ComboBox>(f, "comb_客户类型").SelectedItem = "客户类型3";
+                    Application.DoEvents();   // 先处理掉前面留下的窗口消息，确认框才等得到回答
                     控件<Button>(f, "btnOK").PerformClick();
                 }
                 t.Stop();
