@@ -144,7 +144,7 @@ namespace mivetro.cdr
         System.Windows.Forms.Label label14;
         mivetro.ui.controls.c_配送信息 pvc名片_配送信息;
         System.Windows.Forms.TabPage tabPage_纸杯;
-        //mivetro.ui.bjclient.bj_纸杯报价组件 bj_纸杯报价组件1; // 待组件编入
+        mivetro.ui.bjclient.bj_纸杯报价组件 bj_纸杯报价组件1;
         System.Windows.Forms.GroupBox groupBox8;
         System.Windows.Forms.Label l_纸杯报价结果;
         System.Windows.Forms.Button bt_纸杯报价;
@@ -275,7 +275,7 @@ namespace mivetro.cdr
             }
             // Loads the cup choices and shows the delivery info for the sticker tab last, after
             // the flags and services above are ready.
-            //get_on_使用的纸杯(); // 待组件编入
+            get_on_使用的纸杯();
             c_配送信息_bg.配送信息_Show();
         }
         #endregion

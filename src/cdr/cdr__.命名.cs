@@ -161,5 +161,16 @@ namespace mivetro.cdr
                 Hide();
             }
         }
+
+        /// <summary>
+        /// 纸杯页：放进纸杯报价组件，读入可选的纸杯
+        /// </summary>
+        void get_on_使用的纸杯()
+        {
+            bj_纸杯报价组件1 = new mivetro.ui.bjclient.bj_纸杯报价组件 { Dock = DockStyle.Fill };
+            tabPage_纸杯.Controls.Add(bj_纸杯报价组件1);
+            bj_纸杯报价组件1.BringToFront();
+            bj_纸杯报价组件1.ini_laod();
+        }
     }
 }
