@@ -424,7 +424,7 @@ namespace mivetro.Tests
                 控件<TextBox>(f, "text_会员号").Text = "80002";
                 ((ToolStrip)控件<ToolStrip>(f, "toolStrip1")).Items["rt_新增"].PerformClick();
                 var r = f.dv_杂件.Rows[0];
-                foreach (var kv in new[] { ("hx_订单类型", "名片"), ("hx_文件名", 文件名), ("hx_文件path", "/tmp/" + 文件名), ("hx_数量", "100"), ("hx_后加工", "覆膜"), ("hx_后加工价格", "5"),
+                foreach (var kv in new[] { ("hx_订单类型", "名片"), ("hx_文件名", 文件名), ("hx_文件path", System.IO.Path.Combine(System.IO.Path.GetTempPath(), 文件名)), ("hx_数量", "100"), ("hx_后加工", "覆膜"), ("hx_后加工价格", "5"),
                     ("hx_订单总金额", "120"), ("hx_订单备注", "测试"), ("hx_外发单位", "外发甲"), ("hx_成本价", "1"), ("hx_成品大小", "90x54"), ("hx_欠款订单", "") })
                     r.Cells[kv.Item1].Value = kv.Item2;
                 var t = 新计时器(200);   // 确认框按确定，结果提示关掉
