@@ -3,11 +3,6 @@ namespace mivetro.ClassDataQuery {
     using bg_不干胶_尺寸表 = mivetro.pb_配版.bg_不干胶_尺寸表;
     using bg_不干胶_品种表 = mivetro.pb_配版.bg_不干胶_品种表;
     using bg_不干胶_数量表 = mivetro.pb_配版.bg_不干胶_数量表;
-    using all_通用_选项开关表 = mivetro.pb_配版.all_通用_选项开关表;
-    using all_通用_选项1表 = mivetro.pb_配版.all_通用_选项1表;
-    using all_通用_选项2表 = mivetro.pb_配版.all_通用_选项2表;
-    using all_通用_选项3表 = mivetro.pb_配版.all_通用_选项3表;
-    using all_通用_选项4表 = mivetro.pb_配版.all_通用_选项4表;
     public partial class re_返回所有类 {
         
         private webshop_报价菜单分组[] webshop_报价菜单分组_listField;

@@ -30,6 +30,32 @@ namespace mivetro.Tests
         }
 
         /// <summary>
+        /// 通用：报价中心按项目列出（通用:项目名称），项目的开关决定出现的选项；选项1的一行带出它指定的选项2，为 0 时选项2隐藏；通用不计价
+        /// </summary>
+        [Fact]
+        public void 通用按项目开关显示选项()
+        {
+            using (var main = new newmain())
+            {
+                var c = 打开报价中心(main);
+                c.list_产品.SelectedItem = "通用:工作证";
+                var p = c.panel_组件.Controls[0];
+                var 选项1 = 控件<ComboBox>(p, "comb_选项1");
+                var 选项2 = 控件<ComboBox>(p, "comb_选项2");
+                Assert.Equal(new[] { "标准卡", "挂绳" }, 选项1.Items.Cast<mivetro.ClassDataQuery.all_通用_选项1表>().Select(a => a.mingcheng));
+                Assert.True(控件<Panel>(p, "panel_选项2").Visible && 控件<Panel>(p, "panel_数量").Visible);
+                Assert.False(控件<Panel>(p, "panel_选项3").Visible);
+                选项1.SelectedIndex = 1;
+                Assert.False(控件<Panel>(p, "panel_选项2").Visible);
+                选项1.SelectedIndex = 0;
+                Assert.Equal(590022, 选项2.SelectedValue);
+                Assert.True(控件<Panel>(p, "panel_选项2").Visible);
+                c.btn_报价.PerformClick();
+                Assert.Equal("报价没有结果", c.lab_提示.Text);
+            }
+        }
+
+        /// <summary>
         /// 杂件：尺寸等选项从 MySQL 读入，数量不是整数时不报价，两种选择存成两个报价号，按报价号读回
         /// </summary>
         [Fact]

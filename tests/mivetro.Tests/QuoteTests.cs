@@ -27,7 +27,7 @@ namespace mivetro.Tests
             {
                 var c = 打开报价中心(main);
                 Assert.Equal(DockStyle.Fill, c.Dock);
-                Assert.Equal(bj_报价中心.产品列表.Select(kv => kv.Key).ToArray(), c.list_产品.Items.Cast<string>().ToArray());
+                Assert.Equal(bj_报价中心.产品列表.Select(kv => kv.Key).ToArray(), c.list_产品.Items.Cast<string>().Take(bj_报价中心.产品列表.Count).ToArray());
             }
         }
 

@@ -17,7 +17,7 @@ namespace mivetro.ui.bjclient
         /// （与报价记录总表的 hx_报价类型 一致，如 bj_门票 → 门票）
         /// </summary>
         public static readonly List<KeyValuePair<string, Type>> 产品列表 = typeof(bj_报价中心).Assembly.GetTypes()
-            .Where(t => typeof(bj_组件接口).IsAssignableFrom(t) && typeof(Control).IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null)
+            .Where(t => typeof(bj_组件接口).IsAssignableFrom(t) && typeof(Control).IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null && t != typeof(bj_通用))
             .Select(t => new KeyValuePair<string, Type>(get_产品名称(t), t)).OrderBy(kv => kv.Key).ToList();
 
         /// <summary>
@@ -65,6 +65,9 @@ namespace mivetro.ui.bjclient
 
         mivetro.bj_报价记录总表.bj_报价记录总表 bj_报价记录总表_server;
 
+        /// <summary>通用报价的项目名称：列在产品种类之后，每个项目一个 bj_通用（它的 s_通用开关名称）</summary>
+        readonly List<string> 通用项目 = new List<string>();
+
         /// <summary>当前显示的报价组件</summary>
         public bj_组件接口 当前组件 { get; private set; }
 
@@ -94,7 +97,7 @@ namespace mivetro.ui.bjclient
         }
 
         /// <summary>
-        /// 读会员和发货方式
+        /// 读会员、发货方式和通用报价的项目
         /// </summary>
         public void ini_load()
         {
@@ -108,6 +111,11 @@ namespace mivetro.ui.bjclient
                 comb_发货方式.Items.Add(new dalrenor.z_发货方式表 { hx_名称 = "（不选）" });
                 foreach (dalrenor.z_发货方式表 z in bj_报价记录总表_server.get_发货方式列表()) comb_发货方式.Items.Add(z);
                 comb_发货方式.SelectedIndex = 0;
+                foreach (var a in ClassDataQuery.all_通用_选项开关表sfz.GetAllInfo())
+                {
+                    通用项目.Add(a.xiangmumingcheng);
+                    list_产品.Items.Add("通用:" + a.xiangmumingcheng);
+                }
             }
             catch (Exception ex)
             {
@@ -120,10 +128,10 @@ namespace mivetro.ui.bjclient
         /// </summary>
         public void set_显示组件(int i)
         {
-            if (i < 0 || i >= 产品列表.Count) return;
+            if (i < 0 || i >= list_产品.Items.Count) return;
             if (list_产品.SelectedIndex != i) { list_产品.SelectedIndex = i; return; }
             panel_组件.Controls.Clear();
-            Control c = new_组件(产品列表[i].Value);
+            Control c = i < 产品列表.Count ? new_组件(产品列表[i].Value) : new bj_通用 { s_通用开关名称 = 通用项目[i - 产品列表.Count] };
             panel_组件.Controls.Add(c);
             当前组件 = c as bj_组件接口;
             lab_价格.Text = "价格：";
