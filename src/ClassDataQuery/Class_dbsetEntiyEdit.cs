@@ -10,7 +10,7 @@ namespace mivetro.ClassDataQuery
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class ld_联单_数量表 {
+    public partial class ld_联单_数量表 {
         
         private int idField;
         
@@ -188,7 +188,7 @@ namespace mivetro.ClassDataQuery
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class ld_联单_联数表 {
+    public partial class ld_联单_联数表 {
         
         private int idField;
         
@@ -293,7 +293,7 @@ namespace mivetro.ClassDataQuery
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class ld_联单_纸张表 {
+    public partial class ld_联单_纸张表 {
         
         private int idField;
         
@@ -412,7 +412,7 @@ namespace mivetro.ClassDataQuery
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class ld_联单_尺寸表 {
+    public partial class ld_联单_尺寸表 {
         
         private int idField;
         

@@ -7,6 +7,10 @@ namespace mivetro.ClassDataQuery
     {
         /// <summary>款数（这一行的数量）</summary>
         public int 款数 { get; set; }
+        /// <summary>联单：这一行对应的联数名称</summary>
+        public string tt_name { get; set; }
+        /// <summary>联单：这种纸有库存的装订方式</summary>
+        public string tt_库存 { get; set; }
 
         /// <summary>
         /// 这些产品编码（hx_类型）启用的款数行，每个款数一行，按款数排

@@ -128,7 +128,7 @@ namespace mivetro.cdr
         System.Windows.Forms.TextBox out_联单输出名称;
         System.Windows.Forms.Label label11;
 
-        //mivetro.ui.bjclient.ld_联单_报价组件 ld_联单_报价组件1; // 待组件编入
+        mivetro.ui.bjclient.ld_联单_报价组件 ld_联单_报价组件1;
 
         System.Windows.Forms.TabPage tabPage_PVC名片;
         mivetro.ui.bjclient.mppvc mppvc1;
@@ -225,7 +225,7 @@ namespace mivetro.cdr
 
             dm_报价组件1.init();
             hc_报价组件1.init();
-            //ld_联单_报价组件1.init(); // 待组件编入
+            ld_联单_报价组件1.ini_load();
             #endregion
             #region    ------从文件中加载参数
             // Each saved option goes through Convert.ToBoolean. That call returns false for null,

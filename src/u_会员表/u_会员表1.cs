@@ -38,6 +38,8 @@ namespace mivetro.u_会员表 {
         public int Hx_类型Id { get; set; }
         /// <summary>会员报价所用的电脑操作类型（对应报价的来源平台）</summary>
         public int hx_电脑操作类型 { get; set; }
+        /// <summary>会员最后选择的市场需求</summary>
+        public int 最后用户选择市场需求_yid { get; set; }
 
         [System.Xml.Serialization.XmlIgnore]
         public int u_hx_会员ID { get { return hx_id; } set { hx_id = value; } }

@@ -169,6 +169,21 @@ namespace server
         }
 
         /// <summary>
+        /// 联单等：记录中的报价单表头（bj_记录表）存进 bj_报价记录总表1，报价号为 m_bj_yid（为 0 时取新的报价号），
+        /// 价格为 m_报价结果 的价格，会员为下单客户；返回同一组记录（表头带着报价号）
+        /// </summary>
+        public object[] su_修改or新增(object[] ojb_li_所有记录)
+        {
+            bj_记录表 cs = ojb_li_所有记录.OfType<bj_记录表>().First();
+            if (cs.m_bj_yid == 0) cs.m_bj_yid = new_报价中心id();
+            库.执行("insert into bj_报价记录总表1 (id, hx_报价时间, hx_会员id, hx_价格, hx_是否转订单, hx_备注) values (@id, @时间, @会员, @价格, 0, @备注)"
+                + " on duplicate key update hx_报价时间=@时间, hx_会员id=@会员, hx_价格=@价格, hx_备注=@备注",
+                ("id", cs.m_bj_yid), ("时间", DateTime.Now), ("会员", Convert.ToInt32(库.值("select ifnull(max(hx_id),0) from u_会员表1 where up_cid=@p0", cs.m_up_cid_下单客户))),
+                ("价格", cs.m_报价结果 == null ? 0 : cs.m_报价结果.hx_价格), ("备注", cs.m_sn_备注));
+            return ojb_li_所有记录;
+        }
+
+        /// <summary>
         /// 报价单表头（一行），s_订单报价单号 为报价号
         /// </summary>
         public System.Data.DataSet Get_表信息(int bj_id)

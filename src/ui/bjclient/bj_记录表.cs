@@ -6,7 +6,7 @@ namespace mivetro.ui.bjclient
     /// 直接存表的报价组件（杂件、数码卷标不干胶）填好的报价记录；报价中心报价后按报价中心id存进 MySQL 的同名表。
     /// 数码卷标不干胶把记录的各项直接填在这里（bjsmjbbgj_*），box_数码卷标不干胶 标明是它的记录
     /// </summary>
-    public class bj_记录表 : ClassDataQuery.bj_数码卷标不干胶_报价记录表
+    public partial class bj_记录表 : ClassDataQuery.bj_数码卷标不干胶_报价记录表
     {
         public bj_杂件_报价记录表.bj_杂件_报价记录表 box_杂件 { get; set; }
         public ClassDataQuery.bj_数码卷标不干胶_报价记录表 box_数码卷标不干胶 { get; set; }

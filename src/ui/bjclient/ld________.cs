@@ -11,6 +11,7 @@ using mivetro.bj_联单记录表;
 using mivetro.u_会员表;
 using mivetro.dalrenor;
 using dllconfigclass;
+using mivetro.客户端购物车系统;
 
 namespace mivetro.ui.bjclient
 {
@@ -155,6 +156,10 @@ namespace mivetro.ui.bjclient
 
         private void ld_联单_报价组件_Load(object sender, EventArgs e)
         {
+            show_联单联数();
+            show_联单数量();
+            show_联单尺寸();
+            if (ld_联单_纸张表_li != null) ld_纸张名称.Items.AddRange(ld_联单_纸张表_li.Select(z => (object)z.pt_name).ToArray());
         }
 
         private void mp_品种名称_SelectedIndexChanged(object sender, EventArgs e)
@@ -499,11 +504,11 @@ namespace mivetro.ui.bjclient
 
                                 continue;
                             }
-                            else if (Math.Abs(item.pt_kaunfu - Math.Min(cdr_参数.W_宽度, cdr_参数.H_高度) / 10) < 0.01 && Math.Abs(item.pt_gaodu - Math.Max(cdr_参数.W_宽度, cdr_参数.H_高度) / 10) < 0.01)
+                            else if (Math.Abs(item.pt_kaunfu - Math.Min(cdr_参数.Cdr_页面宽, cdr_参数.Cdr_页面高) / 10) < 0.01 && Math.Abs(item.pt_gaodu - Math.Max(cdr_参数.Cdr_页面宽, cdr_参数.Cdr_页面高) / 10) < 0.01)
                             {
                                 ld_尺名称.SelectedIndex = ld_尺名称.Items.IndexOf(item);
                             }
-                            else if (item.pt_gaodu > 0 && item.pt_kaunfu > 0 && item.pt_gaodu * 10 - d_尺寸误差 <= cdr_参数.H_高度 && cdr_参数.H_高度 <= item.pt_gaodu * 10 + d_尺寸误差 && item.pt_kaunfu * 10 - d_尺寸误差 <= cdr_参数.W_宽度 && cdr_参数.W_宽度 <= item.pt_kaunfu * 10 + d_尺寸误差)
+                            else if (item.pt_gaodu > 0 && item.pt_kaunfu > 0 && item.pt_gaodu * 10 - d_尺寸误差 <= cdr_参数.Cdr_页面高 && cdr_参数.Cdr_页面高 <= item.pt_gaodu * 10 + d_尺寸误差 && item.pt_kaunfu * 10 - d_尺寸误差 <= cdr_参数.Cdr_页面宽 && cdr_参数.Cdr_页面宽 <= item.pt_kaunfu * 10 + d_尺寸误差)
                             {
                                 ld_尺名称.SelectedIndex = ld_尺名称.Items.IndexOf(item);
                             }

@@ -1,0 +1,13 @@
+namespace mivetro.ClassDataQuery
+{
+    public partial class ld_联单_数量表
+    {
+        /// <summary>下拉框里显示数量</summary>
+        public override string ToString() { return hx_数量.ToString(); }
+
+        /// <summary>同一行（id 相同）：读回的报价记录能在下拉框里找到它</summary>
+        public override bool Equals(object obj) { return obj is ld_联单_数量表 o && o.id == id; }
+
+        public override int GetHashCode() { return id; }
+    }
+}

@@ -1,0 +1,12 @@
+-- 联单 (ld_联单_报价组件): option tables, price rows, rule config, the ply-to-paper mapping columns, and the detail of a quote.
+CREATE TABLE IF NOT EXISTS `ld_联单_尺寸表` (id INT AUTO_INCREMENT PRIMARY KEY, hx_联单尺寸名称 VARCHAR(100), hx_联单尺寸编码 VARCHAR(50), hx_是否启用 TINYINT(1) NOT NULL DEFAULT 1, hx_序号 INT NOT NULL DEFAULT 0, hx_开数 INT, hx_出血后_宽 DECIMAL(10,2), hx_出血后_高 DECIMAL(10,2)) DEFAULT CHARSET=utf8mb4;
+CREATE TABLE IF NOT EXISTS `ld_联单_数量表` (id INT AUTO_INCREMENT PRIMARY KEY, hx_数量 INT, hx_数量代码 VARCHAR(50), hx_是否启用 TINYINT(1) NOT NULL DEFAULT 1, hx_序号 INT NOT NULL DEFAULT 0) DEFAULT CHARSET=utf8mb4;
+CREATE TABLE IF NOT EXISTS `ld_联单_联数表` (id INT AUTO_INCREMENT PRIMARY KEY, hx_联单_联数名称 VARCHAR(50), hx_联单_联数_代码 VARCHAR(50), hx_联数 INT, hx_是否启用 TINYINT(1) NOT NULL DEFAULT 1, hx_序号 INT NOT NULL DEFAULT 0) DEFAULT CHARSET=utf8mb4;
+CREATE TABLE IF NOT EXISTS `ld_联单_份数表` (id INT AUTO_INCREMENT PRIMARY KEY, hx_联单_份数_名称 VARCHAR(50), hx_联单_份数 INT, hx_是否启用 TINYINT(1) NOT NULL DEFAULT 1, hx_序号 INT NOT NULL DEFAULT 0) DEFAULT CHARSET=utf8mb4;
+CREATE TABLE IF NOT EXISTS `ld_联单_纸张表` (id INT AUTO_INCREMENT PRIMARY KEY, hx_联单_纸张名称 VARCHAR(100), hx_是否启用 TINYINT(1) NOT NULL DEFAULT 1, hx_序号 INT NOT NULL DEFAULT 0, hx_联单_纸张代码 VARCHAR(50), hx_联单_克重 INT, hx_印几个色 INT NOT NULL DEFAULT 0) DEFAULT CHARSET=utf8mb4;
+CREATE TABLE IF NOT EXISTS `ld_联单_加工价格表` (id INT AUTO_INCREMENT PRIMARY KEY, hx_加工_名称 VARCHAR(100), hx_加工_编码 VARCHAR(50), hx_单价 DECIMAL(18,4), hx_起步价 DECIMAL(18,2), hx_模板费 DECIMAL(18,2), hx_是否启用 TINYINT(1) NOT NULL DEFAULT 1, hx_说明 VARCHAR(200), hx_序号 INT NOT NULL DEFAULT 0, hx_按固定价格 TINYINT(1) NOT NULL DEFAULT 0, hx_类型 VARCHAR(50)) DEFAULT CHARSET=utf8mb4;
+CREATE TABLE IF NOT EXISTS `opencard` (id INT AUTO_INCREMENT PRIMARY KEY, c_类别 VARCHAR(50), c_name VARCHAR(100), c_value VARCHAR(200)) DEFAULT CHARSET=utf8mb4;
+ALTER TABLE `tt_通用产品与数量对应表` ADD COLUMN IF NOT EXISTS tt_name VARCHAR(100) NULL, ADD COLUMN IF NOT EXISTS tt_库存 VARCHAR(200) NULL;
+CREATE TABLE IF NOT EXISTS `bj_联单记录表1` (bj_id INT PRIMARY KEY, 文件名 VARCHAR(100), 数量 INT, g_联单联数 INT, g_联单尺寸 INT, g_联单数量 INT, g_联单纸张 INT,
+  g_sn_印刷颜色 VARCHAR(20), g_sn_印刷颜色说明 TEXT, g_is_印刷正反面 TINYINT(1), g_sn_印刷背面的说明 VARCHAR(50), g_is_每本份数 TINYINT(1), g_每本份数 VARCHAR(20),
+  g_sn_打码起始位说明 VARCHAR(200), g_sn_装钉方式 VARCHAR(50), g_is_印菲林 TINYINT(1), g_is_打钉 TINYINT(1), g_s_开始打印号码 VARCHAR(50)) DEFAULT CHARSET=utf8mb4;
