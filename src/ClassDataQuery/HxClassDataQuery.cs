@@ -130,7 +130,7 @@ namespace mivetro.ClassDataQuery {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class ft_封套_数量表 {
+    public partial class ft_封套_数量表 {
         
         private int idField;
         
@@ -195,7 +195,7 @@ namespace mivetro.ClassDataQuery {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class ft_封套_克重表 {
+    public partial class ft_封套_克重表 {
         
         private int idField;
         
@@ -477,7 +477,7 @@ namespace mivetro.ClassDataQuery {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class ft_封套_尺寸表 {
+    public partial class ft_封套_尺寸表 {
         
         private int idField;
         

@@ -164,7 +164,7 @@ namespace mivetro.cdr
         System.Windows.Forms.Label label21;
         System.Windows.Forms.TabPage tabPage_封套;
         System.Windows.Forms.TabPage tabPage_手提袋;
-        //mivetro.ui.bjclient.bj_封套报价组件 bj_封套报价组件1; // 待组件编入
+        mivetro.ui.bjclient.bj_封套报价组件 bj_封套报价组件1;
         System.Windows.Forms.GroupBox groupBox9;
         System.Windows.Forms.Label l_封套报价结果;
         System.Windows.Forms.Button bt_封套报价;

@@ -11,5 +11,16 @@ namespace mivetro.常用静态变量
         public const string const_客户报价 = "客户报价";
         public const string const_是 = "是";
         public const string const_否 = "否";
+        public const string const_封套类型 = "封套";
+        /// <summary>封套报价记录在报价单表头里的区域</summary>
+        public const string const_封套报价验证区域 = "封套";
+        /// <summary>封套规格：单张（不折成封套，单张包装）</summary>
+        public const string const_单张 = "单张";
+        public const string const_泡棉包装 = "泡棉包装";
+        public const string const_封套_单张包装 = "单张包装";
+        /// <summary>报价返回的错误代码：非管理员已修改过一次</summary>
+        public const string const_超过修改次数 = "超过修改次数";
+        /// <summary>报价返回的错误代码：非管理员修改的订单没有报价记录</summary>
+        public const string const_管理员_修改订单_赋值数据错误 = "管理员_修改订单_赋值数据错误";
     }
 }

@@ -13,5 +13,14 @@ namespace mivetro.验证区域
             var head = new mivetro.bj_报价记录总表.bj_报价记录总表().get_by_报价中心id(bj_id);
             return head != null && head.hx_报价类型 == 区域 ? head.hx_类型报价表id : 0;
         }
+
+        /// <summary>
+        /// 报价号 bj_id 的表头记下的记录 hx_id（表头的 hx_类型报价表id），不核对区域；没有报价号为 0
+        /// </summary>
+        public static long get_根据主数据表查询区域id_login(int bj_id)
+        {
+            var head = new mivetro.bj_报价记录总表.bj_报价记录总表().get_by_报价中心id(bj_id);
+            return head != null ? head.hx_类型报价表id : 0;
+        }
     }
 }

@@ -13,7 +13,6 @@ using mivetro.factory;
 using mivetro.u_会员表;
 using mivetro.ui.bjclient.文件名选择类;
 using mivetro.uimanage;
-using mivetro.logs;
 using mivetro.bj_报价记录总表;
 using mivetro.bj_封套_报价记录表;
 using mivetro.dalrenor;
@@ -570,12 +569,29 @@ namespace mivetro.ui.bjclient
 
         private void bj_封套报价组件_Load(object sender, EventArgs e)
         {
-
+            //选项表从本地数据仓库读（启用的，按序号；报价记录存的是位置）
+            this.ft_封套_尺寸表_li = realmHandle.instance.All<ft_封套_尺寸表>().Where(a => a.hx_是否启用).OrderBy(a => a.hx_序号).ThenBy(a => a.id).ToArray();
+            this.ft_封套_纸张表_li = realmHandle.instance.All<ft_封套_纸张表>().Where(a => a.hx_是否启用).OrderBy(a => a.hx_序号).ThenBy(a => a.id).ToArray();
+            this.ft_封套_克重表_li = realmHandle.instance.All<ft_封套_克重表>().Where(a => a.hx_是否启用).OrderBy(a => a.hx_序号).ThenBy(a => a.id).ToArray();
+            this.ft_封套_兜底表_li = realmHandle.instance.All<ft_封套_兜底表>().Where(a => a.hx_是否启用).OrderBy(a => a.hx_序号).ThenBy(a => a.id).ToArray();
+            this.ft_封套_颜色表_li = realmHandle.instance.All<ft_封套_颜色表>().Where(a => a.hx_是否启用).OrderBy(a => a.hx_序号).ThenBy(a => a.id).ToArray();
+            this.ft_封套_数量表_li = realmHandle.instance.All<ft_封套_数量表>().Where(a => a.hx_是否启用).OrderBy(a => a.hx_序号).ThenBy(a => a.id).ToArray();
+            this.ft_封套_加工表_li = realmHandle.instance.All<ft_封套_加工表>().Where(a => a.hx_是否启用).OrderBy(a => a.hx_序号).ThenBy(a => a.id).ToArray();
+            this.ft_尺寸.DataSource = ft_封套_尺寸表.get_规格列表(this.ft_封套_尺寸表_li);
+            this.ft_颜色.DataSource = this.ft_封套_颜色表_li.Select(a => a.hx_颜色).ToList();
+            this.ft_兜底.DataSource = this.ft_封套_兜底表_li.Select(a => a.hx_封套_兜底_高 + "mm").ToList();
+            this.ft_数量.DataSource = ft_封套_数量表.get_数量类型列表(this.ft_封套_数量表_li);
+            this.ft_纸张.DataSource = this.ft_封套_纸张表_li.Select(a => a.hx_纸张名称).ToList();
+            this.ft_单双面.SelectedIndex = 0;
         }
 
         private void ft_纸张_SelectedIndexChanged(object sender, EventArgs e)
         {
-
+            //选中纸张的克重
+            if (ft_封套_克重表.is_存在克重表中_判定是否能进行查询(this.ft_封套_克重表_li, ft_纸张.SelectedIndex) == 1)
+            {
+                this.ft_克重.DataSource = ft_封套_克重表.get_选中品种里的选项克重(this.ft_封套_克重表_li, ft_纸张.SelectedIndex);
+            }
         }
     }
 }
