@@ -175,7 +175,7 @@ namespace mivetro.cdr
         System.Windows.Forms.TextBox old_封套原件名;
         System.Windows.Forms.TextBox out_封套输出名称;
         System.Windows.Forms.Label label24;
-        //mivetro.ui.bjclient.bj_手提袋组件 bj_手提袋组件1; // 待组件编入
+        mivetro.ui.bjclient.bj_手提袋组件 bj_手提袋组件1;
         System.Windows.Forms.GroupBox groupBox10;
         System.Windows.Forms.Label l_手提袋报价结果;
         System.Windows.Forms.Button bt_手提袋报价;

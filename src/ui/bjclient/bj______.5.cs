@@ -2,15 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using mivetro.ClassDataQuery;
-using mivetro.dataFrom;
-using mivetro.Class;
 using mivetro.Common;
-using mivetro.ticketWay;
 using System.Linq;
 using mivetro.dalrenor;
-using mivetro.bj_特种纸_报价记录表;
-using mivetro.bj_包装盒子_报价记录表;
-using mivetro.bj_特种纸_封套卡片_报价记录表;
 using mivetro.ClassDataQuery.std_手提袋;
 using mivetro.bj_报价记录总表;
 using mivetro.bj_手提袋_报价记录表;
@@ -110,11 +104,11 @@ namespace mivetro.ui.bjclient
             // Unbinding first lets Text be cleared and drops entries left from an earlier load.
             ft_尺寸.DataSource = null;
             ft_尺寸.Text = "";
-            this.std_手提袋_尺寸表_li = std_手提袋_尺寸表sfz.GetAllInfo().Where(m => m.is_展示报价).ToArray();
+            this.std_手提袋_尺寸表_li = std_手提袋_尺寸表sfz.GetAllInfo().Where(m => m.hx_是否启用).ToArray();
             // ValueMember and DisplayMember go in before DataSource, so the first bound selection
             // already uses them.
             ft_尺寸.ValueMember = "id";
-            ft_尺寸.DisplayMember = "mingcheng";
+            ft_尺寸.DisplayMember = "hx_尺寸名称";
             ft_尺寸.DataSource = this.std_手提袋_尺寸表_li;
 
             ft_纸张.DataSource = null;
@@ -129,96 +123,97 @@ namespace mivetro.ui.bjclient
                 std_手提袋_新纸张表_li = std_手提袋_新纸张表sfz.GetAllInfo().Where(n => std_手提袋_通用对照表_all.Any(m => m.hx_手提袋_尺寸表_id.Equals(hx_手提袋_尺寸表id) && m.hx_手提袋_纸张表_id.Equals(n.id))).ToList();
             }
             ft_纸张.ValueMember = "id";
-            ft_纸张.DisplayMember = "mingcheng";
+            ft_纸张.DisplayMember = "hx_纸张名称";
+            std_手提袋_新克重表_all = std_手提袋_新克重表sfz.GetAllInfo();
             // Binding the paper list fires ft_纸张_SelectedIndexChanged, which rebuilds the weight
             // list.
             ft_纸张.DataSource = std_手提袋_新纸张表_li;
 
             ft_颜色.DataSource = null;
             ft_颜色.Text = "";
-            this.std_手提袋_颜色表_li = std_手提袋_颜色表sfz.GetAllInfo().Where(m => m.is_展示报价).ToArray();
+            this.std_手提袋_颜色表_li = std_手提袋_颜色表sfz.GetAllInfo().Where(m => m.hx_是否启用).ToArray();
             ft_颜色.ValueMember = "id";
-            ft_颜色.DisplayMember = "mingcheng";
+            ft_颜色.DisplayMember = "hx_颜色";
             ft_颜色.DataSource = std_手提袋_颜色表_li;
 
             ft_粘袋方式.DataSource = null;
             ft_粘袋方式.Text = "";
-            this.std_手提袋_粘袋方式表_li = std_手提袋_粘袋方式表sfz.GetAllInfo().Where(m => m.is_展示报价).ToArray();
+            this.std_手提袋_粘袋方式表_li = std_手提袋_粘袋方式表sfz.GetAllInfo().Where(m => m.hx_是否启用).ToArray();
             ft_粘袋方式.ValueMember = "id";
-            ft_粘袋方式.DisplayMember = "mingcheng";
+            ft_粘袋方式.DisplayMember = "hx_粘袋方式";
             ft_粘袋方式.DataSource = std_手提袋_粘袋方式表_li;
 
             ft_数量.DataSource = null;
             ft_数量.Text = "";
-            this.std_手提袋_数量表_li = std_手提袋_数量表sfz.GetAllInfo().Where(m => m.is_展示报价).ToArray();
+            this.std_手提袋_数量表_li = std_手提袋_数量表sfz.GetAllInfo().Where(m => m.hx_是否启用).ToArray();
 
             ft_数量.ValueMember = "id";
             // Quantities are displayed, but the selected value is the row id.
-            ft_数量.DisplayMember = "shuliang";
+            ft_数量.DisplayMember = "hx_数量";
             ft_数量.DataSource = std_手提袋_数量表_li;
 
             // The processing list is fetched only once. Later calls reuse it and only reapply
             // captions and tags.
             if (std_手提袋_加工表_li.Length == 0)
             {
-                this.std_手提袋_加工表_li = std_手提袋_加工表sfz.GetAllInfo().Where(m => m.is_展示报价).ToArray();
+                this.std_手提袋_加工表_li = std_手提袋_加工表sfz.GetAllInfo().Where(m => m.hx_是否启用).ToArray();
             }
             // Each processing row is matched to its control by suoyinjianpin, and codes not listed
             // here are ignored. A code absent from the catalogue leaves its control with the
             // designer caption and a null Tag.
             foreach (std_手提袋_加工表 std_手提袋_加工表_item in std_手提袋_加工表_li)
             {
-                switch (std_手提袋_加工表_item.suoyinjianpin)
+                switch (std_手提袋_加工表_item.hx_加工代码)
                 {
                     case "DM":
-                        dm_穿绳.Text = std_手提袋_加工表_item.mingcheng;
+                        dm_穿绳.Text = std_手提袋_加工表_item.hx_加工名称;
                         // The rope checkbox keeps the whole row in Tag, and the rope-type list is
                         // bound to that row's ji_jia_gong entries.
                         dm_穿绳.Tag = std_手提袋_加工表_item;
                         c_穿绳类型.ValueMember = "id";
-                        c_穿绳类型.DisplayMember = "mingcheng";
-                        c_穿绳类型.DataSource = std_手提袋_加工表_item.ji_jia_gong;
+                        c_穿绳类型.DisplayMember = "hx_加工名称";
+                        c_穿绳类型.DataSource = std_手提袋_加工表sfz.ji_jia_gong(std_手提袋_加工表_item);
                         break;
                     case "JTD":
-                        dm_fmfm.Text = std_手提袋_加工表_item.mingcheng;
+                        dm_fmfm.Text = std_手提袋_加工表_item.hx_加工名称;
                         dm_fmfm.Tag = std_手提袋_加工表_item;
                         break;
                     case "jg_djt":
-                        hc_击凸.Text = std_手提袋_加工表_item.mingcheng;
+                        hc_击凸.Text = std_手提袋_加工表_item.hx_加工名称;
                         // The checkbox Tag holds only the id; the matching show_ panel holds the
                         // whole row.
                         hc_击凸.Tag = std_手提袋_加工表_item.id;
                         show_击凸.Tag = std_手提袋_加工表_item;
                         break;
                     case "JG_UV":
-                        hc_UV.Text = std_手提袋_加工表_item.mingcheng;
+                        hc_UV.Text = std_手提袋_加工表_item.hx_加工名称;
                         hc_UV.Tag = std_手提袋_加工表_item.id;
                         show_UV.Tag = std_手提袋_加工表_item;
                         break;
                     case "JG_TJ":
-                        hc_烫金.Text = std_手提袋_加工表_item.mingcheng;
+                        hc_烫金.Text = std_手提袋_加工表_item.hx_加工名称;
                         hc_烫金.Tag = std_手提袋_加工表_item.id;
                         show_烫金.Tag = std_手提袋_加工表_item;
                         break;
                     case "JG_TY":
-                        hc_烫银.Text = std_手提袋_加工表_item.mingcheng;
+                        hc_烫银.Text = std_手提袋_加工表_item.hx_加工名称;
                         hc_烫银.Tag = std_手提袋_加工表_item.id;
                         show_烫银.Tag = std_手提袋_加工表_item;
                         break;
                     case "JG_JC":
-                        hc_加铆钉.Text = std_手提袋_加工表_item.mingcheng;
+                        hc_加铆钉.Text = std_手提袋_加工表_item.hx_加工名称;
                         hc_加铆钉.Tag = std_手提袋_加工表_item.id;
                         break;
                     case "JG_LM":
-                        hc_单面覆亮膜.Text = std_手提袋_加工表_item.mingcheng;
+                        hc_单面覆亮膜.Text = std_手提袋_加工表_item.hx_加工名称;
                         hc_单面覆亮膜.Tag = std_手提袋_加工表_item.id;
                         break;
                     case "JG_YW":
-                        hc_压纹.Text = std_手提袋_加工表_item.mingcheng;
+                        hc_压纹.Text = std_手提袋_加工表_item.hx_加工名称;
                         hc_压纹.Tag = std_手提袋_加工表_item.id;
                         break;
                     case "JG_MM":
-                        jg_单面覆哑膜.Text = std_手提袋_加工表_item.mingcheng;
+                        jg_单面覆哑膜.Text = std_手提袋_加工表_item.hx_加工名称;
                         jg_单面覆哑膜.Tag = std_手提袋_加工表_item.id;
                         break;
 
@@ -233,7 +228,7 @@ namespace mivetro.ui.bjclient
             if (ft_纸张.SelectedIndex == -1)
             {
                 ft_克重.ValueMember = "id";
-                ft_克重.DisplayMember = "kezhong";
+                ft_克重.DisplayMember = "hx_克重";
                 ft_克重.DataSource = null;
                 return;
             }
@@ -242,7 +237,7 @@ namespace mivetro.ui.bjclient
             // any match.
             std_手提袋_新克重表_li = this.std_手提袋_新克重表_all.Where(cu => cu.hx_纸张_id.Equals(std_手提袋_新纸张表_selected.id)).ToList();
             ft_克重.ValueMember = "id";
-            ft_克重.DisplayMember = "kezhong";
+            ft_克重.DisplayMember = "hx_克重";
             ft_克重.DataSource = std_手提袋_新克重表_li;
             if (std_手提袋_新克重表_li.Count > 0)
             {
@@ -267,7 +262,7 @@ namespace mivetro.ui.bjclient
         {
             var item = this.bj_手提袋_报价记录表_server.DataQueryFrom(bj_id);
             std_手提袋_新纸张表_li.Clear();
-            foreach (std_手提袋_新纸张表 hx_c in std_手提袋_新纸张表sfz.GetAllInfo().Where(a => a.hx_手提袋_尺寸表id == Convert.ToInt32(item.chicunID)))
+            foreach (std_手提袋_新纸张表 hx_c in std_手提袋_新纸张表sfz.GetAllInfo().Where(a => std_手提袋_通用对照表sfz.GetAllInfo().Any(m => m.hx_手提袋_尺寸表_id == Convert.ToInt32(item.chicunID) && m.hx_手提袋_纸张表_id == a.id)))
             {
                 std_手提袋_新纸张表_li.Add(hx_c);
             }

@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+
+namespace mivetro.ClassDataQuery.std_手提袋
+{
+    /// <summary>
+    /// 手提袋尺寸表的读取
+    /// </summary>
+    public static class std_手提袋_尺寸表sfz
+    {
+        /// <summary>
+        /// 启用的全部尺寸（按序号）
+        /// </summary>
+        public static List<std_手提袋_尺寸表> GetAllInfo()
+        {
+            return new CDataQuery_HX<std_手提袋_尺寸表>(configNetServer.path_PHP).DataNo(false, "", new List<string>(), new List<string>()).list;
+        }
+    }
+}
