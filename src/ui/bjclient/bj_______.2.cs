@@ -6,6 +6,7 @@ using mivetro;
 
 namespace mivetro.ui.bjclient
 {
+    using ClassDataQuery = mivetro.tby_Session.ClassDataQuery;
     /// <summary>
     /// 用于报价显示。
     /// </summary>

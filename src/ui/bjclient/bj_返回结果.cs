@@ -31,6 +31,26 @@ namespace mivetro.ui.bjclient
         /// </summary>
         public bj_返回结果(object obj_报价记录, int bj_id) { 报价对象 = obj_报价记录; 报价号 = bj_id; b_成功 = obj_报价记录 != null; }
 
+        /// <summary>
+        /// 报价或保存语句出错：错误说明与保存语句的结果
+        /// </summary>
+        public bj_返回结果(string s_错误说明, hx_语句返回 hx_语句) : this(s_错误说明) { 语句返回 = hx_语句; }
+
+        /// <summary>
+        /// 报价并保存成功：保存语句的结果，报价结果（制作单号、合计），明细记录与报价单表头（报价号）
+        /// </summary>
+        public bj_返回结果(hx_语句返回 hx_语句, hx_语句返回 hx_同步, bj.student_报价结果 jg, object obj_明细, mivetro.bj_报价记录总表.bj_报价记录总表 bj_总表)
+        {
+            语句返回 = hx_语句; 同步返回 = hx_同步; 报价对象 = obj_明细; 报价号 = bj_总表.bj_id;
+            hx_totalPrice = jg.合计; s_附加说明 = jg.必填备注;
+        }
+
+        /// <summary>保存语句的结果</summary>
+        [System.Xml.Serialization.XmlIgnore]
+        public hx_语句返回 语句返回 { get; set; }
+        [System.Xml.Serialization.XmlIgnore]
+        public hx_语句返回 同步返回 { get; set; }
+
         #region 服务器报价（黑熊报价）
         public bool JD_ok { get; set; }
         public string JD_result { get; set; }

@@ -1,0 +1,81 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using mivetro.ui.bjclient;
+using Xunit;
+
+namespace mivetro.Tests
+{
+    /// <summary>
+    /// 报价中心的信封（拼版信封）报价组件：需要服务器（aaa.config 的地址）
+    /// </summary>
+    public class XfTests : 界面测试
+    {
+        static bj_报价中心 打开报价中心(newmain main)
+        {
+            mivetro.statics.global_static_服务器ip.s_业务服务器复制基础资料.服务器ip = 服务器地址();
+            main.Show();
+            typeof(newmain).GetMethod("菜单_quote", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, null);
+            var top = main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().First(m => m.Text == "报价");
+            top.DropDownItems.Cast<ToolStripMenuItem>().First(m => m.Text == "报价中心").PerformClick();
+            return main.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<bj_报价中心>()).Single();
+        }
+
+        static string 服务器地址()
+        {
+            string f = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "aaa.config");
+            return System.Text.RegularExpressions.Regex.Match(System.IO.File.ReadAllText(f), @"https?://[^<""\s]+").Value;
+        }
+
+        static T 控件<T>(Control c, string name) where T : Control { return (T)c.Controls.Find(name, true)[0]; }
+
+        static (string 价格, string 报价号) 报价(bj_报价中心 c)
+        {
+            c.btn_报价.PerformClick();
+            Assert.Equal("", c.lab_提示.Text);
+            return (c.lab_价格.Text, c.txt_报价号.Text);
+        }
+
+        /// <summary>
+        /// 信封由管理账户报价（组件只接受管理账户或销售人）：烫印没有尺寸时不报价；加上覆膜价格变；按报价号读回所选
+        /// </summary>
+        [Fact]
+        public void 信封报价保存并读回()
+        {
+            using (var main = new newmain())
+            {
+                var c = 打开报价中心(main);
+                var 管理账户 = new mivetro.u_会员表.u_管理账户表1 { 用户名 = "管理员", account = "admin", 会员身份 = "管理员" };
+                c.comb_会员.Items.Add(管理账户);
+                c.comb_会员.SelectedItem = 管理账户;
+                c.list_产品.SelectedItem = "信封";
+                var p = c.panel_组件.Controls[0];
+                var 纸张 = 控件<ComboBox>(p, "mp_品种名称");
+                Assert.True(控件<ComboBox>(p, "combo_尺寸").Items.Count > 1);
+                控件<ComboBox>(p, "combo_尺寸").SelectedIndex = 1;
+                纸张.SelectedIndex = 1;
+                Assert.Equal("2000", 控件<ComboBox>(p, "mp_数量").Text);
+                控件<CheckBox>(p, "cb_烫印").Checked = true;
+                c.btn_报价.PerformClick();
+                Assert.Equal("烫印的尺寸必须大于0", c.lab_提示.Text);
+                控件<CheckBox>(p, "cb_烫印").Checked = false;
+                var r1 = 报价(c);
+                控件<CheckBox>(p, "jg_覆膜").Checked = true;
+                纸张.SelectedIndex = 2;
+                var r2 = 报价(c);
+                Assert.NotEqual(r1.价格, r2.价格);
+                Assert.NotEqual(r1.报价号, r2.报价号);
+                c.txt_报价号.Text = r1.报价号;
+                c.btn_打开报价.PerformClick();
+                Assert.False(控件<CheckBox>(p, "jg_覆膜").Checked);
+                Assert.Equal(1, 纸张.SelectedIndex);
+                Assert.Equal("2000", 控件<ComboBox>(p, "mp_数量").Text);
+                c.txt_报价号.Text = r2.报价号;
+                c.btn_打开报价.PerformClick();
+                Assert.True(控件<CheckBox>(p, "jg_覆膜").Checked);
+                Assert.Equal("亮膜", 控件<ComboBox>(p, "hc_过膜_类型").Text);
+                Assert.Equal(2, 纸张.SelectedIndex);
+            }
+        }
+    }
+}
