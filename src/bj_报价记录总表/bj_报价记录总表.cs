@@ -185,6 +185,16 @@ namespace mivetro.bj_报价记录总表 {
             return ((string)(results[0]));
         }
 
+        /// <summary>
+        /// 新报价单表头：会员 成员编号，产品 菜单项；s_id 为新的报价号
+        /// </summary>
+        [SoapHeader("MySoapHeaderValue")]
+        [SoapDocumentMethod("http://tempuri.org/jc_报价记录插入", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        public void jc_报价记录插入(int 成员编号, string 菜单项, ref string s_id) {
+            object[] results = this.Invoke("jc_报价记录插入", new object[] {成员编号, 菜单项, s_id});
+            s_id = ((string)(results[0]));
+        }
+
         #region 报价单表头作为数据行（画册报价的 BCtrl.con_b）
         /// <summary>报价子项id（报价中心id）</summary>
         public int hx_报价子项id { get; set; }

@@ -30,6 +30,16 @@ namespace mivetro.code
         public static int ToInt(this string s) { return ObjToInt(s); }
 
         /// <summary>
+        /// 转成 int（bool 为 1/0）；空或不是整数时为 默认值
+        /// </summary>
+        public static int ToInt32(this object o, int 默认值 = 0)
+        {
+            int i;
+            if (o is bool) return (bool)o ? 1 : 0;
+            return o != null && int.TryParse(o.ToString().Trim(), out i) ? i : 默认值;
+        }
+
+        /// <summary>
         /// 大于 值（不含等于为 false 时，等于也算）
         /// </summary>
         public static bool is_大于(this int i, int 值, bool 不含等于) { return 不含等于 ? i > 值 : i >= 值; }

@@ -43,6 +43,13 @@ namespace mivetro.u_会员表 {
         public int u_hx_会员ID { get { return hx_id; } set { hx_id = value; } }
         public int u_会员号 { get { return hx_id; } set { hx_id = value; } }
         public string u_用户名 { get { return 用户名; } set { 用户名 = value; } }
+        /// <summary>成员编号（会员id）、成员（账户名）、单价自动加价（会员的利润百分比）：报价属性栏用</summary>
+        [System.Xml.Serialization.XmlIgnore]
+        public int 成员编号 { get { return hx_id; } set { hx_id = value; } }
+        [System.Xml.Serialization.XmlIgnore]
+        public string 成员 { get { return get_本表账户名(); } }
+        [System.Xml.Serialization.XmlIgnore]
+        public decimal 单价自动加价 { get { return u_利润; } set { u_利润 = value; } }
         /// <summary>代理返佣（活动的代理差价）</summary>
         public decimal bj_代理返佣 { get; set; }
         /// <summary>显示的会员名称</summary>

@@ -86,6 +86,16 @@ namespace server
             return Convert.ToInt32(库.Table("Table", "select ifnull(max(id),0)+1 from bj_报价记录总表1").Rows[0][0]);
         }
 
+        /// <summary>
+        /// 新报价单表头：会员 成员编号，产品 菜单项；s_id 为新的报价号
+        /// </summary>
+        public void jc_报价记录插入(int 成员编号, string 菜单项, ref string s_id)
+        {
+            int id = new_报价中心id();
+            库.执行("insert into bj_报价记录总表1 (id, hx_报价类型, hx_报价时间, hx_会员id, hx_价格, hx_是否转订单) values (@p0, @p1, @p2, @p3, 0, 0)", id, 菜单项, DateTime.Now, 成员编号);
+            s_id = id.ToString();
+        }
+
         public bj_报价记录总表1 get_by_报价中心id(int 报价中心id)
         {
             return 库.Rows<bj_报价记录总表1>("select * from bj_报价记录总表1 where id=@id", ("id", 报价中心id)).FirstOrDefault();

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using mivetro.dalrenor;
 using mivetro.ClassDataQuery;
+using mivetro.code;
 using mivetro.u_会员表;
 using mivetro.ui.bjclient.文件名选择类;
 
@@ -442,7 +443,7 @@ namespace mivetro.ui.bjclient
             if (u_报价的用户表 == null)
             {
                 // A null user falls back to the currently logged-in member.
-                u_报价的用户表 = u_会员表.get_Currentu_会员表1();
+                u_报价的用户表 = u_会员表1.get_Currentu_会员表1();
             }
 
             return get_卡套价格2(u_报价的用户表, get_发货方式, sn_备注, is_订单编辑报价, sn_下单方式);
@@ -543,6 +544,7 @@ namespace mivetro.ui.bjclient
             // This placeholder is the text that the price and material-change paths test for to
             // skip work.
             comb_材料名称.Text = "暂时未有纸张可以选择";
+            set_卡套纸张列表();
             #endregion
 
             #region 单双面
@@ -929,6 +931,7 @@ namespace mivetro.ui.bjclient
         /// </summary>
         void bj_组件接口.set_按文件名生成选项(b_按文件名自动选择类 cdr_参数)
         {
+            bj_方法_客户端.cdr_参数 = cdr_参数;
             this.comb_尺寸.Text = cdr_参数.comb_尺寸;
 
             int temp_i = this.get_参数_第N款(cdr_参数.comb_款数);

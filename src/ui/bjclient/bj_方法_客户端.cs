@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using mivetro.ui.bjclient.文件名选择类;
@@ -34,6 +35,34 @@ namespace mivetro.ui.bjclient
             string s_后面 = 文件名.Substring(i + s_加工.Length);
             string s_项 = comb.Items.Cast<object>().Select(o => comb.GetItemText(o)).FirstOrDefault(t => t.Length > 0 && s_后面.StartsWith(t));
             if (s_项 != null) comb.Text = s_项;
+        }
+
+        /// <summary>
+        /// 单双面按文件名的参数选：有“双”为双面，有“单”为单面，都没有时不变
+        /// </summary>
+        public static void comb_下拉框选择_单双面(ComboBox comb, string s_单双面)
+        {
+            s_单双面 = s_单双面 ?? "";
+            if (s_单双面.Contains("双")) comb.Text = "双面";
+            else if (s_单双面.Contains("单")) comb.Text = "单面";
+        }
+
+        /// <summary>
+        /// 属性栏的通用数据：报价的基础属性表里启用的行（按序号），每行记下成员
+        /// </summary>
+        public static List<ClassDataQuery.zd_报价的基础属性v2表> get_属性记录通用数据(string 成员)
+        {
+            var li = new ClassDataQuery.CDataQuery_HX<ClassDataQuery.zd_报价的基础属性v2表>(null).DataNo(false, "", new List<string>(), new List<string>()).list;
+            li.ForEach(r => r.成员 = 成员);
+            return li;
+        }
+
+        /// <summary>
+        /// 地方工艺表里 产品 的 分类 的选项
+        /// </summary>
+        public static List<ClassDataQuery.df_地方工艺表> get_地方工艺表_通过分类(string 产品, string 分类)
+        {
+            return new ClassDataQuery.CDataQuery_HX<ClassDataQuery.df_地方工艺表>(null).DataNo(false, "", new List<string> { "df_产品", "df_分类" }, new List<string> { 产品, 分类 }).list;
         }
     }
 }
