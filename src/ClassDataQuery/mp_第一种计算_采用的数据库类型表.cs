@@ -15,6 +15,9 @@ namespace mivetro.ClassDataQuery
         /// <summary>名片的类型</summary>
         public static mp_第一种计算_采用的数据库类型表 pp_名片 { get { return new mp_第一种计算_采用的数据库类型表 { hx_类型名称 = "pp_名片" }; } }
 
+        /// <summary>特种不干胶的类型</summary>
+        public static mp_第一种计算_采用的数据库类型表 不干胶_特种不干胶 { get { return new mp_第一种计算_采用的数据库类型表 { hx_类型名称 = "不干胶_特种不干胶" }; } }
+
         /// <summary>
         /// 本类型的行
         /// </summary>

@@ -7,7 +7,7 @@ namespace mivetro.ClassDataQuery {
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-public class tzbgj_特种不干胶_数量表 {
+public partial class tzbgj_特种不干胶_数量表 {
     
     private int idField;
     

@@ -4,7 +4,7 @@ namespace mivetro.bj_特种不干胶_报价记录表 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="bj_特种不干胶_报价记录表", Namespace="http://tempuri.org/")]
-    public class bj_特种不干胶_报价记录表1 {
+    public partial class bj_特种不干胶_报价记录表1 {
         
         private int idField;
         

@@ -185,6 +185,17 @@ namespace mivetro.bj_报价记录总表 {
             return ((string)(results[0]));
         }
 
+        /// <summary>
+        /// 保存特种不干胶的报价记录与报价单表头（门店编号为代用户报价的门店），返回记录的 guid
+        /// </summary>
+        [SoapDocumentMethod("http://tempuri.org/get_保存内容_特种不干胶", RequestElementName="get_保存内容_特种不干胶", ResponseElementName="get_保存内容_特种不干胶Response", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
+        [System.Web.Services.WebMethodAttribute(MessageName="get_保存内容_特种不干胶")]
+        [return: System.Xml.Serialization.XmlElementAttribute("get_保存内容_特种不干胶Result")]
+        public string get_保存内容(string 门店编号, mivetro.bj_特种不干胶_报价记录表.bj_特种不干胶_报价记录表1 rec, bj_报价记录总表1 head) {
+            object[] results = this.Invoke("get_保存内容_特种不干胶", new object[] {门店编号, rec, head});
+            return ((string)(results[0]));
+        }
+
         #region 报价单表头作为数据行（画册报价的 BCtrl.con_b）
         /// <summary>报价子项id（报价中心id）</summary>
         public int hx_报价子项id { get; set; }

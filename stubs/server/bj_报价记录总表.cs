@@ -169,6 +169,22 @@ namespace server
         }
 
         /// <summary>
+        /// 本地计算的特种不干胶报价：新的报价单表头（产品 特种不干胶，价格为明细的费用，记下代报价的门店编号），明细存进 bj_特种不干胶_报价记录表 并记下新的 guid；返回 guid
+        /// </summary>
+        public string get_保存内容(string 门店编号, mivetro.bj_特种不干胶_报价记录表.bj_特种不干胶_报价记录表1 rec, bj_报价记录总表1 head)
+        {
+            int id = new_报价中心id();
+            库.执行("insert into bj_报价记录总表1 (id, hx_报价类型, hx_报价时间, hx_会员id, hx_价格, hx_是否转订单, hx_报价明细, hx_加工价格, hx_印刷价格, hx_备注, is_加速服务, is_自取服务, sn_单个数量张数的印刷费用, hx_款数, hx_双面, sn_单款张数, hx_门店编号) values (@p0, '特种不干胶', @p1, @p2, @p3, 0, @p4, @p5, @p6, @p7, @p8, @p9, @p10, @p11, @p12, @p13, @p14)",
+                id, DateTime.Now, rec.g_id, (decimal)rec.hx_费用, head.hx_报价明细, head.hx_加工价格, head.hx_印刷价格, rec.hx_备注, head.is_加速服务, head.is_自取服务, head.sn_单个数量张数的印刷费用, head.hx_款数, head.hx_双面, head.sn_单款张数, 门店编号);
+            rec.bj_id = id;
+            int rid = 库.新增(rec);
+            string guid = Guid.NewGuid().ToString("N");
+            库.执行("update bj_特种不干胶_报价记录表 set guid=@p0 where id=@p1", guid, rid);
+            库.执行("update bj_报价记录总表1 set hx_类型报价表id=@p0 where id=@p1", rid, id);
+            return guid;
+        }
+
+        /// <summary>
         /// 报价单表头（一行），s_订单报价单号 为报价号
         /// </summary>
         public System.Data.DataSet Get_表信息(int bj_id)

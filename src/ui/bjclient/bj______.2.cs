@@ -35,6 +35,10 @@ namespace mivetro.ui.bjclient
             comboBox_分类名称.DisplayMember = "hx_分类名";
 
             #endregion
+            comb_尺寸.DataSource = tzbgj_特种不干胶_尺寸表_list;
+            comb_材料.DataSource = tzbgj_特种不干胶_加工表_list.Where(cu => cu.hx_特种不干胶_加工表_不干胶_烫金对应e41b == 0).ToList();
+            comb_数量.DataSource = tzbgj_特种不干胶_数量表_list;
+            comb_烫金颜色.DataSource = tzbgj_特种不干胶_烫金颜色表_list;
         }
 
 
@@ -100,7 +104,7 @@ namespace mivetro.ui.bjclient
             var s_尺寸内容 = "尺寸:";
 
             //这个是为了兼容原先40x50而设置的
-            if (c_尺寸.hx_宽50x高40尺寸格式.GetValueOrDefault(false) && !c_尺寸.hx_名片尺寸名称.Contains("自定义"))
+            if (c_尺寸.hx_宽50x高40尺寸格式.GetValueOrDefault(false) && !c_尺寸.hx_尺寸名称.Contains("自定义"))
             {
                 i高 = (float)c_尺寸.hx_宽;
                 i宽 = (float)c_尺寸.hx_高;
@@ -184,7 +188,7 @@ namespace mivetro.ui.bjclient
             // Single requires exactly one matching quantity row among the flagged rows.
             var c_数量对应的价格 =
                 tzbgj_特种不干胶_数量表_list.Where(cu => cu.hx_特种不干胶_数量表_不干胶分类对应表).ToList()
-                                            .Single(cu => cu.g_id.Equals(c_数量.g_id));
+                                            .Single(cu => cu.id.Equals(c_数量.id));
 
             // Categories that print on PP film use the size's PP price, and other categories use
             // the paper price. Either one applies only when the size's special price flag is not
@@ -290,7 +294,7 @@ namespace mivetro.ui.bjclient
             float f_刀版加价 = 0;
             #region 3.1.1 查找烫金加工单价
 
-            List<mivetro.ClassDataQuery.tzbgj_特种不干胶_加工表> search_加工表_烫金_list = tzbgj_特种不干胶_加工表_list.Where(cu => cu.hx_特种不干胶_加工表_不干胶_烫金对应e41b.Equals(c_分类.g_id)).ToList();
+            List<mivetro.ClassDataQuery.tzbgj_特种不干胶_加工表> search_加工表_烫金_list = tzbgj_特种不干胶_加工表_list.Where(cu => cu.hx_特种不干胶_加工表_不干胶_烫金对应e41b.Equals(c_分类.id)).ToList();
 
 
             #endregion
@@ -330,8 +334,8 @@ namespace mivetro.ui.bjclient
 
             if (cb_模切.Checked)
             {
-                模切单价 = cb_不能少.Checked ? bj_都计算的.f_获取底限的加工价格(i折扣后印刷单价, f_获取全局加工价格独立设置项值("模切" + c_分类.g_id + "단" + c_材料.g_id), 整理加工价格单位.单张加工)
-                               : bj_都计算的.f_返回加工后的单价(i折扣后印刷单价, f_获取全局加工价格独立设置项值("模切" + c_分类.g_id + "단" + c_材料.g_id), 整理加工价格单位.单张加工);
+                模切单价 = cb_不能少.Checked ? bj_都计算的.f_获取底限的加工价格(i折扣后印刷单价, f_获取全局加工价格独立设置项值("模切" + c_分类.id + "단" + c_材料.id), 整理加工价格单位.单张加工)
+                               : bj_都计算的.f_返回加工后的单价(i折扣后印刷单价, f_获取全局加工价格独立设置项值("模切" + c_分类.id + "단" + c_材料.id), 整理加工价格单位.单张加工);
             }
 
             if (cb_划线.Checked)
@@ -413,7 +417,7 @@ namespace mivetro.ui.bjclient
             #endregion
                  // The print-only price is stored under "category id,size id" before processing is
                  // added.
-                 bj_报价保存当前单价到全局设置(c_分类.g_id.ToString() + "," + c_尺寸.g_id.ToString(), cl_返回结果.f_最后价格);
+                 bj_报价保存当前单价到全局设置(c_分类.id.ToString() + "," + c_尺寸.id.ToString(), cl_返回结果.f_最后价格);
             #region 4 用的到的信息
             cl_返回结果.f_最后价格 += f_总加工费用;
             cl_返回结果.is_计算成功 = true;
@@ -428,7 +432,7 @@ namespace mivetro.ui.bjclient
             cl_返回结果.bj_技术分类列表 = new List<bj_返回结果.bj_技术分类类>();
             cl_返回结果.bj_技术分类列表.Add(new bj_返回结果.bj_技术分类类
             {
-                gmpbgj_特种不干胶_技术分类对应的id = c_分类.g_id,
+                gmpbgj_特种不干胶_技术分类对应的id = c_分类.id,
                 hx_价格性质 = ((float)Math.Round((f_加工的费用列表.Sum()), 2)) - f_刀版加价 >= 1 ? "的是计入单价的印刷费用" : "单张计费"
             });
             if (cl_返回结果.bj_技术分类列表[0].hx_价格性质.Equals("单张计费"))
@@ -466,18 +470,18 @@ namespace mivetro.ui.bjclient
 
             var s_要保存的 = new bj_特种不干胶_报价记录表.bj_特种不干胶_报价记录表1()
             {
-                mp_特种不干胶_加工表_材料id = c_材料.g_id.ToString(),
+                hx_材料_id = c_材料.id,
                 hx_款数 = i款数,
-                hx_材料名称 = comb_材料.Text,
-                hx_数量名称 = c_数量.hx_特种不干胶_数量表_不干胶_数量,
-                mp_特种不干胶_尺寸表_id = c_尺寸.g_id.ToString(),
-                is_拼大张 = cb_拼大张.Checked,
-                hx_拼大张高数 = Convert.ToInt32(txt_拼大张高数.Text.Trim() == "" ? "0" : txt_拼大张高数.Text),
-                hx_拼大张宽数 = Convert.ToInt32(txt_拼大张宽数.Text.Trim() == "" ? "0" : txt_拼大张宽数.Text),
+                hx_材料_名称 = comb_材料.Text,
+                hx_数量 = c_数量.hx_数量,
+                hx_尺寸id = c_尺寸.id,
+                hx_拼大张 = cb_拼大张.Checked,
+                hx_拼大张_高的个数 = Convert.ToInt32(txt_拼大张高数.Text.Trim() == "" ? "0" : txt_拼大张高数.Text),
+                hx_拼大张_宽的个数 = Convert.ToInt32(txt_拼大张宽数.Text.Trim() == "" ? "0" : txt_拼大张宽数.Text),
                 is_加速服务 = cu_送资料,
                 is_自取服务 = cu_自取,
                 hx_是否添加spv = with_get_本页面(u_报价的用户表, sn_备注),
-                mp_特种不干胶_参数表_id = c_分类.g_id.ToString(),
+                hx_分类名称 = c_分类.hx_分类名,
                 hx_备注 = proj_获取.get_取平台的备注描述(sn_备注, u_报价的用户表),
                 hx_是否覆膜 = cb_覆亮膜.Checked ? "是" : (cb_覆哑膜.Checked ? "是" : "否"),
                 g_id = u_报价的用户表.get_本表id(),
@@ -494,11 +498,11 @@ namespace mivetro.ui.bjclient
             #region 获取报价记录的guid，更新账号代理信息
             string bj_guid = bj_报价记录总表_server.get_保存内容(c_门店编号, s_要保存的, new bj_报价记录总表.bj_报价记录总表1()
             {
-                sn_报价对应表 = ((Enum)(这个老是让我变动的表.mp_特种不干胶_报价记录表)).get_枚举名称(),
-                sn_加工价格 = f_总加工费用,
+                hx_报价明细 = ((Enum)(这个老是让我变动的表.mp_特种不干胶_报价记录表)).get_枚举名称(),
+                hx_加工价格 = (decimal)f_总加工费用,
                 is_加速服务 = cu_送资料,
                 is_自取服务 = cu_自取,
-                sn_印刷费 = cl_返回结果.f_印刷价格,
+                hx_印刷价格 = (decimal)cl_返回结果.f_印刷价格,
                 sn_单个数量张数的印刷费用 = cl_返回结果.f_最后价格 - f_总加工费用,
                 hx_款数 = i款数,
                 hx_双面 = i_双面数,
@@ -594,7 +598,7 @@ namespace mivetro.ui.bjclient
         private void comboBox_分类名称_SelectedIndexChanged(object sender, EventArgs e)
         {
             var ccarratzbgj_特种不干胶_参数表 = (tzbgj_特种不干胶_参数表)comboBox_分类名称.SelectedItem;
-            linkLabel_可炮筒新页面查看这个分类的尺寸数量列表.Tag = string.Format("bj/htmlhelp/特种不干胶.aspx?fenleiguid={0}", ccarratzbgj_特种不干胶_参数表.g_id);
+            linkLabel_可炮筒新页面查看这个分类的尺寸数量列表.Tag = string.Format("bj/htmlhelp/特种不干胶.aspx?fenleiguid={0}", ccarratzbgj_特种不干胶_参数表.id);
             // Transparent UV categories cannot take foil, film or scoring, so these options are
             // cleared and disabled. Other categories re-enable them.
             if (ccarratzbgj_特种不干胶_参数表.hx_分类名.Contains("透明UV不干胶"))

@@ -6,5 +6,6 @@ namespace mivetro.ui.bjclient
     public enum 这个老是让我变动的表
     {
         mp_特种纸名片_报价记录表,
+        mp_特种不干胶_报价记录表,
     }
 }
