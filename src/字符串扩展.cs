@@ -9,5 +9,13 @@ namespace mivetro
         {
             return o == null || o == System.DBNull.Value ? "" : o.ToString();
         }
+
+        /// <summary>
+        /// 用分隔符连起来
+        /// </summary>
+        public static string Join(this System.Collections.Generic.IEnumerable<string> li, string 分隔符)
+        {
+            return string.Join(分隔符, li);
+        }
     }
 }

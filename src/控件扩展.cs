@@ -22,5 +22,17 @@ namespace mivetro
                 for (int i = 0; i < cb.Items.Count; i++)
                     if (System.Convert.ToString(cb.Items[i].GetType().GetProperty(cb.ValueMember)?.GetValue(cb.Items[i], null) ?? cb.Items[i]) == id) { cb.SelectedIndex = i; return; }
         }
+
+        /// <summary>
+        /// 把控件的值写进 obj 里以控件 Tag 为名的属性：复选框为勾选，下拉框为选中的值，其他为文字（转成属性的类型，不是数字的为 0）
+        /// </summary>
+        public static void 将值赋值给value(this Control c, object obj)
+        {
+            var p = obj.GetType().GetProperty((string)c.Tag);
+            object v = c is CheckBox ? ((CheckBox)c).Checked : c is ComboBox ? ((ComboBox)c).SelectedValue ?? 0 : (object)c.Text;
+            double d;
+            p.SetValue(obj, p.PropertyType == typeof(string) ? System.Convert.ToString(v)
+                : v is string && !double.TryParse((string)v, out d) ? System.Activator.CreateInstance(p.PropertyType) : System.Convert.ChangeType(v, p.PropertyType));
+        }
     }
 }

@@ -97,5 +97,11 @@ namespace mivetro.ClassDataQuery
                 this.hx_厚Field = value;
             }
         }
+
+        /// <remarks>显示名称（尺寸名称）</remarks>
+        public string Name { get { return this.hx_尺寸名称; } }
+
+        /// <remarks>排序（序号）</remarks>
+        public int? Check { get { return this.hx_序号; } }
     }
 }

@@ -97,5 +97,17 @@ namespace mivetro.ClassDataQuery
                 this.hx_吨价Field = value;
             }
         }
+
+        /// <remarks>显示名称（品种名称）</remarks>
+        public string Name { get { return this.hx_品种名称; } }
+
+        /// <remarks>排序（序号）</remarks>
+        public int? Check { get { return this.hx_序号; } }
+
+        /// <remarks>克重（平方米重量，克）</remarks>
+        public decimal? hx_g1 { get { return this.hx_平方米重量; } }
+
+        /// <remarks>这个克重一个袋子的价格</remarks>
+        public decimal hx_一面价格1C { get; set; }
     }
 }

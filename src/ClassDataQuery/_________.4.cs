@@ -58,5 +58,17 @@ namespace mivetro.ClassDataQuery
                 this.hx_是否启用Field = value;
             }
         }
+
+        /// <remarks>显示名称（纸张名称）</remarks>
+        public string Name { get { return this.hx_纸张名称; } }
+
+        /// <remarks>排序（序号）</remarks>
+        public int? Check { get { return this.hx_序号; } }
+
+        /// <remarks>纸张所属的尺寸</remarks>
+        public int? hx_尺寸id { get; set; }
+
+        /// <remarks>一个袋子的价格（无克重选项时用）</remarks>
+        public decimal hx_一面价格1C { get; set; }
     }
 }

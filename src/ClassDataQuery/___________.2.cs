@@ -71,5 +71,11 @@ namespace mivetro.ClassDataQuery
                 this.hx_序号Field = value;
             }
         }
+
+        /// <remarks>显示名称（绳子颜色）</remarks>
+        public string Name { get { return this.hx_绳子颜色; } }
+
+        /// <remarks>排序（序号）</remarks>
+        public int? Check { get { return this.hx_序号; } }
     }
 }

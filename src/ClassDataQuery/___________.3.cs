@@ -84,5 +84,8 @@ namespace mivetro.ClassDataQuery
                 this.hx_起步价Field = value;
             }
         }
+
+        /// <remarks>显示名称（绳子类型名称）</remarks>
+        public string Name { get { return this.hx_绳子类型名称; } }
     }
 }

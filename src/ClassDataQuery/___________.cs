@@ -58,5 +58,8 @@ namespace mivetro.ClassDataQuery
                 this.hx_序号Field = value;
             }
         }
+
+        /// <remarks>显示名称（烫金颜色）</remarks>
+        public string Name { get { return this.hx_烫金颜色; } }
     }
 }

@@ -8,6 +8,11 @@ namespace mivetro.常用静态变量
         public const string const_碳带类型 = "碳带";
         /// <summary>碳带报价记录在报价单表头里的区域</summary>
         public const string const_碳带报价验证区域 = "碳带";
+        public const string const_特价手提袋类型 = "特价手提袋";
+        /// <summary>特价手提袋报价记录在报价单表头里的区域</summary>
+        public const string const_特价手提袋报价验证区域 = "特价手提袋";
+        /// <summary>特价手提袋报价单工艺里绳子的说明</summary>
+        public const string const_特价手提袋_提绳 = "提绳";
         public const string const_客户报价 = "客户报价";
         public const string const_是 = "是";
         public const string const_否 = "否";

@@ -1,7 +1,6 @@
 #region 命名空间
 
 using app;
-using app.controller.ft免费模版管理;
 using Sunny.UI;
 using mivetro.bj_特价手提袋_报价记录表;
 using mivetro.bj_报价记录总表;
@@ -9,17 +8,8 @@ using mivetro.dalrenor;
 using mivetro.ClassDataQuery;
 using mivetro.code;
 using mivetro.code.utils;
-using mivetro.config;
-using mivetro.control;
-using mivetro.control.bj;
-using mivetro.factory;
-using mivetro.factory.file_manage;
-using mivetro.global;
-using mivetro.logs;
 using mivetro.u_会员表;
 using mivetro.ui.bjclient.文件名选择类;
-using mivetro.uimanage;
-using mivetro.uimanage.control;
 using mivetro.验证区域;
 using DevComponents.DotNetBar.Controls;
 using System;
@@ -184,7 +174,25 @@ namespace mivetro.ui.bjclient
 
         private void bj_特价手提袋_Load(object sender, EventArgs e)
         {
-
+            //选项表从本地数据仓库读（启用的）
+            tjstd_特价手提袋_尺寸表_list = app.realmHandle.instance.All<tjstd_特价手提袋_尺寸表>().Where(a => a.hx_是否启用).OrderBy(a => a.hx_序号).ToList();
+            tjstd_特价手提袋_纸张表_list = app.realmHandle.instance.All<tjstd_特价手提袋_纸张表>().Where(a => a.hx_是否启用).OrderBy(a => a.hx_序号).ToList();
+            tjstd_特价手提袋_克重表_all = app.realmHandle.instance.All<tjstd_特价手提袋_克重表>().Where(a => a.hx_是否启用).ToList();
+            tjstd_特价手提袋_加工表_list = app.realmHandle.instance.All<tjstd_特价手提袋_加工表>().Where(a => a.hx_是否启用).OrderBy(a => a.hx_序号).ToList();
+            tjstd_特价手提袋_绳子类型表_list = app.realmHandle.instance.All<tjstd_特价手提袋_绳子类型表>().Where(a => a.hx_是否启用).OrderBy(a => a.hx_序号).ToList();
+            tjstd_特价手提袋_绳子颜色表_all = app.realmHandle.instance.All<tjstd_特价手提袋_绳子颜色表>().Where(a => a.hx_是否启用).ToList();
+            tjstd_特价手提袋_烫金颜色表_list = app.realmHandle.instance.All<tjstd_特价手提袋_烫金颜色表>().Where(a => a.hx_是否启用).OrderBy(a => a.hx_序号).ToList();
+            Action<ComboBox, object, string> 绑定 = (c, list, name) => { c.DisplayMember = name; c.ValueMember = "id"; c.DataSource = list; };
+            绑定(comb_尺寸名称, tjstd_特价手提袋_尺寸表_list.ToList(), "Name");
+            绑定(comb_绳子类型, tjstd_特价手提袋_绳子类型表_list.ToList(), "Name");
+            绑定(comb_烫金颜色, tjstd_特价手提袋_烫金颜色表_list.ToList(), "Name");
+            绑定(comb_烫金2颜色, tjstd_特价手提袋_烫金颜色表_list.ToList(), "Name");
+            //垫板、双粘的类型为加工表里这一类的加工
+            绑定(comb_垫板类型, tjstd_特价手提袋_加工表_list.Where(a => a.hx_类型 == "垫板").ToList(), "hx_加工名称");
+            绑定(comb_双粘类型, tjstd_特价手提袋_加工表_list.Where(a => a.hx_类型 == "双粘").ToList(), "hx_加工名称");
+            //单双面的值为面数
+            foreach (ComboBox c in new[] { comb_UV单双面, comb_压凸单双面, comb_烫金单双面, comb_UV2单双面, comb_烫金2单双面 })
+                绑定(c, new[] { new { Name = "单面", id = 1 }, new { Name = "双面", id = 2 } }, "Name");
         }
 
         /// <summary>

@@ -1,0 +1,16 @@
+namespace mivetro
+{
+    /// <summary>
+    /// 报价时计算包裹的重量
+    /// </summary>
+    public static class 计算包裹重量
+    {
+        /// <summary>
+        /// 特价手提袋：数量个袋子用纸的总面积（平方米，体积重为一个袋子展开的面积）；乘克重（克/平方米）÷1000 为公斤
+        /// </summary>
+        public static double get_特价手提袋重量(int 数量, double 体积重)
+        {
+            return 数量 * 体积重;
+        }
+    }
+}
