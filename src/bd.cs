@@ -18,6 +18,14 @@ namespace mivetro
         }
 
         /// <summary>
+        /// 商品（报价组件）的一个参数：hx.ini 里 [组件名] 节的 参数名=值；没有时为 ""
+        /// </summary>
+        public static string get_商品某一个参数_Str(string 组件名, string 参数名)
+        {
+            return hxini.GetItem(组件名 + "/" + 参数名);
+        }
+
+        /// <summary>
         /// 作为子窗口打开在主窗口之上
         /// </summary>
         public static void UserChildWindows(Form f)

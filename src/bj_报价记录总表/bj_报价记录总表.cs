@@ -185,6 +185,24 @@ namespace mivetro.bj_报价记录总表 {
             return ((string)(results[0]));
         }
 
+        #region 报价单表头读进本对象（PVC卡报价的重新显示）
+        public string 产品类型 { get; set; }
+        public int 报价明细id { get; set; }
+        public string 材料名称_集合 { get; set; }
+
+        /// <summary>
+        /// 按报价号读表头进本对象的字段（产品类型、明细id、材料）；没有时返回 null
+        /// </summary>
+        public bj_报价记录总表 load_从主键获取数据(int bj_id) {
+            bj_报价记录总表1 h = get_by_报价中心id(bj_id);
+            if (h == null) return null;
+            产品类型 = h.hx_产品类型;
+            报价明细id = h.hx_类型报价表id;
+            材料名称_集合 = h.hx_材料名称_集合;
+            return this;
+        }
+        #endregion
+
         #region 报价单表头作为数据行（画册报价的 BCtrl.con_b）
         /// <summary>报价子项id（报价中心id）</summary>
         public int hx_报价子项id { get; set; }

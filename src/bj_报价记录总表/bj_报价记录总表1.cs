@@ -10,5 +10,8 @@ namespace mivetro.bj_报价记录总表 {
         public int hx_款数 { get; set; }
         public int hx_双面 { get; set; }
         public int sn_单款张数 { get; set; }
+        /// <summary>PVC卡报价：产品类型（PVC卡、PVC打印卡）与材料，明细id 在 hx_类型报价表id</summary>
+        public string hx_产品类型 { get; set; }
+        public string hx_材料名称_集合 { get; set; }
     }
 }

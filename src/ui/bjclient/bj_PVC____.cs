@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using mivetro.ClassDataQuery;
 using mivetro.ui.bjclient.文件名选择类;
 using mivetro.bj_报价记录总表;
-using hx.bj_PVC卡与菜单_报价记录表;
+using mivetro.bj_PVC卡与菜单_报价记录表;
 using mivetro.dalrenor;
 
 namespace mivetro.ui.bjclient
@@ -138,7 +138,7 @@ namespace mivetro.ui.bjclient
             pvccd_PVC卡与菜单品种表 pvccd_PVC卡与菜单品种表_ = null;
             // The match is on the exact display text of the selected variety; a variety still in
             // the combo but gone from the loaded list is reported as withdrawn.
-            pvccd_PVC卡与菜单品种表_ = pvccd_PVC卡与菜单品种表_list.Find(x => x.f_PVC名称 == s_品种名称);
+            pvccd_PVC卡与菜单品种表_ = pvccd_PVC卡与菜单品种表_list.Find(x => x.hx_品种名称 == s_品种名称);
             if (pvccd_PVC卡与菜单品种表_ == null)
             {
                 _ = MessageBox.Show("很抱歉 该品种已经下架,请选择另外品种!");

@@ -13,6 +13,11 @@ namespace mivetro.ui.bjclient
     public class bj_报价中心 : UserControl
     {
         /// <summary>
+        /// 按类名去掉前缀后缀会与别的组件同名的组件（pvc_报价组件 与 hbdm_报价组件 都会是“报价”）：另定的产品名称
+        /// </summary>
+        static readonly Dictionary<string, string> 另定的产品名称 = new Dictionary<string, string> { { "pvc_报价组件", "PVC卡" } };
+
+        /// <summary>
         /// 产品种类与它的报价组件：程序里每个实现 bj_组件接口 的组件一种，名称去掉前缀（bj_ 等）和“报价组件/组件”后缀
         /// （与报价记录总表的 hx_报价类型 一致，如 bj_门票 → 门票）
         /// </summary>
@@ -30,6 +35,7 @@ namespace mivetro.ui.bjclient
         /// </summary>
         public static string get_产品名称(Type t)
         {
+            if (另定的产品名称.ContainsKey(t.Name)) return 另定的产品名称[t.Name];
             string s = t.Name.Substring(t.Name.IndexOf('_') + 1);
             foreach (string 后缀 in new[] { "_报价组件", "报价组件", "组件" })
                 if (s.EndsWith(后缀) && s.Length > 后缀.Length) return s.Substring(0, s.Length - 后缀.Length);

@@ -1,42 +1,37 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using hx.GH;
-using hx.Properties;
-using hx.gd;
 using System.IO.Compression;
 
 using mivetro.u_会员表;
-using hx.u_权限表;
 
-using hx.az_操作员表;
 
-using hx.PVC_大类别表;
-using hx.PVC_打号码_条码_打印方式;
-using hx.PVC_打号码_条码_类型;
-using hx.PVC_打孔_类型表;
-using hx.PVC_磁条_宽度;
-using hx.PVC_磁条_颜色表;
-using hx.PVC_磁条_抗磁力;
-using hx.PVC_材料表_总表_二级分类;
-using hx.PVC_材料表_总表类别分类;
-using hx.PVC_刮刮卡_类型表;
-using hx.PVC_尺寸表;
-using hx.PVC_烫版_颜色;
-using hx.PVC_签名条_类型表;
-using hx.PVC_激光码_颜色表;
-using hx.PVC_丝印颜色;
-using hx.PVC_表面效果类型1;
-using hx.PVC_跳号条件;
-using hx.PVC_凸码_名称表;
-using hx.PVC_凸码_烫色类型表;
-using hx.PVC_数量表;
+using mivetro.PVC_大类别表;
+using mivetro.PVC_打号码_条码_打印方式;
+using mivetro.PVC_打号码_条码_类型;
+using mivetro.PVC_打孔_类型表;
+using mivetro.PVC_磁条_宽度;
+using mivetro.PVC_磁条_颜色表;
+using mivetro.PVC_磁条_抗磁力;
+using mivetro.PVC_材料表_总表_二级分类;
+using mivetro.PVC_材料表_总表类别分类;
+using mivetro.PVC_刮刮卡_类型表;
+using mivetro.PVC_尺寸表;
+using mivetro.PVC_烫版_颜色;
+using mivetro.PVC_签名条_类型表;
+using mivetro.PVC_激光码_颜色表;
+using mivetro.PVC_丝印颜色;
+using mivetro.PVC_表面效果类型1;
+using mivetro.PVC_跳号条件;
+using mivetro.PVC_凸码_名称表;
+using mivetro.PVC_凸码_烫色类型表;
+using mivetro.PVC_数量表;
 
 using mivetro.dalrenor;
-using hx.PVC_平码方式表;
+using mivetro.PVC_平码方式表;
 
-using hx.PVC_包装小盒_类型表;
-using hx.PVC_包装大箱_类型表;
+using mivetro.PVC_包装小盒_类型表;
+using mivetro.PVC_包装大箱_类型表;
 
 using mivetro.PVC_图片;
 
@@ -69,7 +64,7 @@ namespace mivetro.ui.bjclient
         public mivetro.PVC_材料表_总表_二级分类.PVC_材料表_总表_二级分类 PVC_材料表_总表_二级分类_server = new mivetro.PVC_材料表_总表_二级分类.PVC_材料表_总表_二级分类();
         private PVC_材料表_总表_二级分类1[] PVC_材料表_总表_二级分类_li = null;
         public mivetro.PVC_表面效果类型1.PVC_表面效果类型1 PVC_表面效果类型1_server = new mivetro.PVC_表面效果类型1.PVC_表面效果类型1();
-        private PVC_表面效果类型11[] PVC_表面效果类型1_li = null;
+        internal PVC_表面效果类型11[] PVC_表面效果类型1_li = null;
         public mivetro.PVC_磁条_抗磁力.PVC_磁条_抗磁力 PVC_磁条_抗磁力_server = new mivetro.PVC_磁条_抗磁力.PVC_磁条_抗磁力();
         public mivetro.PVC_磁条_颜色表.PVC_磁条_颜色表 PVC_磁条_颜色表_server = new mivetro.PVC_磁条_颜色表.PVC_磁条_颜色表();
         public mivetro.PVC_磁条_宽度.PVC_磁条_宽度 PVC_磁条_宽度_server = new mivetro.PVC_磁条_宽度.PVC_磁条_宽度();
@@ -254,11 +249,11 @@ namespace mivetro.ui.bjclient
             // Only an exact primary-screen width of 1024 pixels gets the smaller help image.
             if (dd == 1024)
             {
-                pictureBox4.Image = new Bitmap(Application.StartupPath + "\\icon文件夹\\cs_1024.gif");
+                pictureBox4.Image = new Bitmap(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "icon文件夹", "cs_1024.gif"));
             }
             else
             {
-                pictureBox4.Image = new Bitmap(Application.StartupPath + "\\icon文件夹\\cs.gif");
+                pictureBox4.Image = new Bitmap(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "icon文件夹", "cs.gif"));
             }
 
 

@@ -1,0 +1,17 @@
+namespace mivetro.PVC_平码方式表 {
+    using System.Web.Services;
+    using mivetro.statics;
+
+    /// <summary>
+    /// PVC卡报价的选项服务代理：平码方式（pvc_报价组件只建了它，未调用方法）
+    /// </summary>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="PVC_平码方式表Soap", Namespace="http://tempuri.org/")]
+    public partial class PVC_平码方式表 : System.Web.Services.Protocols.SoapHttpClientProtocol {
+
+        public PVC_平码方式表() {
+            this.Url = global_static_服务器ip.服务地址("PVC_平码方式表");
+        }
+    }
+}

@@ -1,0 +1,107 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using mivetro.ui.bjclient;
+using Xunit;
+
+namespace mivetro.Tests
+{
+    /// <summary>
+    /// 报价中心的 PVC卡报价组件（pvc_报价组件）；需要服务器（aaa.config 的地址）与 MariaDB
+    /// </summary>
+    public class PvcTests : 界面测试
+    {
+        static bj_报价中心 打开报价中心(newmain main)
+        {
+            mivetro.statics.global_static_服务器ip.s_业务服务器复制基础资料.服务器ip = 服务器地址();
+            main.Show();
+            typeof(newmain).GetMethod("菜单_quote", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, null);
+            var top = main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().First(m => m.Text == "报价");
+            top.DropDownItems.Cast<ToolStripMenuItem>().First(m => m.Text == "报价中心").PerformClick();
+            return main.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<bj_报价中心>()).Single();
+        }
+
+        static string 服务器地址()
+        {
+            string f = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "aaa.config");
+            return System.Text.RegularExpressions.Regex.Match(System.IO.File.ReadAllText(f), @"https?://[^<""\s]+").Value;
+        }
+
+        static T 控件<T>(Control c, string name) where T : Control { return (T)c.Controls.Find(name, true)[0]; }
+
+        [Fact]
+        public void PVC卡按材料尺寸工艺算价保存并按报价号读回()
+        {
+            using (var main = new newmain())
+            {
+                var c = 打开报价中心(main);
+                c.list_产品.SelectedItem = bj_报价中心.get_产品名称(typeof(pvc_报价组件));
+                var p = c.panel_组件.Controls[0];
+                var 材料 = 控件<ComboBox>(p, "combo_材料");
+                Assert.Contains("0.76白卡PVC", 材料.Items.Cast<string>());
+                Assert.DoesNotContain("停用PVC", 材料.Items.Cast<string>());
+                材料.SelectedItem = "0.76白卡PVC";
+                Assert.Equal("85.5x54标准卡", 控件<ComboBox>(p, "combo_规格_尺寸").SelectedItem);
+                控件<ComboBox>(p, "combo_数量").SelectedItem = "1000";
+                控件<ComboBox>(p, "combo_表面效果").SelectedItem = "光面";
+                var r1 = c.get_报价();
+                控件<ComboBox>(p, "combo_表面效果").SelectedItem = "磨砂";
+                控件<CheckBox>(p, "check_打孔").Checked = true;
+                var r2 = c.get_报价();
+                Assert.True(r1.默认报价号 > 0 && r2.默认报价号 > 0);
+                var 总表 = new mivetro.bj_报价记录总表.bj_报价记录总表();
+                // 1000×0.30；1000×(0.30+磨砂0.05) + 打孔 0.01×1000=10
+                Assert.Equal(300m, 总表.get_by_报价中心id(r1.默认报价号).hx_价格);
+                Assert.Equal(360m, 总表.get_by_报价中心id(r2.默认报价号).hx_价格);
+
+                // 数量不是整数：不报价
+                控件<ComboBox>(p, "combo_数量").Text = "x";
+                var r3 = c.get_报价();
+                Assert.Equal(0, r3.默认报价号);
+                Assert.StartsWith("数量要填大于0的整数", r3.过程记录);
+
+                c.txt_报价号.Text = r2.默认报价号.ToString();
+                c.btn_打开报价.PerformClick();
+                p = c.panel_组件.Controls[0];
+                Assert.Equal("PVC卡", 控件<ComboBox>(p, "combo_产品类型").SelectedItem);
+                Assert.Equal("0.76白卡PVC", 控件<ComboBox>(p, "combo_材料").SelectedItem);
+                Assert.Equal("1000", 控件<ComboBox>(p, "combo_数量").Text);
+                Assert.Equal("磨砂", 控件<ComboBox>(p, "combo_表面效果").SelectedItem);
+                Assert.Equal("价格：360", c.lab_价格.Text);
+            }
+        }
+
+        [Fact]
+        public void PVC卡与菜单未选全时不报价()
+        {
+            using (var main = new newmain())
+            {
+                var c = 打开报价中心(main);
+                c.list_产品.SelectedItem = bj_报价中心.get_产品名称(typeof(bj_PVC卡与菜单));
+                var p = c.panel_组件.Controls[0];
+                Assert.Contains("1.菜单报价", 控件<ComboBox>(p, "comb_品种名称").Items.Cast<string>());
+                var 提示 = new System.Collections.Generic.List<string>();
+                var t = 新计时器(200);
+                t.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                        if (f.GetType().Name.Contains("MessageBox"))
+                        {
+                            提示.Add(f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f) + "");
+                            f.Close();
+                        }
+                };
+                t.Start();
+                Assert.Null(c.get_报价());
+                Assert.Equal("报价没有结果", c.lab_提示.Text);
+                控件<ComboBox>(p, "comb_品种名称").SelectedItem = "2.PVC卡片报价";
+                控件<ComboBox>(p, "comb_尺寸名称").SelectedItem = "名片尺寸";
+                控件<ComboBox>(p, "comb_数量").SelectedItem = "500";
+                控件<CheckBox>(p, "cb_过膜").Checked = true;
+                Assert.Null(c.get_报价());
+                t.Stop();
+                Assert.Equal(new[] { "请选择品种!", "选择过膜就必须选择过膜类型!" }, 提示);
+            }
+        }
+    }
+}
