@@ -52,6 +52,7 @@ namespace mivetro.Tests
                 c.btn_报价.PerformClick();
                 Assert.Equal("", c.lab_提示.Text);
                 string 单色号 = c.txt_报价号.Text;
+                Assert.Equal("价格：133.75", c.lab_价格.Text);
                 控件<ComboBox>(p, "ld_comb印刷颜色").SelectedItem = "四色";
                 c.btn_报价.PerformClick();
                 Assert.Equal("", c.lab_提示.Text);

@@ -103,7 +103,7 @@ namespace mivetro.ui.bjclient
         }
 
         /// <summary>
-        /// 读会员、发货方式和通用报价的项目
+        /// 读会员（和登陆的操作员）、发货方式和通用报价的项目
         /// </summary>
         public void ini_load()
         {
@@ -112,6 +112,8 @@ namespace mivetro.ui.bjclient
             {
                 comb_会员.Items.Clear();
                 foreach (u_会员表1 u in bj_报价记录总表_server.get_会员列表()) comb_会员.Items.Add(u);
+                // 登陆的操作员作为管理账户报价（信封等只接受管理账户或销售人报价）
+                if (statics.global_static_账户.user != "") comb_会员.Items.Add(new u_管理账户表1 { 用户名 = statics.global_static_账户.user, account = statics.global_static_账户.user, 会员身份 = "管理员" });
                 if (comb_会员.Items.Count > 0) comb_会员.SelectedIndex = 0;
                 comb_发货方式.Items.Clear();
                 comb_发货方式.Items.Add(new dalrenor.z_发货方式表 { hx_名称 = "（不选）" });
@@ -164,6 +166,9 @@ namespace mivetro.ui.bjclient
             if (r.存表data is ClassDataQuery.suxk_数码小卡记录表) bj_报价记录总表_server.insert_a_info_by_报价中心id(u.报价中心id, get_产品名称(当前组件.GetType()));
             decimal? d_价格 = get_价格(r);
             int bj_id = r.报价号 > 0 ? r.报价号 : r.默认报价号 > 0 ? r.默认报价号 : u.报价中心id;
+            // 结果里没有价格、而组件已把价格存进报价单表头（联单等）时，显示表头的价格
+            var head = d_价格.HasValue ? null : bj_报价记录总表_server.get_by_报价中心id(bj_id);
+            if (head != null && head.hx_价格 != 0) d_价格 = head.hx_价格;
             if (d_价格.HasValue && bj_id == u.报价中心id && bj_报价记录总表_server.get_by_报价中心id(bj_id) != null)
                 bj_报价记录总表_server.set_报价价格(bj_id, d_价格.Value);
             lab_价格.Text = "价格：" + (d_价格.HasValue ? d_价格.Value.ToString("0.##") : "");
