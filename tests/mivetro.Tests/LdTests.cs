@@ -9,28 +9,8 @@ namespace mivetro.Tests
     /// <summary>
     /// 联单报价组件（报价中心里的“联单”）：需要服务器（aaa.config 的地址）
     /// </summary>
-    public class LdTests : 界面测试
+    public class LdTests : 报价中心测试
     {
-        static bj_报价中心 打开报价中心(newmain main)
-        {
-            string f = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "aaa.config");
-            mivetro.statics.global_static_服务器ip.s_业务服务器复制基础资料.服务器ip = System.Text.RegularExpressions.Regex.Match(System.IO.File.ReadAllText(f), @"https?://[^<""\s]+").Value;
-            main.Show();
-            typeof(newmain).GetMethod("菜单_quote", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, null);
-            var top = main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().First(m => m.Text == "报价");
-            top.DropDownItems.Cast<ToolStripMenuItem>().First(m => m.Text == "报价中心").PerformClick();
-            return main.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<bj_报价中心>()).Single();
-        }
-
-        static T 控件<T>(Control c, string name) where T : Control { return (T)c.Controls.Find(name, true)[0]; }
-
-        static Control 打开(bj_报价中心 c, string 报价号)
-        {
-            c.txt_报价号.Text = 报价号;
-            c.btn_打开报价.PerformClick();
-            return c.panel_组件.Controls[0];
-        }
-
         /// <summary>
         /// 10 本、每本 50 份、二联、A4（8 开）= 125 大张：单色 90 + 纸 43.75，四色 240 + 纸 43.75；没选联数时不报价；按报价号读回选择和价格
         /// </summary>

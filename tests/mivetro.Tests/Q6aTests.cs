@@ -9,50 +9,12 @@ namespace mivetro.Tests
     /// <summary>
     /// 报价中心的 异形卡、空白不干胶 报价组件：每种一个测试，都需要服务器（aaa.config 的地址）
     /// </summary>
-    public class Q6aTests : 界面测试
+    public class Q6aTests : 报价中心测试
     {
-        static bj_报价中心 打开报价中心(newmain main)
-        {
-            mivetro.statics.global_static_服务器ip.s_业务服务器复制基础资料.服务器ip = 服务器地址();
-            main.Show();
-            typeof(newmain).GetMethod("菜单_quote", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, null);
-            var top = main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().First(m => m.Text == "报价");
-            top.DropDownItems.Cast<ToolStripMenuItem>().First(m => m.Text == "报价中心").PerformClick();
-            return main.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<bj_报价中心>()).Single();
-        }
-
-        static Control 选产品(bj_报价中心 c, string 产品)
-        {
-            c.list_产品.SelectedItem = 产品;
-            return c.panel_组件.Controls[0];
-        }
-
-        static T 控件<T>(Control c, string name) where T : Control { return (T)c.Controls.Find(name, true)[0]; }
-
-        static string 服务器地址()
-        {
-            string f = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "aaa.config");
-            return System.Text.RegularExpressions.Regex.Match(System.IO.File.ReadAllText(f), @"https?://[^<""\s]+").Value;
-        }
-
         /// <summary>
         /// 选下拉框第 i 项（组件 Load 绑定数据后把文字清空，先取消选择再选，文字才随选中项）
         /// </summary>
         static void 选(ComboBox comb, int i) { comb.SelectedIndex = -1; comb.SelectedIndex = i; }
-
-        static (string 价格, string 报价号) 报价(bj_报价中心 c)
-        {
-            c.btn_报价.PerformClick();
-            Assert.Equal("", c.lab_提示.Text);
-            return (c.lab_价格.Text, c.txt_报价号.Text);
-        }
-
-        static Control 打开(bj_报价中心 c, string 报价号)
-        {
-            c.txt_报价号.Text = 报价号;
-            c.btn_打开报价.PerformClick();
-            return c.panel_组件.Controls[0];
-        }
 
         /// <summary>
         /// 需要服务器：异形卡读入材料/尺寸/数量，不填款数不报价，烫金与否报出两个价格，按报价号读回

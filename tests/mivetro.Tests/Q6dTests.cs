@@ -9,23 +9,8 @@ namespace mivetro.Tests
     /// <summary>
     /// 报价中心的 F 家族报价组件（刮刮卡、精装纪念册，q6d）：每种一个测试，都需要服务器（aaa.config 的地址）
     /// </summary>
-    public class Q6dTests : 界面测试
+    public class Q6dTests : 报价中心测试
     {
-        static bj_报价中心 打开报价中心(newmain main)
-        {
-            string f = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "aaa.config");
-            mivetro.statics.global_static_服务器ip.s_业务服务器复制基础资料.服务器ip = System.Text.RegularExpressions.Regex.Match(System.IO.File.ReadAllText(f), @"https?://[^<""\s]+").Value;
-            main.Show();
-            typeof(newmain).GetMethod("菜单_quote", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, null);
-            var top = main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().First(m => m.Text == "报价");
-            top.DropDownItems.Cast<ToolStripMenuItem>().First(m => m.Text == "报价中心").PerformClick();
-            return main.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<bj_报价中心>()).Single();
-        }
-
-        static Control 选产品(bj_报价中心 c, string 产品) { c.list_产品.SelectedItem = 产品; return c.panel_组件.Controls[0]; }
-
-        static T 控件<T>(Control c, string name) where T : Control { return (T)c.Controls.Find(name, true)[0]; }
-
         /// <summary>
         /// 选打印文件的对话框打开时：文件名填 s_文件，按“打开”
         /// </summary>

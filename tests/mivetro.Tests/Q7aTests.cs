@@ -9,21 +9,8 @@ namespace mivetro.Tests
     /// <summary>
     /// 报价中心的奖牌（需要服务器：报价中心的会员与报价号从报价记录总表服务读；奖牌的选项、表头与明细在 MariaDB）
     /// </summary>
-    public class Q7aTests : 界面测试
+    public class Q7aTests : 报价中心测试
     {
-        static bj_报价中心 打开报价中心(newmain main)
-        {
-            string f = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "aaa.config");
-            mivetro.statics.global_static_服务器ip.s_业务服务器复制基础资料.服务器ip = System.Text.RegularExpressions.Regex.Match(System.IO.File.ReadAllText(f), @"https?://[^<""\s]+").Value;
-            main.Show();
-            typeof(newmain).GetMethod("菜单_quote", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, null);
-            var top = main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().First(m => m.Text == "报价");
-            top.DropDownItems.Cast<ToolStripMenuItem>().First(m => m.Text == "报价中心").PerformClick();
-            return main.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<bj_报价中心>()).Single();
-        }
-
-        static T 控件<T>(Control c, string name) where T : Control { return (T)c.Controls.Find(name, true)[0]; }
-
         static void 选择(Control p, string 类型, string 木托, string 尺寸, string 颜色, string 数量, string 款数)
         {
             控件<ComboBox>(p, "comb_奖牌类型").SelectedItem = 类型;

@@ -10,26 +10,8 @@ namespace mivetro.Tests
     /// <summary>
     /// 报价中心的报价组件（q7b）：可变二维码刮刮卡；需要服务器（aaa.config 的地址）
     /// </summary>
-    public class Q7bTests : 界面测试
+    public class Q7bTests : 报价中心测试
     {
-        static bj_报价中心 打开报价中心(newmain main)
-        {
-            mivetro.statics.global_static_服务器ip.s_业务服务器复制基础资料.服务器ip = 服务器地址();
-            main.Show();
-            typeof(newmain).GetMethod("菜单_quote", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, null);
-            var top = main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().First(m => m.Text == "报价");
-            top.DropDownItems.Cast<ToolStripMenuItem>().First(m => m.Text == "报价中心").PerformClick();
-            return main.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<bj_报价中心>()).Single();
-        }
-
-        static string 服务器地址()
-        {
-            string f = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "aaa.config");
-            return System.Text.RegularExpressions.Regex.Match(System.IO.File.ReadAllText(f), @"https?://[^<""\s]+").Value;
-        }
-
-        static T 控件<T>(Control c, string name) where T : Control { return (T)c.Controls.Find(name, true)[0]; }
-
         [Fact]
         public void 可变二维码刮刮卡读选项按选择给参数()
         {

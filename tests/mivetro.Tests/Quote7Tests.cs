@@ -9,26 +9,8 @@ namespace mivetro.Tests
     /// <summary>
     /// 报价中心的第二批报价组件（需要服务器：报价单表头、会员从报价记录总表服务读写）
     /// </summary>
-    public class Quote7Tests : 界面测试
+    public class Quote7Tests : 报价中心测试
     {
-        static bj_报价中心 打开报价中心(newmain main)
-        {
-            mivetro.statics.global_static_服务器ip.s_业务服务器复制基础资料.服务器ip = 服务器地址();
-            main.Show();
-            typeof(newmain).GetMethod("菜单_quote", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, null);
-            var top = main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().First(m => m.Text == "报价");
-            top.DropDownItems.Cast<ToolStripMenuItem>().First(m => m.Text == "报价中心").PerformClick();
-            return main.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<bj_报价中心>()).Single();
-        }
-
-        static T 控件<T>(Control c, string name) where T : Control { return (T)c.Controls.Find(name, true)[0]; }
-
-        static string 服务器地址()
-        {
-            string f = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "aaa.config");
-            return System.Text.RegularExpressions.Regex.Match(System.IO.File.ReadAllText(f), @"https?://[^<""\s]+").Value;
-        }
-
         /// <summary>
         /// 通用：报价中心按项目列出（通用:项目名称），项目的开关决定出现的选项；选项1的一行带出它指定的选项2，为 0 时选项2隐藏；通用不计价
         /// </summary>

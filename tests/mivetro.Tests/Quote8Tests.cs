@@ -9,49 +9,8 @@ namespace mivetro.Tests
     /// <summary>
     /// 报价中心的第三批报价组件：每种一个测试，都需要服务器（aaa.config 的地址）
     /// </summary>
-    public class Quote8Tests : 界面测试
+    public class Quote8Tests : 报价中心测试
     {
-        static bj_报价中心 打开报价中心(newmain main)
-        {
-            mivetro.statics.global_static_服务器ip.s_业务服务器复制基础资料.服务器ip = 服务器地址();
-            main.Show();
-            typeof(newmain).GetMethod("菜单_quote", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, null);
-            var top = main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().First(m => m.Text == "报价");
-            top.DropDownItems.Cast<ToolStripMenuItem>().First(m => m.Text == "报价中心").PerformClick();
-            return main.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<bj_报价中心>()).Single();
-        }
-
-        static Control 选产品(bj_报价中心 c, string 产品)
-        {
-            c.list_产品.SelectedItem = 产品;
-            return c.panel_组件.Controls[0];
-        }
-
-        static T 控件<T>(Control c, string name) where T : Control { return (T)c.Controls.Find(name, true)[0]; }
-
-        static string 服务器地址()
-        {
-            string f = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "aaa.config");
-            return System.Text.RegularExpressions.Regex.Match(System.IO.File.ReadAllText(f), @"https?://[^<""\s]+").Value;
-        }
-
-        /// <summary>
-        /// 报价、记下价格和报价号
-        /// </summary>
-        static (string 价格, string 报价号) 报价(bj_报价中心 c)
-        {
-            c.btn_报价.PerformClick();
-            Assert.Equal("", c.lab_提示.Text);
-            return (c.lab_价格.Text, c.txt_报价号.Text);
-        }
-
-        static Control 打开(bj_报价中心 c, string 报价号)
-        {
-            c.txt_报价号.Text = 报价号;
-            c.btn_打开报价.PerformClick();
-            return c.panel_组件.Controls[0];
-        }
-
         [Fact]
         public void 钛金牌与标识牌报价保存并读回()
         {

@@ -6,20 +6,8 @@ using Xunit;
 
 namespace mivetro.Tests
 {
-    public class QuoteTests : 界面测试
+    public class QuoteTests : 报价中心测试
     {
-        /// <summary>
-        /// 主窗口的“报价/报价中心”打开报价中心，停靠在主窗口里，左边列出程序里的每种产品
-        /// </summary>
-        static bj_报价中心 打开报价中心(newmain main)
-        {
-            main.Show();
-            typeof(newmain).GetMethod("菜单_quote", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, null);
-            var top = main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().First(m => m.Text == "报价");
-            top.DropDownItems.Cast<ToolStripMenuItem>().First(m => m.Text == "报价中心").PerformClick();
-            return main.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<bj_报价中心>()).Single();
-        }
-
         [Fact]
         public void 报价中心从主菜单打开并列出产品种类()
         {
@@ -199,14 +187,5 @@ namespace mivetro.Tests
             }
         }
 
-        /// <summary>
-        /// aaa.config（输出目录）里的服务器地址
-        /// </summary>
-        static string 服务器地址()
-        {
-            string f = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "aaa.config");
-            var m = System.Text.RegularExpressions.Regex.Match(System.IO.File.ReadAllText(f), @"https?://[^<""\s]+");
-            return m.Value;
-        }
     }
 }

@@ -9,21 +9,8 @@ namespace mivetro.Tests
     /// <summary>
     /// 卷标（需要服务器：dalrenor.bj.bj_卷标 计价并保存，bj_卷标_报价记录 读回）
     /// </summary>
-    public class R1Tests : 界面测试
+    public class R1Tests : 报价中心测试
     {
-        static bj_报价中心 打开报价中心(newmain main)
-        {
-            string f = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "aaa.config");
-            mivetro.statics.global_static_服务器ip.s_业务服务器复制基础资料.服务器ip = System.Text.RegularExpressions.Regex.Match(System.IO.File.ReadAllText(f), @"https?://[^<""\s]+").Value;
-            main.Show();
-            typeof(newmain).GetMethod("菜单_quote", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, null);
-            var top = main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().First(m => m.Text == "报价");
-            top.DropDownItems.Cast<ToolStripMenuItem>().First(m => m.Text == "报价中心").PerformClick();
-            return main.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<bj_报价中心>()).Single();
-        }
-
-        static T 控件<T>(Control c, string name) where T : Control { return (T)c.Controls.Find(name, true)[0]; }
-
         /// <summary>
         /// 卷标：分类只列启用的，款数不对时不报价，加覆膜后价格不同，按报价号读回
         /// </summary>

@@ -10,19 +10,8 @@ namespace mivetro.Tests
     /// <summary>
     /// 报价中心的 C 家族报价组件（本地数据仓库 app.realmHandle + bj_证书系统，r2）：都需要服务器（aaa.config 的地址）和 MariaDB
     /// </summary>
-    public class R2Tests : 界面测试
+    public class R2Tests : 报价中心测试
     {
-        static bj_报价中心 打开报价中心(newmain main)
-        {
-            string f = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "aaa.config");
-            mivetro.statics.global_static_服务器ip.s_业务服务器复制基础资料.服务器ip = System.Text.RegularExpressions.Regex.Match(System.IO.File.ReadAllText(f), @"https?://[^<""\s]+").Value;
-            main.Show();
-            typeof(newmain).GetMethod("菜单_quote", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, null);
-            var top = main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().First(m => m.Text == "报价");
-            top.DropDownItems.Cast<ToolStripMenuItem>().First(m => m.Text == "报价中心").PerformClick();
-            return main.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<bj_报价中心>()).Single();
-        }
-
         static T 控件<T>(Control c, string name) where T : Control
         {
             return (T)c.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(c);

@@ -6,33 +6,8 @@ using Xunit;
 
 namespace mivetro.Tests
 {
-    public class StdTests : 界面测试
+    public class StdTests : 报价中心测试
     {
-        static bj_报价中心 打开报价中心(newmain main)
-        {
-            mivetro.statics.global_static_服务器ip.s_业务服务器复制基础资料.服务器ip = 服务器地址();
-            main.Show();
-            typeof(newmain).GetMethod("菜单_quote", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, null);
-            var top = main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().First(m => m.Text == "报价");
-            top.DropDownItems.Cast<ToolStripMenuItem>().First(m => m.Text == "报价中心").PerformClick();
-            return main.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<bj_报价中心>()).Single();
-        }
-
-        static T 控件<T>(Control c, string name) where T : Control { return (T)c.Controls.Find(name, true)[0]; }
-
-        static string 服务器地址()
-        {
-            string f = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "aaa.config");
-            return System.Text.RegularExpressions.Regex.Match(System.IO.File.ReadAllText(f), @"https?://[^<""\s]+").Value;
-        }
-
-        static (string 价格, string 报价号) 报价(bj_报价中心 c)
-        {
-            c.btn_报价.PerformClick();
-            Assert.Equal("", c.lab_提示.Text);
-            return (c.lab_价格.Text, c.txt_报价号.Text);
-        }
-
         /// <summary>
         /// 手提袋：勾了击凸没填宽高时不报价；两种数量两个价格；按报价号读回数量和击凸
         /// </summary>

@@ -9,33 +9,8 @@ namespace mivetro.Tests
     /// <summary>
     /// 报价中心的信封（拼版信封）报价组件：需要服务器（aaa.config 的地址）
     /// </summary>
-    public class XfTests : 界面测试
+    public class XfTests : 报价中心测试
     {
-        static bj_报价中心 打开报价中心(newmain main)
-        {
-            mivetro.statics.global_static_服务器ip.s_业务服务器复制基础资料.服务器ip = 服务器地址();
-            main.Show();
-            typeof(newmain).GetMethod("菜单_quote", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, null);
-            var top = main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().First(m => m.Text == "报价");
-            top.DropDownItems.Cast<ToolStripMenuItem>().First(m => m.Text == "报价中心").PerformClick();
-            return main.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<bj_报价中心>()).Single();
-        }
-
-        static string 服务器地址()
-        {
-            string f = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "aaa.config");
-            return System.Text.RegularExpressions.Regex.Match(System.IO.File.ReadAllText(f), @"https?://[^<""\s]+").Value;
-        }
-
-        static T 控件<T>(Control c, string name) where T : Control { return (T)c.Controls.Find(name, true)[0]; }
-
-        static (string 价格, string 报价号) 报价(bj_报价中心 c)
-        {
-            c.btn_报价.PerformClick();
-            Assert.Equal("", c.lab_提示.Text);
-            return (c.lab_价格.Text, c.txt_报价号.Text);
-        }
-
         /// <summary>
         /// 信封由登陆的操作员（报价中心列作管理账户）报价（组件只接受管理账户或销售人）：烫印没有尺寸时不报价；加上覆膜价格变；按报价号读回所选
         /// </summary>
