@@ -100,7 +100,7 @@ namespace mivetro.ClassDataQuery {
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
     [global::System.SerializableAttribute()]
-    public class hc_特价画册_品种与装订方式与P数对应表 {
+    public partial class hc_特价画册_品种与装订方式与P数对应表 {
         
         private int idField;
         
@@ -564,7 +564,7 @@ namespace mivetro.ClassDataQuery {
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
     [global::System.SerializableAttribute()]
-    public class hc_特价画册_品种表 {
+    public partial class hc_特价画册_品种表 {
         
         private int idField;
         

@@ -7,21 +7,10 @@ using System.Windows.Forms;
 using mivetro.ClassDataQuery;
 using mivetro.bj_报价记录总表;
 using mivetro.bj_特价画册_报价记录表;
-using mivetro.bj子文章表;
-using mivetro.ClassData.Stood;
-using mivetro.ClassFile;
-using mivetro.ClassInifile;
-using mivetro.hxPriceList;
-using mivetro.kj_具体商品规则;
 using mivetro.sdk_报价组件通用;
-using mivetro.Server.W;
-using mivetro.server.商品发布记录;
 using mivetro.ui.bjclient;
-using mivetro.ui文件;
-using mivetro.ui文件管理;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Tree.Common.Logic;
 
 namespace mivetro.ui.bjclient
 {
@@ -82,7 +71,7 @@ namespace mivetro.ui.bjclient
         }
         public void ini_load()
         {
-
+            set_读选项();
         }
         void bj_组件接口.set_按文件名生成选项(文件名选择类.b_按文件名自动选择类 cdr_参数)
         {
@@ -91,6 +80,7 @@ namespace mivetro.ui.bjclient
 
         void bj_组件接口.set_显示的报价号的内容(int bj_id)
         {
+            set_读回(bj_特价画册_报价记录表_server.GetModel(bj_id));
         }
         bj_返回结果 bj_组件接口.get_报价结果(u_会员表.u_会员表1 u_报价的用户表, string sn_备注)
         {
@@ -134,6 +124,7 @@ namespace mivetro.ui.bjclient
         {
             // A quote is only recomputed on product change when auto-quote is on. It uses the
             // logged-in user and an empty shipping object.
+            hc_特价画册_品种表_sel = hc_特价画册_品种表_li.FirstOrDefault(bpq);
             if(mivetro.solution1.Utils.CheckObjectHelper.IsAutoQuote == true)
             {
                 get_名片算价2(MainPublicClass.g_用户表_登录用户处理中, new mivetro.dalrenor.z_发货方式表(), "");
@@ -438,6 +429,7 @@ namespace mivetro.ui.bjclient
                  n_价格1, z_发货方式表1_da.批量折扣, n_数量,
                   z_发货方式表1_da.工期折扣, z_发货方式表1_da.加急折扣);
             }
+            cl_返回结果.报价号 = set_保存(u_报价的用户表, sn_备注, n_片数, is_订单编辑报价);
             return cl_返回结果;
         }
         public void set_显示的报价号的内容2(int bj_id)
