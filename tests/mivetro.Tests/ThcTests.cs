@@ -9,28 +9,8 @@ namespace mivetro.Tests
     /// <summary>
     /// 报价中心的特价画册：需要服务器（aaa.config 的地址）
     /// </summary>
-    public class ThcTests : 界面测试
+    public class ThcTests : 报价中心测试
     {
-        static bj_报价中心 打开报价中心(newmain main)
-        {
-            string f = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "aaa.config");
-            mivetro.statics.global_static_服务器ip.s_业务服务器复制基础资料.服务器ip = System.Text.RegularExpressions.Regex.Match(System.IO.File.ReadAllText(f), @"https?://[^<""\s]+").Value;
-            main.Show();
-            typeof(newmain).GetMethod("菜单_quote", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, null);
-            var top = main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().First(m => m.Text == "报价");
-            top.DropDownItems.Cast<ToolStripMenuItem>().First(m => m.Text == "报价中心").PerformClick();
-            return main.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<bj_报价中心>()).Single();
-        }
-
-        static T 控件<T>(Control c, string name) where T : Control { return (T)c.Controls.Find(name, true)[0]; }
-
-        static (string 价格, string 报价号) 报价(bj_报价中心 c)
-        {
-            c.btn_报价.PerformClick();
-            Assert.Equal("", c.lab_提示.Text);
-            return (c.lab_价格.Text, c.txt_报价号.Text);
-        }
-
         /// <summary>
         /// 特价画册：品种不支持的装订方式报错；不加工与覆哑膜两个价格（本数 / hx_P数4x 或 hx_P数1x）；按报价号读回
         /// </summary>
