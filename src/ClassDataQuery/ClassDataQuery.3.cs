@@ -12,7 +12,7 @@ namespace mivetro.ClassDataQuery {
     [global::System.Diagnostics.DebuggerStepThrough()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
     [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    public class su_数码打印_克重 {
+    public partial class su_数码打印_克重 {
         
         /// <summary>
         /// The XmlSerializer uses each public property name as the XML element name, so renaming a

@@ -4,7 +4,7 @@ namespace mivetro.bj_数码打印_报价记录 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/", TypeName="bj_数码打印_报价记录")]
-    public class bj_数码打印_报价记录1 {
+    public partial class bj_数码打印_报价记录1 {
         
         private int idField;
         

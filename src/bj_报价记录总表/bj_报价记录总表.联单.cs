@@ -17,8 +17,8 @@ namespace mivetro.bj_报价记录总表 {
         /// </summary>
         [SoapHeader("MySoapHeaderValue")]
         [SoapDocumentMethod("http://tempuri.org/su_修改or新增", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
-        [return: XmlArrayItem(typeof(bj_记录表)), XmlArrayItem(typeof(bj_联单记录表.bj_联单记录表1))]
-        public object[] su_修改or新增([XmlArrayItem(typeof(bj_记录表)), XmlArrayItem(typeof(bj_联单记录表.bj_联单记录表1))] object[] ojb_li_所有记录) {
+        [return: XmlArrayItem(typeof(bj_记录表)), XmlArrayItem(typeof(bj_联单记录表.bj_联单记录表1)), XmlArrayItem(typeof(bj_数码打印_报价记录.bj_数码打印_报价记录1))]
+        public object[] su_修改or新增([XmlArrayItem(typeof(bj_记录表)), XmlArrayItem(typeof(bj_联单记录表.bj_联单记录表1)), XmlArrayItem(typeof(bj_数码打印_报价记录.bj_数码打印_报价记录1))] object[] ojb_li_所有记录) {
             object[] results = this.Invoke("su_修改or新增", new object[] {ojb_li_所有记录});
             return ((object[])(results[0]));
         }

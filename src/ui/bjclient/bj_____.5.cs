@@ -6,16 +6,11 @@ using System.Linq;
 using System.Windows.Forms;
 using mivetro.ClassDataQuery;
 using mivetro.CommonClass;
-using mivetro.ui.bjclient.zenlatro_pdf解释.module起订量;
-using mivetro.ui.bjclient.view_form_设备;
 using mivetro.bj_报价记录总表;
 using mivetro.bj_数码打印_报价记录;
 using mivetro.u_会员表;
 using mivetro.dalrenor;
-using mivetro.输出报价参数解释.logicClase;
-using wfc.服务;
-        using mivetro.二段式业务类;
-using mivetro.ui.bjclient.二段式业务类;
+using mivetro.客户端购物车系统;
 
 namespace mivetro.ui.bjclient
 {
@@ -130,11 +125,11 @@ namespace mivetro.ui.bjclient
                 {
                     // Inside the device height and width limits, the tolerance is zeroed and the
                     // 6.8*9.2 size is forced; the scan below can still override it.
-                    if (mivetro.ui.bjclient.文件名选择类.B_设备上限高度 && d_尺寸误差 > 0)
+                    if (嘉联参数.B_设备上限高度 && d_尺寸误差 > 0)
                     {
-                        if (mivetro.ui.bjclient.文件名选择类.B_设备上限高度 && d_尺寸误差 + 嘉联参数.高度误差 >= cdr_参数.H_高度)
+                        if (嘉联参数.B_设备上限高度 && d_尺寸误差 + 嘉联参数.高度误差 >= cdr_参数.Cdr_页面高)
                         {
-                            if (mivetro.ui.bjclient.文件名选择类.B_设备上限宽度 && d_尺寸误差 + 嘉联参数.宽度误差 >= cdr_参数.W_宽度)
+                            if (嘉联参数.B_设备上限宽度 && d_尺寸误差 + 嘉联参数.宽度误差 >= cdr_参数.Cdr_页面宽)
                             {
                                 d_尺寸误差 = 0;
                                 mp_尺寸名称.Text = "6.8*9.2";
@@ -180,11 +175,11 @@ namespace mivetro.ui.bjclient
                             {
                                 continue;
                             }
-                            else if (Math.Abs(d_宽 - Math.Min(cdr_参数.W_宽度, cdr_参数.H_高度) / 10) < 0.01 && Math.Abs(d_高 - Math.Max(cdr_参数.W_宽度, cdr_参数.H_高度) / 10) < 0.01)
+                            else if (Math.Abs(d_宽 - Math.Min(cdr_参数.Cdr_页面宽, cdr_参数.Cdr_页面高) / 10) < 0.01 && Math.Abs(d_高 - Math.Max(cdr_参数.Cdr_页面宽, cdr_参数.Cdr_页面高) / 10) < 0.01)
                             {
                                 mp_尺寸名称.SelectedIndex = mp_尺寸名称.Items.IndexOf(item);
                             }
-                            else if (d_高 > 0 && d_宽 > 0 && d_高 - d_尺寸误差 <= cdr_参数.H_高度 / 10 && cdr_参数.H_高度 / 10 <= d_高 + d_尺寸误差 && d_宽 - d_尺寸误差 <= cdr_参数.W_宽度 / 10 && cdr_参数.W_宽度 / 10 <= d_宽 + d_尺寸误差)
+                            else if (d_高 > 0 && d_宽 > 0 && d_高 - d_尺寸误差 <= cdr_参数.Cdr_页面高 / 10 && cdr_参数.Cdr_页面高 / 10 <= d_高 + d_尺寸误差 && d_宽 - d_尺寸误差 <= cdr_参数.Cdr_页面宽 / 10 && cdr_参数.Cdr_页面宽 / 10 <= d_宽 + d_尺寸误差)
                             {
                                 mp_尺寸名称.SelectedIndex = mp_尺寸名称.Items.IndexOf(item);
                             }
@@ -453,9 +448,9 @@ namespace mivetro.ui.bjclient
                     cs.m_up_报价员_zid = u_报价的用户表.up_zid;
                     if (u_this客户 != null)
                     {
-                        cs.m_up_yid_下单客户 = u_this客户.效用户_yid;
-                        cs.m_up_cid_下单客户 = u_this客户.效用户_cid;
-                        cs.m_up_zid_下单客户 = u_this客户.效用户_zid;
+                        cs.m_up_yid_下单客户 = u_this客户.up_yid;
+                        cs.m_up_cid_下单客户 = u_this客户.up_cid;
+                        cs.m_up_zid_下单客户 = u_this客户.up_zid;
                     }
                     else
                     {
