@@ -79,6 +79,11 @@ namespace mivetro.cdr
             tabPage_不干胶.Controls.Add(bg_报价组件1);
             tabPage_不干胶.Controls.Add(c_配送信息_bg);
             c_配送信息_bg.Dock = DockStyle.Top;
+            foreach (Control c in new Control[] { ld_联单_报价组件1, mppvc1, bj_封套报价组件1, bj_手提袋组件1 }) c.Dock = DockStyle.Fill;
+            tabPage_联单.Controls.Add(ld_联单_报价组件1);
+            tabPage_PVC名片.Controls.Add(mppvc1);
+            tabPage_封套.Controls.Add(bj_封套报价组件1);
+            tabPage_手提袋.Controls.Add(bj_手提袋组件1);
             tabPage_PVC名片.Controls.Add(pvc名片_配送信息);
             pvc名片_配送信息.Dock = DockStyle.Top;
 

@@ -229,7 +229,7 @@ namespace mivetro.Tests
         }
 
         /// <summary>
-        /// 客户端主窗口带出命名工具条；CorelDRAW 里打开的文件名在彩页模式下解读成会员号、品种、尺寸、数量、款数、加工，
+        /// 客户端主窗口带出命名工具条，联单、纸杯、封套、手提袋页上是各自的报价组件；CorelDRAW 里打开的文件名在彩页模式下解读成会员号、品种、尺寸、数量、款数、加工，
         /// 并拟出输出名称；不合格式的文件名只给提示
         /// </summary>
         [Fact]
@@ -244,6 +244,8 @@ namespace mivetro.Tests
                 var aa = 字段<mivetro.cdr.cdr命名>(tool, "aa");
                 try
                 {
+                    foreach (string 页 in new[] { "联单", "纸杯", "封套", "手提袋" })
+                        Assert.Contains(字段<System.Windows.Forms.TabPage>(aa, "tabPage_" + 页).Controls.Cast<System.Windows.Forms.Control>(), c => c is mivetro.ui.bjclient.bj_组件接口);
                     字段<System.Windows.Forms.CheckBox>(aa, "c_识别会员号").Checked = true;
                     tool.set_彩页();
                     Assert.Equal("8001", 字段<System.Windows.Forms.TextBox>(aa, "G_会员号").Text);
