@@ -26,3 +26,5 @@ CREATE TABLE IF NOT EXISTS `bj_PVC记录表` (id INT AUTO_INCREMENT PRIMARY KEY,
 ALTER TABLE bj_报价记录总表1 ADD COLUMN IF NOT EXISTS hx_产品类型 VARCHAR(100) NULL, ADD COLUMN IF NOT EXISTS hx_材料名称_集合 VARCHAR(200) NULL;
 -- PVC卡与菜单 (bj_PVC卡与菜单): variety names and the description a cdr file name carries for each (z.sql_报价系统_品种名称描述).
 CREATE TABLE IF NOT EXISTS `hq_报价系统_品种名称描述` (id INT AUTO_INCREMENT PRIMARY KEY, 品种名称 VARCHAR(100), 描述 VARCHAR(100)) DEFAULT CHARSET=utf8mb4;
+-- PVC卡与菜单: the varieties on sale (a variety in the screen's list but not here counts as withdrawn)
+CREATE TABLE IF NOT EXISTS `pvccd_PVC卡与菜单品种表` (id INT PRIMARY KEY, hx_品种名称 VARCHAR(100), hx_克重 INT, hx_每边出血 DECIMAL(10,2), hx_是否启用 TINYINT(1) NOT NULL DEFAULT 1, hx_序号 INT) DEFAULT CHARSET=utf8mb4;

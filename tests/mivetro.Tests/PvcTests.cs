@@ -53,8 +53,11 @@ namespace mivetro.Tests
             }
         }
 
+        /// <summary>
+        /// PVC卡与菜单：没选品种、过膜没选类型、品种已下架（不在在售品种表里）、菜单小于最小尺寸时提示并不报价；合格时有结果（组件不计价）
+        /// </summary>
         [Fact]
-        public void PVC卡与菜单未选全时不报价()
+        public void PVC卡与菜单校验选项()
         {
             using (var main = new newmain())
             {
@@ -81,8 +84,17 @@ namespace mivetro.Tests
                 控件<ComboBox>(p, "comb_数量").SelectedItem = "500";
                 控件<CheckBox>(p, "cb_过膜").Checked = true;
                 Assert.Null(c.get_报价());
+                控件<ComboBox>(p, "comb_过膜类型").SelectedItem = "光膜";
+                Assert.Null(c.get_报价());
+                控件<ComboBox>(p, "comb_品种名称").SelectedItem = "1.菜单报价";
+                控件<ComboBox>(p, "comb_尺寸名称").SelectedItem = "自定义尺寸";
+                控件<TextBox>(p, "txt_自定义宽").Text = "80";
+                控件<TextBox>(p, "txt_自定义高").Text = "60";
+                Assert.Null(c.get_报价());
+                控件<TextBox>(p, "txt_自定义宽").Text = "90";
+                Assert.NotNull(c.get_报价());
                 t.Stop();
-                Assert.Equal(new[] { "请选择品种!", "选择过膜就必须选择过膜类型!" }, 提示);
+                Assert.Equal(new[] { "请选择品种!", "选择过膜就必须选择过膜类型!", "很抱歉 该品种已经下架,请选择另外品种!", "菜单报价最小尺寸为 纵排55MM*85MM 横排85MM*55MM" }, 提示);
             }
         }
     }

@@ -55,6 +55,7 @@ namespace mivetro.ui.bjclient
         /// </summary>
         private void bj_PVC卡与菜单_Load(object sender, EventArgs e)
         {
+            pvccd_PVC卡与菜单品种表_list = sfz<pvccd_PVC卡与菜单品种表>.GetAllInfo();
             if (is_右键编辑报价)
                 return;
             if (dh.get_设置项_Int("批量修改报价") == 1)
