@@ -82,10 +82,10 @@ namespace mivetro.Tests
             }
         }
             /// <summary>
-        /// 抽纸的各项功能随许可证开放：本机没有许可证时不列品种、不显示腹膜和其他加工，报价被拒绝，什么也不保存
+        /// 抽纸的各项功能随许可证开放：本机没有许可证时不列品种、不显示腹膜和其他加工，报价被拒绝；许可之后的路上存下选择并按报价号读回
         /// </summary>
         [Fact]
-        public void 抽纸没有许可证时不能报价()
+        public void 抽纸没有许可证时不列品种且许可之后存下并读回()
         {
             using (var main = new newmain())
             {
@@ -96,6 +96,21 @@ namespace mivetro.Tests
                 c.btn_报价.PerformClick();
                 Assert.Equal("报价失败，请选择品种", c.lab_提示.Text);
                 Assert.Equal("价格：", c.lab_价格.Text);
+
+                // 许可证之后的路：品种如许可时 ini_load 那样列出，数量不对时拒绝，存下选择并按报价号读回
+                var 品种 = 控件<ComboBox>(p, "mp_品种名称");
+                品种.Items.AddRange(h_类目类.z_抽纸.抽纸_包.GetArr());
+                品种.SelectedIndex = 1;
+                控件<ComboBox>(p, "mp_数量").Text = "abc";
+                c.btn_报价.PerformClick();
+                Assert.Equal("报价失败，数量必须是大于0的整数", c.lab_提示.Text);
+                控件<ComboBox>(p, "mp_数量").Text = "500";
+                var r = 报价(c);
+                品种.SelectedIndex = 0;
+                控件<ComboBox>(p, "mp_数量").Text = "";
+                ((bj_组件接口)p).set_显示的报价号的内容(int.Parse(r.报价号));
+                Assert.Equal("盒装抽纸", 品种.Text);
+                Assert.Equal("500", 控件<ComboBox>(p, "mp_数量").Text);
             }
         }
             [Fact]
