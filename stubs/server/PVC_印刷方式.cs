@@ -1,3 +1,4 @@
+// 答客户端的 PVC_印刷方式 服务（src/PVC_____/Reference.cs）
 using mivetro.PVC_印刷方式;
 
 namespace server

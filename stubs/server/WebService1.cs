@@ -1,3 +1,4 @@
+// 答客户端的 belmevan.WebService1 服务（src/belmevan/Web_Reference.Designer.cs）
 using System.Linq;
 using mivetro.belmevan;
 

@@ -1,3 +1,4 @@
+// 答客户端的 cai_收款方式表 服务（src/cai_收款方式表/cai_收款方式表.cs）
 using System.Data;
 
 namespace server

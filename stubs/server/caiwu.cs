@@ -1,3 +1,4 @@
+// 答客户端的 caiwu 服务（src/caiwu/caiwu.cs）
 using System.Data;
 using System.Linq;
 using mivetro.r_request;

@@ -1,3 +1,4 @@
+// 答客户端的 chuhou_出货单子表 服务（src/chuhou_出货单子表/chuhou_出货单子表.cs）
 using System.Linq;
 using mivetro.chuhou_出货单总表;
 using mivetro.order_订单表;

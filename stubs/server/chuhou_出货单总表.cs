@@ -1,3 +1,4 @@
+// 答客户端的 chuhou_出货单总表 服务（src/chuhou_出货单总表/chuhou_出货单总表.cs）
 using System.Data;
 
 namespace server

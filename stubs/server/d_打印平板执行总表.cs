@@ -1,3 +1,4 @@
+// 答客户端的 d_打印平板执行总表 服务（src/d_打印平板执行总表/d_打印平板执行总表.cs）
 namespace server
 {
     /// <summary>

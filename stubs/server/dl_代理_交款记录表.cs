@@ -1,3 +1,4 @@
+// 答客户端的 dl_代理_交款记录表 服务（src/dl_代理_交款记录表/dl_代理_交款记录表.cs）
 using System;
 using System.Data;
 using System.Linq;

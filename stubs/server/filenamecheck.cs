@@ -1,3 +1,4 @@
+// 答客户端的 filenamecheck 服务（src/filenamecheck/filenamecheck.cs）
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;

@@ -1,3 +1,4 @@
+// 答客户端的 houkuan 服务（src/houkuan/houkuan.cs）
 using mivetro.houkuan;
 
 namespace server

@@ -1,3 +1,4 @@
+// 答客户端的 ku_cun_纸张名称表 服务（src/ku_cun_纸张名称表/ku_cun_纸张名称表.cs）
 using System.Linq;
 using mivetro.ku_cun_纸张名称表;
 

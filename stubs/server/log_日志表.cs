@@ -1,3 +1,4 @@
+// 答客户端的 log_日志表 服务（src/log_日志表/log_日志表.cs）
 using mivetro.log_日志表;
 
 namespace server

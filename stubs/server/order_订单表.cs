@@ -1,3 +1,4 @@
+// 答客户端的 order_订单表 服务（src/order_订单表/order_订单表.cs）
 using System;
 using System.Data;
 using mivetro.order_订单表;

@@ -1,3 +1,4 @@
+// 答客户端的 t_产品大类表 服务（src/t_产品大类表/t_产品大类表.cs）
 using System.Data;
 
 namespace server

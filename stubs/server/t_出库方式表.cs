@@ -1,3 +1,4 @@
+// 答客户端的 t_出库方式表 服务（src/t_出库方式表/t_出库方式表.cs）
 using System.Data;
 
 namespace server

@@ -1,3 +1,4 @@
+// 答客户端的 t_印刷外发单位 服务（src/t_印刷外发单位/t_印刷外发单位.cs）
 using mivetro.t_印刷外发单位;
 
 namespace server

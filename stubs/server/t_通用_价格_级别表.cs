@@ -1,5 +1,5 @@
-using System.Linq;
 // Server side of the client's mivetro.t_通用_价格_级别表 proxy: the price levels (table t_通用_价格_级别表, which the client's query names).
+using System.Linq;
 using mivetro.t_通用_价格_级别表;
 
 namespace server

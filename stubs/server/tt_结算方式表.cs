@@ -1,3 +1,4 @@
+// 答客户端的 tt_结算方式表 服务（src/tt_结算方式表/tt_结算方式表.cs）
 using mivetro.tt_结算方式表;
 
 namespace server

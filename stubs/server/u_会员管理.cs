@@ -1,3 +1,4 @@
+// 答客户端的 u_会员管理 服务（src/u_会员管理/u_会员管理.cs）
 namespace server
 {
     /// <summary>

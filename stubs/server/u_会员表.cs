@@ -1,3 +1,4 @@
+// 答客户端的 u_会员表 服务（src/u_会员表/u_会员表.cs）
 using System.Data;
 
 namespace server

@@ -1,3 +1,4 @@
+// 答客户端的 u_客户跟进_类型表 服务（src/u_客户跟进_类型表/u_客户跟进_类型表.cs）
 using System.Data;
 
 namespace server

@@ -1,3 +1,4 @@
+// 答客户端的 u_客户跟进表 服务（src/u_客户跟进表/u_客户跟进表.cs）
 using System;
 using System.Data;
 using System.Text.RegularExpressions;

@@ -1,3 +1,4 @@
+// 答客户端的 u_权限控件列表 服务（src/u_权限控件列表/u_权限控件列表.cs）
 using System.Linq;
 using mivetro.u_权限控件列表;
 

@@ -1,3 +1,4 @@
+// 答客户端的 u_管理_用户组 服务（src/u_管理_用户组/u_管理_用户组.cs）
 using System.Linq;
 using mivetro.u_管理_用户组;
 

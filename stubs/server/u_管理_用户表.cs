@@ -1,3 +1,4 @@
+// 答客户端的 u_管理_用户表 服务（src/u_管理_用户表/u_管理_用户表.cs）
 using System;
 using System.Collections.Generic;
 using System.Data;

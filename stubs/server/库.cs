@@ -30,7 +30,7 @@ namespace server
                 new MySqlCommand("CREATE DATABASE IF NOT EXISTS mivetro CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci", c).ExecuteNonQuery();
             }
             // schema 执行两遍（语句都可重复执行）：某部分的 ALTER 所改的表可能建在排在它后面的文件里，
-            // 所以第一遍出错的文件先跳过，第二遍再出错才算错
+            // 所以第一遍出错的文件先跳过，第二遍再出错才算错（schema.settings-people.sql 名字短，排在给它的 u_会员表 加列的 schema.orders-and-finance.sql 之前）
             Func<string, string[]> 文件 = n => Directory.GetFiles(目录, n + "*.sql").OrderBy(f => f.Length).ThenBy(f => f).ToArray();
             foreach (string f in 文件("schema"))
                 try { 执行(File.ReadAllText(f)); } catch (MySqlException) { }

@@ -1,3 +1,4 @@
+// 答客户端的文件上传（src/fileupload/S_HttpUploadHelper.cs 的 Upload_Request，POST 到 upload.aspx，不是 SOAP）
 using System;
 using System.IO;
 using System.Net;

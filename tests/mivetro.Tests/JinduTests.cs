@@ -14,7 +14,7 @@ using Xunit;
 namespace mivetro.Tests
 {
     /// <summary>
-    /// 生产进度界面；除“调度开单”外都要服务端（aaa.config 指向的 stubs/server，带 seed.jindu.sql 的行）
+    /// 生产进度界面；除“调度开单”外都要服务端（aaa.config 指向的 stubs/server，带 seed.production.sql 的行）
     /// </summary>
     public class JinduTests : 界面测试
     {

@@ -1,4 +1,4 @@
--- 生产进度（jindu）各界面列表用的选项
+-- 生产进度各界面列表用的选项
 INSERT IGNORE INTO print_机台设置 (id, hx_机台名称, hx_机型, hx_是否启用, hx_序号) VALUES
   (1, '海德堡1号', '四开', 1, 1), (2, '小森2号', '对开', 1, 2);
 INSERT IGNORE INTO print_裁切机台表 (id, hx_裁切机台, hx_是否启用, hx_序号) VALUES

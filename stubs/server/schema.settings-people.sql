@@ -1,4 +1,4 @@
--- Tables of the basic part (settings, staff, customers, notices); columns after the data classes' properties.
+-- Tables of the settings and people part (settings, staff, customers, notices); columns after the data classes' properties.
 CREATE TABLE IF NOT EXISTS u_会员表 (id INT AUTO_INCREMENT PRIMARY KEY, f_会员名称 VARCHAR(100));
 CREATE TABLE IF NOT EXISTS u_客户跟进表 (id INT AUTO_INCREMENT PRIMARY KEY, f_会员名称 VARCHAR(100), f_会员职业 VARCHAR(50),
   客户跟进类别 VARCHAR(50), 客户类型 VARCHAR(50), 客户状态 VARCHAR(50), 跟进备注 TEXT, f_业务员 INT, f_创建时间 DATETIME);

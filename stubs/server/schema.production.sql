@@ -1,4 +1,4 @@
--- 生产进度（jindu）用到的表
+-- 生产进度用到的表
 CREATE TABLE IF NOT EXISTS tt_pvc工艺进度 (
   id INT PRIMARY KEY,            -- 订单号
   大版号 INT NOT NULL,

@@ -1,4 +1,4 @@
--- Option rows the basic part's lists need.
+-- Option rows the lists of the settings and people part need.
 INSERT IGNORE INTO t_通用_价格_级别表 (id, hx_名称, hx_顺序2) VALUES (1, '零售价', 1), (2, '批发价', 2), (3, '代理价', 3);
 INSERT IGNORE INTO u_客户跟进_类型表 (id, 类型) VALUES (1, '电话'), (2, '上门'), (3, '微信');
 INSERT IGNORE INTO o_通知文本 (名称, 内容) VALUES

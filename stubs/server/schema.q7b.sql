@@ -1,9 +1,0 @@
--- Quote screens part 2 (q7b, ui/bjclient): option tables of 可变二维码刮刮卡 (bj_可变二维码刮刮卡), read through hx_表数据.
-CREATE TABLE IF NOT EXISTS `kbewmggk_可变二维码刮刮卡_类别` (id INT PRIMARY KEY, hx_分类类别 VARCHAR(100), hx_是否启用 TINYINT(1) NOT NULL DEFAULT 1, hx_序号 INT NOT NULL DEFAULT 0) DEFAULT CHARSET=utf8mb4;
-CREATE TABLE IF NOT EXISTS `kbewmggk_可变二维码刮刮卡_尺寸表` (id INT PRIMARY KEY, hx_尺寸名称 VARCHAR(100), hx_宽 INT, hx_高 INT, hx_是否启用 TINYINT(1) NOT NULL DEFAULT 1, hx_序号 INT NOT NULL DEFAULT 0, hx_可变二维码刮刮卡_类别id INT NOT NULL DEFAULT 0) DEFAULT CHARSET=utf8mb4;
-CREATE TABLE IF NOT EXISTS `kbewmggk_可变二维码刮刮卡_品种表` (id INT PRIMARY KEY, hx_品种名称 VARCHAR(100), hx_说明 VARCHAR(200), hx_是否启用 TINYINT(1) NOT NULL DEFAULT 1, hx_序号 INT NOT NULL DEFAULT 0, hx_编码 VARCHAR(50), hx_页数 INT,
-  hx_尺寸_宽 DECIMAL(10,2), hx_尺寸_高 DECIMAL(10,2), hx_克重数 INT, hx_出血 DECIMAL(10,2), hx_配版纸张 VARCHAR(100), hx_分类类别 VARCHAR(100), hx_不可用后工 VARCHAR(200), hx_必选后工 VARCHAR(200)) DEFAULT CHARSET=utf8mb4;
-CREATE TABLE IF NOT EXISTS `kbewmggk_可变二维码刮刮卡_数量表` (id INT PRIMARY KEY, hx_数量 INT NOT NULL DEFAULT 0, hx_序号 INT NOT NULL DEFAULT 0, hx_是否启用 TINYINT(1) NOT NULL DEFAULT 1, hx_可变二维码刮刮卡_品种id INT NOT NULL DEFAULT 0, yanse INT NOT NULL DEFAULT 0, shuangmian VARCHAR(10)) DEFAULT CHARSET=utf8mb4;
-CREATE TABLE IF NOT EXISTS `kbewmggk_可变二维码刮刮卡_可变码规则表` (id INT PRIMARY KEY, hx_规则 VARCHAR(100), hx_是否启用 TINYINT(1) NOT NULL DEFAULT 1, hx_序号 INT NOT NULL DEFAULT 0, qsm VARCHAR(50)) DEFAULT CHARSET=utf8mb4;
--- 发货快递伙伴的折扣（z_发货方式表.n_获取发货快递伙伴 → bj_报价记录总表.get_发货快递伙伴）：按发货方式与会员身份（空为所有会员），系数
-CREATE TABLE IF NOT EXISTS `z_发货方式_快递伙伴折扣表` (id INT PRIMARY KEY, hx_发货方式id INT NOT NULL, hx_会员身份 VARCHAR(50) NOT NULL DEFAULT '', 批量折扣 FLOAT NOT NULL DEFAULT 1, 工期折扣 FLOAT NOT NULL DEFAULT 1, 加急折扣 FLOAT NOT NULL DEFAULT 1, 平台商折扣 FLOAT NOT NULL DEFAULT 1) DEFAULT CHARSET=utf8mb4;
