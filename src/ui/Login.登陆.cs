@@ -25,6 +25,7 @@ namespace ui
             global_static_账户.user = re.Mode.hx_用户名;
             global_static_账户.pass = user_pass.Text;
             global_static_账户.uid = re.Mode.id;
+            mivetro.cbasic.logined_admin.text_id = re.Mode.id.ToString();
             mivetro.Common.Common.UserName = re.Mode.hx_用户名;
             DialogResult = DialogResult.OK;
             Close();

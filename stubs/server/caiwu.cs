@@ -1,5 +1,6 @@
 using System.Data;
 using System.Linq;
+using System.Text.RegularExpressions;
 using mivetro.r_request;
 
 namespace server
@@ -23,11 +24,14 @@ namespace server
         }
 
         /// <summary>
-        /// 客户端给出的流水 SQL（SQL Server 的 财务.流水账）原样执行
+        /// 客户端给出的流水 SQL（SQL Server 的 财务.流水账）在 MariaDB 的 MSSQL 模式（读 [方括号]）下执行；
+        /// MariaDB 读不了的两种写法先改过：选择列表一行的 名 = 表达式 改成 表达式 as 名，convert(int, x) 改成 convert(x, int)
         /// </summary>
         public DataTable fun_按对象ID查流水_DataTable(string id, string sql)
         {
-            DataTable t = 库.Table("Table", sql);
+            sql = Regex.Replace(sql, @"(?m)^([ \t]*,?)[ \t]*(\[[^\]]+\]|\w+)[ \t]*=[ \t]*([^\r\n]+)", "$1$3 as $2");
+            sql = Regex.Replace(sql, @"convert\(\s*int\s*,\s*([^()]+?)\s*\)", "convert($1, int)", RegexOptions.IgnoreCase);
+            DataTable t = 库.Table("Table", "SET sql_mode='MSSQL'; " + sql);
             t.TableName = "流水账";
             return t;
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Xml;
 
 namespace server
 {
@@ -36,8 +37,12 @@ namespace server
             return t;
         }
 
+        /// <summary>
+        /// 客户端送来的值（线路上无类型，到这里是 XmlNode[]）按它的文字查
+        /// </summary>
         public DataTable get_base_info_byselect(string 列, object 值)
         {
+            if (值 is XmlNode[] 节点) 值 = string.Concat(节点.OfType<XmlText>().Select(x => x.Value));
             DataTable all = 库.Table("Table", "select * from " + 表 + " where 1=0");
             if (!all.Columns.Contains(列)) throw new Exception("没有列 " + 列);
             DataTable t = 库.Table("Table", "select * from " + 表 + " where `" + 列 + "`=@v", ("v", 值));
@@ -56,7 +61,11 @@ namespace server
                 var 列 = dt.Columns.Cast<DataColumn>().Where(c => c.ColumnName != "id").ToList();
                 var ps = 列.Select((c, i) => ("p" + i, r[c] == DBNull.Value ? null : r[c])).ToList();
                 if (r.RowState == DataRowState.Added)
-                    n += 库.执行("insert into " + 表 + " (" + string.Join(",", 列.Select(c => "`" + c.ColumnName + "`")) + ") values (" + string.Join(",", 列.Select((c, i) => "@p" + i)) + ")", ps.Cast<object>().ToArray());
+                {
+                    // 新行的 line_id 取它的 id：业务回款修改时按 line_id 找回所选的那一行
+                    object id = 库.值("insert into " + 表 + " (" + string.Join(",", 列.Select(c => "`" + c.ColumnName + "`")) + ") values (" + string.Join(",", 列.Select((c, i) => "@p" + i)) + "); select LAST_INSERT_ID()", ps.Cast<object>().ToArray());
+                    n += 库.执行("update " + 表 + " set line_id=id where id=@p0", id);
+                }
                 else if (r.RowState == DataRowState.Modified)
                 {
                     ps.Add(("id", r["id"]));

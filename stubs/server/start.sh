@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Starts the server replacement on the address in src/aaa.config (http://127.0.0.1:8733/hxws) and the MariaDB it keeps its data in
-# (database mivetro, user mivetro), both on this machine only. Idempotent: what already runs is left.
+# (database mivetro, and 财务 and c_b_bank that the client's ledger SQL names; user mivetro), both on this machine only. Idempotent: what already runs is left.
 # Builds the server first when its exe is missing or older than its sources.
 # Log: stubs/server/server.log, pid: stubs/server/server.pid (stop: kill $(cat stubs/server/server.pid)).
 set -euo pipefail
@@ -12,7 +12,9 @@ if ! mysqladmin ping --silent >/dev/null 2>&1; then
 fi
 mysql -e "CREATE USER IF NOT EXISTS 'mivetro'@'localhost' IDENTIFIED BY 'mivetro';
   CREATE USER IF NOT EXISTS 'mivetro'@'127.0.0.1' IDENTIFIED BY 'mivetro';
-  GRANT ALL ON mivetro.* TO 'mivetro'@'localhost'; GRANT ALL ON mivetro.* TO 'mivetro'@'127.0.0.1';"
+  GRANT ALL ON mivetro.* TO 'mivetro'@'localhost'; GRANT ALL ON mivetro.* TO 'mivetro'@'127.0.0.1';
+  GRANT ALL ON 财务.* TO 'mivetro'@'localhost'; GRANT ALL ON 财务.* TO 'mivetro'@'127.0.0.1';
+  GRANT ALL ON c_b_bank.* TO 'mivetro'@'localhost'; GRANT ALL ON c_b_bank.* TO 'mivetro'@'127.0.0.1';"
 
 port=$(sed -E 's|.*:([0-9]+)/.*|\1|' "$here/../../src/aaa.config")
 answers() { (exec 3<>/dev/tcp/127.0.0.1/$port) 2>/dev/null; }

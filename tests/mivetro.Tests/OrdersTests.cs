@@ -147,6 +147,30 @@ namespace mivetro.Tests
         }
 
         [Fact] // 需要服务器
+        public void 流水账_登录后列出本人所选日期的流水()
+        {
+            连服务器();
+            查库("UPDATE 财务.流水账 SET 交易时间=NOW() WHERE id IN (64030,64032)");
+            查库("UPDATE 财务.流水账 SET 交易时间=NOW() - INTERVAL 30 DAY WHERE id=64031");
+            using (var main = new newmain())
+            {
+                using (var login = new global::ui.Login(main))
+                {
+                    foreach (var kv in new[] { ("user_name", "admin"), ("user_pass", "admin123") })
+                        ((TextBox)typeof(global::ui.Login).GetField(kv.Item1, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(login)).Text = kv.Item2;
+                    login.login();
+                }
+                var s = 打开界面<b_流水账>(main, "财务", "流水账");
+                // 列出流水之后的颜色表查询连 SQL Server（这里没有）
+                Assert.IsType<InvalidOperationException>(Record.Exception(() => 控件<Button>(s, "find").PerformClick()));
+                var rows = ((DataTable)控件<DataGridView>(s, "dv_流水").DataSource).Rows.Cast<DataRow>().ToList();
+                Assert.All(rows, r => Assert.Equal("1", r["userone_id"]));
+                Assert.Contains(rows, r => Convert.ToInt32(r["交易金额"]) == 120 && Convert.ToString(r["对方姓名"]) == "结算测试会员甲");
+                Assert.DoesNotContain(rows, r => Convert.ToInt32(r["交易金额"]) == 50);   // 30 天前的不在默认的日期范围里
+            }
+        }
+
+        [Fact] // 需要服务器
         public void 业务回款_登记后列表中有这笔回款()
         {
             连服务器();
@@ -185,6 +209,31 @@ namespace mivetro.Tests
             return main.Controls.Find(typeof(T).Name, true).OfType<T>().Single();
         }
 
+        [Fact] // 需要服务器
+        public void 业务回款_修改所选的那笔回款()
+        {
+            连服务器();
+            string 备注 = "修改" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var main = new newmain())
+            {
+                var s = 打开界面<b_业务回款>(main, "财务", "业务回款");
+                控件<TextBox>(s, "textBox_金额").Text = "100";
+                控件<TextBox>(s, "textBox_备注").Text = 备注;
+                控件<TextBox>(s, "time_时间").Text = "2026-01-03";
+                var t = 新计时器(200);   // 确认框按确定，其它提示关掉
+                t.Tick += (o, e) => { foreach (Form m in Application.OpenForms.Cast<Form>().ToArray()) if (m.GetType().Name.Contains("MessageBox")) { if (m.AcceptButton != null) m.AcceptButton.PerformClick(); else m.Close(); } };
+                t.Start();
+                控件<Button>(s, "b_center_业务回款保存").PerformClick();
+                var dv = 控件<DataGridView>(s, "dv_回款表");
+                dv.CurrentCell = dv.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["t_remarks"].Value) == 备注).Cells["t_money"];
+                控件<TextBox>(s, "textBox_金额修改").Text = "88.5";
+                控件<Button>(s, "b_center_业务回款修改").PerformClick();
+                t.Dispose();
+            }
+            Assert.Equal(88.5m, Convert.ToDecimal(查库("SELECT t_money FROM 代理_交款记录表 WHERE t_remarks='" + 备注 + "'")));
+            Assert.Equal(1, Convert.ToInt32(查库("SELECT line_id=id FROM 代理_交款记录表 WHERE t_remarks='" + 备注 + "'")));
+        }
+
         [Fact]
         public void 订单管理_打开后有订单表格与右击菜单()
         {
@@ -218,6 +267,18 @@ namespace mivetro.Tests
                 var s = 打开界面<b_出货管理>(main, "订单", "出货管理");
                 var names = s.t_出库方式表_server.get_base_info().Rows.Cast<DataRow>().Select(r => Convert.ToString(r["t_name"])).ToList();
                 Assert.Contains("快递", names);
+            }
+        }
+
+        [Fact]
+        public void 出货管理_默认窗口大小下出库确认在菜单条上()
+        {
+            using (var main = new newmain())
+            {
+                var strip = 控件<MenuStrip>(打开界面<b_出货管理>(main, "订单", "出货管理"), "chu_列印出货单");
+                ToolStripItem 出库确认 = strip.Items["r_chu_menu_出库确认"];
+                Assert.Equal(ToolStripItemPlacement.Main, 出库确认.Placement);
+                Assert.True(strip.ClientRectangle.Contains(出库确认.Bounds));
             }
         }
 

@@ -38,8 +38,8 @@ namespace mivetro.ui.caiwu
             InitializeComponent();
             // Default range runs from seven days back to tomorrow, so today's entries are
             // included.
-            q_dateTimePicker1.Text = System.DateTime.Now.AddDays(-7).ToString();
-            q_dateTimePicker2.Text = System.DateTime.Now.AddDays(+1).ToString();
+            q_dateTimePicker1.Value = System.DateTime.Now.AddDays(-7);
+            q_dateTimePicker2.Value = System.DateTime.Now.AddDays(+1);
         }
         private void button1_Click(object sender, EventArgs e)
         {
@@ -305,6 +305,8 @@ select picname from [备付金].[画图表] where [颜色表_颜色ID] = @颜色
             this.q_dateTimePicker1.Location = new System.Drawing.Point(60, 9);
             this.q_dateTimePicker1.Name = "q_dateTimePicker1";
             this.q_dateTimePicker1.Size = new System.Drawing.Size(120, 21);
+            this.q_dateTimePicker1.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.q_dateTimePicker1.CustomFormat = "yyyy-MM-dd";
             // 
             // label3
             // 
@@ -317,6 +319,8 @@ select picname from [备付金].[画图表] where [颜色表_颜色ID] = @颜色
             this.q_dateTimePicker2.Location = new System.Drawing.Point(240, 9);
             this.q_dateTimePicker2.Name = "q_dateTimePicker2";
             this.q_dateTimePicker2.Size = new System.Drawing.Size(120, 21);
+            this.q_dateTimePicker2.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.q_dateTimePicker2.CustomFormat = "yyyy-MM-dd";
             // 
             // q_userone_id
             // 

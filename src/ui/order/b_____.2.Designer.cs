@@ -106,7 +106,7 @@ namespace mivetro.ui.order
             this.pictureBox2.Name = "pictureBox2"; this.pictureBox2.Size = new System.Drawing.Size(22, 22); this.pictureBox2.Location = new System.Drawing.Point(820, 6); this.panel4.Controls.Add(this.pictureBox2);
             this.rt_查找_出货单查找.Name = "rt_查找_出货单查找"; this.rt_查找_出货单查找.Text = "查找_出货单查找"; this.rt_查找_出货单查找.Size = new System.Drawing.Size(80, 23); this.rt_查找_出货单查找.Location = new System.Drawing.Point(6, 32); this.panel4.Controls.Add(this.rt_查找_出货单查找);
             this.da_出货单总表.Name = "da_出货单总表"; this.da_出货单总表.Dock = System.Windows.Forms.DockStyle.Fill; this.da_出货单总表.AllowUserToAddRows = false; this.da_出货单总表.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect; this.da_出货单总表.ContextMenuStrip = this.contextMenuStrip1; this.panel6.Controls.Add(this.da_出货单总表);
-            this.chu_列印出货单.Name = "chu_列印出货单"; this.chu_列印出货单.Dock = System.Windows.Forms.DockStyle.Top; this.panel6.Controls.Add(this.chu_列印出货单);
+            this.chu_列印出货单.Name = "chu_列印出货单"; this.chu_列印出货单.Dock = System.Windows.Forms.DockStyle.Top; this.chu_列印出货单.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow; this.panel6.Controls.Add(this.chu_列印出货单);
             this.id.Name = "id"; this.id.HeaderText = "id"; this.id.DataPropertyName = "id"; this.da_出货单总表.Columns.Add(this.id);
             this.hx_出货单号.Name = "hx_出货单号"; this.hx_出货单号.HeaderText = "hx_出货单号"; this.hx_出货单号.DataPropertyName = "hx_出货单号"; this.da_出货单总表.Columns.Add(this.hx_出货单号);
             this.hx_发货方式大类.Name = "hx_发货方式大类"; this.hx_发货方式大类.HeaderText = "hx_发货方式大类"; this.hx_发货方式大类.DataPropertyName = "hx_发货方式大类"; this.da_出货单总表.Columns.Add(this.hx_发货方式大类);
