@@ -6,6 +6,7 @@ namespace mivetro.u_会员表 {
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(u_管理账户表1))]
     public class u_会员表1 {
 
         private static u_会员表1 s_当前会员;

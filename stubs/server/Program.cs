@@ -96,7 +96,8 @@ namespace server
             XmlElement 请求体 = doc.SelectSingleNode("/soap:Envelope/soap:Body/*", nm) as XmlElement;
             操作 op = 操作表.GetOrAdd(服务 + "|" + action + "|" + 请求体.LocalName, k => new 操作(服务, action, 请求体.LocalName));
 
-            object[] 请求值 = (object[])op.请求.Deserialize(new XmlNodeReader(请求体));
+            // 从正文的文本读：信封带 soap:Header 时，Mono 的 XmlNodeReader 认不出 xsi:type 的派生类型（如管理账户 u_管理账户表1）
+            object[] 请求值 = (object[])op.请求.Deserialize(new StringReader(请求体.OuterXml));
             object 处理 = Activator.CreateInstance(op.处理类);
             if (处理 is 服务 s)
             {

@@ -235,12 +235,6 @@ namespace mivetro.ui.bjclient
             CDataQuery_HX_彩色淋膜无纺布袋_手提绳材料表 get_CDataQuery_手提绳材料 = new CDataQuery_HX_彩色淋膜无纺布袋_手提绳材料表(configNetServer.path_PHP);
             bd_彩色淋膜无纺布袋_手提绳材料表_list = get_CDataQuery_手提绳材料.DataNo(false, "", new List<string>(), new List<string>()).list;
 
-            // Binding the handle-type DataSource raises SelectedIndexChanged, which fills the
-            // length and colour combos. That is why the _all lists loaded below must exist before
-            // the handler reads them.
-            comb_手提绳类型.DisplayMember = "文件名";
-            comb_手提绳类型.DataSource = bd_彩色淋膜无纺布袋_手提绳材料表_list;
-
             #endregion
 
             #region 手提绳长度表
@@ -251,6 +245,12 @@ namespace mivetro.ui.bjclient
             #region 手提绳颜色表
             CDataQuery_HX_彩色淋膜无纺布袋_手提绳颜色表 get_CDataQuery_手提绳颜色 = new CDataQuery_HX_彩色淋膜无纺布袋_手提绳颜色表(configNetServer.path_PHP);
             bd_彩色淋膜无纺布袋_手提绳颜色表_all = get_CDataQuery_手提绳颜色.DataNo(false, "", new List<string>(), new List<string>()).list;
+
+            // Binding the handle-type DataSource raises SelectedIndexChanged, which fills the
+            // length and colour combos. That is why the _all lists loaded above must exist before
+            // the handler reads them.
+            comb_手提绳类型.DisplayMember = "文件名";
+            comb_手提绳类型.DataSource = bd_彩色淋膜无纺布袋_手提绳材料表_list;
 
             #endregion
             #region 烫金颜色表

@@ -74,6 +74,9 @@ namespace mivetro.ui.bjclient
         /// <summary>通用报价的项目名称：列在产品种类之后，每个项目一个 bj_通用（它的 s_通用开关名称）</summary>
         readonly List<string> 通用项目 = new List<string>();
 
+        /// <summary>通用画册的产品大类（尺寸表里的）：列在通用项目之后，每类一个 bj_通用画册（它的 s_产品大类名称）</summary>
+        readonly List<string> 画册大类 = new List<string>();
+
         /// <summary>当前显示的报价组件</summary>
         public bj_组件接口 当前组件 { get; private set; }
 
@@ -103,7 +106,7 @@ namespace mivetro.ui.bjclient
         }
 
         /// <summary>
-        /// 读会员（和登陆的操作员）、发货方式和通用报价的项目
+        /// 读会员（和登陆的操作员）、发货方式、通用报价的项目和通用画册的产品大类
         /// </summary>
         public void ini_load()
         {
@@ -113,7 +116,7 @@ namespace mivetro.ui.bjclient
                 comb_会员.Items.Clear();
                 foreach (u_会员表1 u in bj_报价记录总表_server.get_会员列表()) comb_会员.Items.Add(u);
                 // 登陆的操作员作为管理账户报价（信封等只接受管理账户或销售人报价）
-                if (statics.global_static_账户.user != "") comb_会员.Items.Add(new u_管理账户表1 { 用户名 = statics.global_static_账户.user, account = statics.global_static_账户.user, 会员身份 = "管理员" });
+                if (statics.global_static_账户.user != "") comb_会员.Items.Add(new u_管理账户表1 { 用户名 = statics.global_static_账户.user, account = statics.global_static_账户.user, uid = statics.global_static_账户.uid.ToString(), 会员身份 = "管理员" });
                 if (comb_会员.Items.Count > 0) comb_会员.SelectedIndex = 0;
                 comb_发货方式.Items.Clear();
                 comb_发货方式.Items.Add(new dalrenor.z_发货方式表 { hx_名称 = "（不选）" });
@@ -123,6 +126,11 @@ namespace mivetro.ui.bjclient
                 {
                     通用项目.Add(a.xiangmumingcheng);
                     list_产品.Items.Add("通用:" + a.xiangmumingcheng);
+                }
+                foreach (string s in ClassDataQuery.hcty_通用画册尺寸表.GetList().Select(a => a.hx_产品大类名称).Distinct())
+                {
+                    画册大类.Add(s);
+                    list_产品.Items.Add("通用画册:" + s);
                 }
             }
             catch (Exception ex)
@@ -139,7 +147,7 @@ namespace mivetro.ui.bjclient
             if (i < 0 || i >= list_产品.Items.Count) return;
             if (list_产品.SelectedIndex != i) { list_产品.SelectedIndex = i; return; }
             panel_组件.Controls.Clear();
-            Control c = i < 产品列表.Count ? new_组件(产品列表[i].Value) : new bj_通用 { s_通用开关名称 = 通用项目[i - 产品列表.Count] };
+            Control c = i < 产品列表.Count ? new_组件(产品列表[i].Value) : i < 产品列表.Count + 通用项目.Count ? new bj_通用 { s_通用开关名称 = 通用项目[i - 产品列表.Count] } : (Control)new bj_通用画册 { s_产品大类名称 = 画册大类[i - 产品列表.Count - 通用项目.Count] };
             panel_组件.Controls.Add(c);
             当前组件 = c as bj_组件接口;
             lab_价格.Text = "价格：";
@@ -167,13 +175,15 @@ namespace mivetro.ui.bjclient
             decimal? d_价格 = get_价格(r);
             int bj_id = r.报价号 > 0 ? r.报价号 : r.默认报价号 > 0 ? r.默认报价号 : u.报价中心id;
             // 结果里没有价格、而组件已把价格存进报价单表头（联单等）时，显示表头的价格
-            var head = d_价格.HasValue ? null : bj_报价记录总表_server.get_by_报价中心id(bj_id);
-            if (head != null && head.hx_价格 != 0) d_价格 = head.hx_价格;
-            if (d_价格.HasValue && bj_id == u.报价中心id && bj_报价记录总表_server.get_by_报价中心id(bj_id) != null)
+            var head = bj_报价记录总表_server.get_by_报价中心id(bj_id);
+            if (!d_价格.HasValue && head != null && head.hx_价格 != 0) d_价格 = head.hx_价格;
+            if (d_价格.HasValue && bj_id == u.报价中心id && head != null)
                 bj_报价记录总表_server.set_报价价格(bj_id, d_价格.Value);
+            // 组件没有给报价号、也没有存下报价中心id 的报价单时，报价没有保存：不显示报价号
+            string s_报价号 = bj_id != u.报价中心id || head != null ? bj_id.ToString() : "";
             lab_价格.Text = "价格：" + (d_价格.HasValue ? d_价格.Value.ToString("0.##") : "");
-            lab_报价号.Text = "报价号：" + bj_id;
-            txt_报价号.Text = bj_id.ToString();
+            lab_报价号.Text = "报价号：" + s_报价号;
+            txt_报价号.Text = s_报价号;
             return r;
         }
 
@@ -208,6 +218,8 @@ namespace mivetro.ui.bjclient
             if (!string.IsNullOrEmpty(r.error_str)) return r.error_str;
             if (!r.b_成功) return r.s_附加说明;
             if (!r.is_计算成功 && !string.IsNullOrEmpty(r.sn_报价信息)) return r.sn_报价信息;
+            // PVC卡、PVC名片：出错时报价号为 0，过程记录是错误说明
+            if (r.报价号 == 0 && r.默认报价号 == 0 && !string.IsNullOrEmpty(r.过程记录)) return r.过程记录;
             return null;
         }
 
@@ -222,6 +234,8 @@ namespace mivetro.ui.bjclient
             if (r.hx_totalPrice != 0) return r.hx_totalPrice;
             if (r.存表data is ClassDataQuery.suxk_数码小卡记录表) return ((ClassDataQuery.suxk_数码小卡记录表)r.存表data).hx_总价;
             if (decimal.TryParse(r.str_计算结果, out d)) return d;
+            // 封套、碳带、特价手提袋：价格在结果对象（报价记录的json）的 报价结果 里
+            if (r.Object != null && r.Object.StartsWith("{") && decimal.TryParse((string)Newtonsoft.Json.Linq.JObject.Parse(r.Object)["报价结果"], out d)) return d;
             return null;
         }
     }
