@@ -96,7 +96,10 @@ namespace server
             XmlElement 请求体 = doc.SelectSingleNode("/soap:Envelope/soap:Body/*", nm) as XmlElement;
             操作 op = 操作表.GetOrAdd(服务 + "|" + action + "|" + 请求体.LocalName, k => new 操作(服务, action, 请求体.LocalName));
 
-            object[] 请求值 = (object[])op.请求.Deserialize(new XmlNodeReader(请求体));
+            // 从信封的文本读到正文处（信封上声明的 xsd 等前缀仍有效）：信封带 soap:Header 时，Mono 的 XmlNodeReader 认不出 xsi:type 的派生类型（如管理账户 u_管理账户表1）
+            XmlReader 读 = XmlReader.Create(new StringReader(doc.OuterXml));
+            读.ReadToFollowing(请求体.LocalName, 请求体.NamespaceURI);
+            object[] 请求值 = (object[])op.请求.Deserialize(读);
             object 处理 = Activator.CreateInstance(op.处理类);
             if (处理 is 服务 s)
             {
