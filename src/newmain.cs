@@ -55,6 +55,7 @@ namespace mivetro
             if (screen is Form form)
             {
                 form.ShowDialog(this);
+                form.Dispose();
                 return;
             }
             panel_主界面.Controls.Clear();

@@ -30,6 +30,16 @@ namespace mivetro.f
         }
 
         /// <summary>
+        /// 县列表放进下拉框：显示县名，值为 guid
+        /// </summary>
+        public void setComboxSelect县(ComboBox c, mivetro.t_县区.t_县区1[] li)
+        {
+            c.DisplayMember = "县";
+            c.ValueMember = "guid";
+            c.DataSource = li;
+        }
+
+        /// <summary>
         /// 下拉框选中项的值
         /// </summary>
         public string getComboBoxSelectValue(ComboBox c)

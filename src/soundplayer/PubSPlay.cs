@@ -26,7 +26,7 @@ namespace mivetro.soundplayer
         {
             try
             {
-                using (SoundPlayer sp = new SoundPlayer(wav)) sp.Play();
+                using (SoundPlayer sp = new SoundPlayer(System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, wav))) sp.Play();
             }
             catch
             {

@@ -11,6 +11,14 @@ namespace mivetro.t_县区
     {
         public string connectionStringHandler = TConfig.mysql_connectionString;
 
+        /// <summary>
+        /// 隶属于市 市id 的县
+        /// </summary>
+        public t_县区1[] SelectSQL_from_市隶属(string 市id)
+        {
+            return 查("市id = @p order by 县", new MySqlParameter("@p", 市id));
+        }
+
         public t_县区1[] From_Sql(string where)
         {
             return 查(where);

@@ -6,11 +6,11 @@ namespace server
     class print_大版进度表_服务
     {
         /// <summary>
-        /// 未完成的大版
+        /// 未完成的大版（订单号：大版上的订单，开加工单用；没有时 0）
         /// </summary>
         public DataTable get_进度大版()
         {
-            DataTable t = 库.Table("Table", "select 大版号, 机台名称, 印数, workstepNO from print_大版进度表 where 是否完成=0 order by 大版号");
+            DataTable t = 库.Table("Table", "select 大版号, 机台名称, 印数, workstepNO, ifnull((select min(o.id) from tt_pvc工艺进度 o where o.大版号=p.大版号), 0) as 订单号 from print_大版进度表 p where 是否完成=0 order by 大版号");
             t.TableName = "print_大版进度表";
             return t;
         }

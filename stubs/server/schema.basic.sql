@@ -17,7 +17,7 @@ CREATE TABLE IF NOT EXISTS t_市区 (guid VARCHAR(40) PRIMARY KEY, 市 VARCHAR(4
 CREATE TABLE IF NOT EXISTS t_县区 (guid VARCHAR(40) PRIMARY KEY, 县 VARCHAR(40), 市id VARCHAR(40));
 CREATE TABLE IF NOT EXISTS sys_开关 (用户 VARCHAR(50), 开关 VARCHAR(50), 项 VARCHAR(50), 值 VARCHAR(10));
 -- the staff's sex, read by bd.is_女性 (the users table itself is created with the login handlers)
-ALTER TABLE IF EXISTS u_管理_用户表1 ADD COLUMN IF NOT EXISTS hx_性别 VARCHAR(4);
+ALTER TABLE IF EXISTS `u_管理_用户表` ADD COLUMN IF NOT EXISTS hx_性别 VARCHAR(4);
 CREATE TABLE IF NOT EXISTS u_管理_用户组1 (id INT AUTO_INCREMENT PRIMARY KEY, hx_管理_用户组_名称 VARCHAR(50), c_管理_用户组_级别列表 INT NOT NULL DEFAULT 0);
 -- the staff level set on the staff screen (u_管理_用户表1.u_管理_用户表_级别)
 ALTER TABLE IF EXISTS `u_管理_用户表` ADD COLUMN IF NOT EXISTS u_管理_用户表_级别 INT NOT NULL DEFAULT 0;

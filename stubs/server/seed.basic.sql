@@ -17,6 +17,8 @@ INSERT IGNORE INTO t_省 (guid, 省) VALUES ('44', '广东'), ('11', '北京');
 INSERT IGNORE INTO t_市区 (guid, 市, 省id) VALUES ('4401', '广州市', '44'), ('4403', '深圳市', '44'), ('1101', '北京市', '11');
 INSERT IGNORE INTO t_县区 (guid, 县, 市id) VALUES ('440106', '天河区', '4401'), ('440305', '南山区', '4403'), ('110105', '朝阳区', '1101');
 INSERT IGNORE INTO u_管理_用户组1 (id, hx_管理_用户组_名称, c_管理_用户组_级别列表) VALUES (1, '管理员', 10), (2, '业务员', 5);
+-- a female staff member (客户跟进 shows add/edit only to a user whose hx_性别 is 女): log in as kefu / kf123
+INSERT IGNORE INTO `u_管理_用户表` (id, hx_用户名, hx_密码, hx_用户组, hx_用户_中文名, hx_是否启用, hx_性别) VALUES (3, 'kefu', 'kf123', '业务员', '客服甲', 1, '女');
 -- the permission codes: the staff screen's tree has these as node names
 INSERT IGNORE INTO u_权限控件列表1 (id, code, hx_权限_名称) VALUES
  (101001, 101001, '系统-参数设置'),

@@ -107,7 +107,7 @@ namespace mivetro.Tests
         }
 
         [Fact]
-        public void 省市县_选省后列出它的市()
+        public void 省市县_选省后列出它的市_选市后列出它的县()
         {
             using (var main = new newmain())
             {
@@ -116,6 +116,8 @@ namespace mivetro.Tests
                 s.c_省.SelectedIndex = s.t_省_li.ToList().FindIndex(a => a.省 == "广东");
                 Assert.Equal(new[] { "广州市", "深圳市" }, s.t_市区_li.Select(a => a.市).ToArray());
                 Assert.Equal(2, s.c_市.Items.Count);
+                s.c_市.SelectedIndex = 1;
+                Assert.Equal("南山区", s.c_县.Text);
             }
         }
 
@@ -184,6 +186,21 @@ namespace mivetro.Tests
             }
         }
         [Fact]
+        public void 客户跟进_女员工才有新增修改和类型设置()
+        {
+            using (var main = new newmain())
+            {
+                global_static_账户.uid = 1;  // admin，没有填性别
+                var s = 打开<b_客户跟进>(main, () => { var x = new b_客户跟进(); x.ini_laod(); return x; });
+                main.Show();
+                Assert.False(控件<Button>(s, "rt_客户跟进_类型设置").Visible);
+                global_static_账户.uid = 3;  // 种子里的女员工 kefu
+                s = 打开<b_客户跟进>(main, () => { var x = new b_客户跟进(); x.ini_laod(); return x; });
+                global_static_账户.uid = 0;
+                Assert.True(控件<Button>(s, "rt_客户跟进_类型设置").Visible);
+            }
+        }
+        [Fact]
         public void 员工资料_新增组后列出_空名不加()
         {
             string 名 = "组" + DateTime.Now.Ticks % 100000000;
@@ -201,6 +218,31 @@ namespace mivetro.Tests
                 控件<Button>(s, "button16").PerformClick();
                 t.Stop();
                 Assert.Contains(dv.Rows.Cast<DataGridViewRow>(), r => 名.Equals(r.Cells["hx_管理_用户组_名称"].Value));
+            }
+        }
+        [Fact]
+        public void 员工资料_选中员工读取并保存权限()
+        {
+            var 用户 = new u_管理_用户表.u_管理_用户表();
+            string 名 = "权限" + DateTime.Now.Ticks % 100000000;
+            用户.u_管理_用户表_i(new u_管理_用户表.u_管理_用户表1 { hx_用户名 = 名, hx_密码 = "1", hx_是否启用 = true });
+            using (var main = new newmain())
+            {
+                var t = 关闭提示();
+                var s = 打开<b_员工资料>(main, () => new b_员工资料());
+                main.Show();
+                var dv = 控件<DataGridView>(s, "user_list");
+                var r = dv.Rows.Cast<DataGridViewRow>().First(x => 名.Equals(x.Cells["hx_用户名"].Value));
+                dv.CurrentCell = r.Cells["hx_用户名"];
+                控件<TabControl>(s, "tabControl1").SelectedIndex = 2;
+                控件<Button>(s, "button13").PerformClick();
+                控件<Button>(s, "button14").PerformClick();
+                t.Stop();
+                var 员工 = (u_管理_用户表.u_管理_用户表1)r.DataBoundItem;
+                var 权限 = new u_权限_控制表.u_权限_控制表();
+                Assert.Contains(权限.u_权限_控制表1_li(), a => a.u_管理_用户表_id == 员工.id);
+                权限.u_权限_控制表_删(new u_权限_控制表.u_权限_控制表1 { u_管理_用户表_id = 员工.id });
+                用户.u_管理_用户表_d(员工);
             }
         }
         [Fact]

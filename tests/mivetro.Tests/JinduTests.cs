@@ -141,6 +141,26 @@ namespace mivetro.Tests
         }
 
         [Fact]
+        public void 大版开加工单从菜单为大版进度选中的大版打开()
+        {
+            using (var main = new newmain())
+            {
+                var 生产 = System.Linq.Enumerable.First(System.Linq.Enumerable.Cast<ToolStripMenuItem>(控件<MenuStrip>(main, "menuStrip1").Items), i => i.Text == "生产进度");
+                Func<string, ToolStripItem> 项 = text => System.Linq.Enumerable.First(System.Linq.Enumerable.Cast<ToolStripItem>(生产.DropDownItems), i => i.Text == text);
+                项("大版进度").PerformClick();
+                main.Show();
+                var dv = ((b_大版进度new)控件<Panel>(main, "panel_主界面").Controls[0]).dataGridView1;
+                dv.CurrentCell = System.Linq.Enumerable.First(System.Linq.Enumerable.Cast<DataGridViewRow>(dv.Rows), r => 20002.Equals(r.Cells["大版号"].Value)).Cells["大版号"];
+                string 订单 = null;
+                var t = 新计时器(100);
+                t.Tick += (s, e) => { foreach (var f in System.Linq.Enumerable.ToArray(System.Linq.Enumerable.OfType<b_大版开加工单>(Application.OpenForms))) { 订单 = 控件<Label>(f, "nub_订单号").Text + 控件<Label>(f, "l_订单类型").Text; f.Close(); } };
+                t.Start();
+                项("大版开加工单").PerformClick();
+                Assert.Equal("10002名片", 订单);
+            }
+        }
+
+        [Fact]
         public void 订单号扫描快递单号打开时有它的输入项()
         {
             using (var f = new 订单号扫描快递单号())
@@ -224,10 +244,10 @@ namespace mivetro.Tests
             }
         }
     
-        static Timer 关闭提示()
+        static Timer 关闭提示(Action 关了 = null)
         {
             var t = 新计时器(200);
-            t.Tick += (s, e) => { foreach (Form f in System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Cast<Form>(Application.OpenForms))) if (f.GetType().Name.Contains("MessageBox")) f.Close(); };
+            t.Tick += (s, e) => { foreach (Form f in System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Cast<Form>(Application.OpenForms))) if (f.GetType().Name.Contains("MessageBox")) { f.Close(); 关了?.Invoke(); } };
             t.Start();
             return t;
         }
@@ -309,9 +329,11 @@ namespace mivetro.Tests
             查("update order_订单表 set s_订单状态='14', i_出货单总表id=0 where id in (86001,86002)");
             查("update chuhou_出货单子表 set s_状态='待出库' where fid_出货单id=86001");
             var f = new ck_出库扫描();
-            var t = 关闭提示();  // 绑上发货大类时的选中变化在 ValueMember 设好前取值，提示一次
+            int 提示 = 0;
+            var t = 关闭提示(() => 提示++);
             调用(f, "order_codebar_Load", null, EventArgs.Empty);
             t.Dispose();
+            Assert.Equal(0, 提示);  // 发货大类绑定时已按 id/name 取值，打开时不提示
             控件<CheckedListBox>(f, "listb_发货小类").SetItemChecked(0, true);
             var box = 控件<TextBox>(f, "order_订单号");
             box.Text = "86001";

@@ -18,5 +18,17 @@ namespace mivetro.Tests
                 Assert.Equal(DockStyle.Fill, screen.Dock);
             }
         }
+
+        [Fact]
+        public void 主界面菜单打开的窗体关闭后释放()
+        {
+            using (var main = new newmain())
+            {
+                var form = new Form();
+                form.Shown += (s, e) => form.Close();
+                main.菜单("测试", "窗体", () => form).PerformClick();
+                Assert.True(form.IsDisposed);
+            }
+        }
     }
 }

@@ -2,6 +2,8 @@ namespace mivetro.ui.basic
 {
     partial class b_员工资料
     {
+        private System.Windows.Forms.Panel panel_权限;
+
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
@@ -31,6 +33,7 @@ namespace mivetro.ui.basic
             this.button12 = new System.Windows.Forms.Button();
             this.treeView1 = new System.Windows.Forms.TreeView();
             this.panel6 = new System.Windows.Forms.Panel();
+            this.panel_权限 = new System.Windows.Forms.Panel();
             this.checkBox2 = new System.Windows.Forms.CheckBox();
             this.button13 = new System.Windows.Forms.Button();
             this.button14 = new System.Windows.Forms.Button();
@@ -96,7 +99,7 @@ namespace mivetro.ui.basic
             this.toolStripMenuItem1.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
             // 权限：树的节点名是权限编号
             this.tabPage3.Text = "权限";
-            this.tabPage3.Controls.AddRange(new System.Windows.Forms.Control[] { this.treeView1, this.rt_和弦云_权限列表p, this.panel6 });
+            this.tabPage3.Controls.AddRange(new System.Windows.Forms.Control[] { this.treeView1, this.rt_和弦云_权限列表p, this.panel_权限 });
             this.treeView1.Name = "treeView1"; this.treeView1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.treeView1.CheckBoxes = true; this.treeView1.ShowNodeToolTips = true;
             string[][] 树 = {
@@ -112,8 +115,8 @@ namespace mivetro.ui.basic
                     根.Nodes.Add((101000 + i * 1000 + j).ToString(), 树[i][j]);
             }
             this.treeView1.AfterCheck += new System.Windows.Forms.TreeViewEventHandler(this.treeView1_AfterCheck);
-            this.panel6.Name = "panel6"; this.panel6.Dock = System.Windows.Forms.DockStyle.Top; this.panel6.Height = 32;
-            this.panel6.Controls.AddRange(new System.Windows.Forms.Control[] { this.checkBox2, this.button13, this.button14, this.button2, this.tb_查找条件, this.btnFind, this.btnFindNext });
+            this.panel_权限.Name = "panel_权限"; this.panel_权限.Dock = System.Windows.Forms.DockStyle.Top; this.panel_权限.Height = 32;
+            this.panel_权限.Controls.AddRange(new System.Windows.Forms.Control[] { this.checkBox2, this.button13, this.button14, this.button2, this.tb_查找条件, this.btnFind, this.btnFindNext });
             this.checkBox2.Text = "全部"; this.checkBox2.SetBounds(4, 6, 50, 20);
             this.button13.Name = "button13"; this.button13.Text = "读取权限"; this.button13.SetBounds(56, 4, 70, 24);
             this.button13.Click += new System.EventHandler(this.button13_Click);

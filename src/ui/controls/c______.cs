@@ -43,7 +43,7 @@ namespace mivetro.ui.controls {
         }
 
         private void c_市_SelectedIndexChanged(object sender, EventArgs e) {
-
+            get_市变化();
         }
         /// <summary>
         /// 给省赋值，并使市，县也发生变化
@@ -64,7 +64,8 @@ namespace mivetro.ui.controls {
         /// 给市赋值，并使县也发生变化
         /// </summary>
         public void get_市变化() {
-
+            t_县区_li = t_县区_server.SelectSQL_from_市隶属(mivetro.f.FhelpCs.getInstance.getComboBoxSelectValue(c_市));
+            mivetro.f.FhelpCs.getInstance.setComboxSelect县(c_县, t_县区_li);
         }
 
         private void c_省市县全部_Load(object sender, EventArgs e) {

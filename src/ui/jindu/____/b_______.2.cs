@@ -107,7 +107,7 @@ namespace mivetro.ui.jindu.大版进度 {
             // Starts with processing number 0 on the static grid helper, while the save step tests
             // the server instance's own io_加工单号.
             kd_开单加工明细表.io_加工单号 = 0;
-            mode = new mivetro.print_配版表.print_配版表1();
+            mode = mode ?? new mivetro.print_配版表.print_配版表1();
             re_开单实体类 = new kd_manger.re_开单管理实体类();
         }
 

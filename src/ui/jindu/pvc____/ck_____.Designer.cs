@@ -133,7 +133,9 @@ namespace mivetro.ui.jindu.pvc工艺进度 {
             // 
             // comb_发货大类
             // 
+            this.comb_发货大类.DisplayMember = "name";
             this.comb_发货大类.Name = "comb_发货大类";
+            this.comb_发货大类.ValueMember = "id";
             this.comb_发货大类.SelectedIndexChanged += new System.EventHandler(this.comb_发货大类_SelectedIndexChanged);
             // 
             // label9
