@@ -13,6 +13,8 @@ namespace mivetro
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // 界面事件里未处理的异常：如 .NET Framework 默认那样显示异常对话框（继续/退出）；Mono 没有这个默认，会打印后退出程序
+            Application.ThreadException += (s, e) => { if (new ThreadExceptionDialog(e.Exception).ShowDialog() == DialogResult.Abort) Application.Exit(); };
             if (args.Length > 0 && args[0] == "client")
             {
                 newclient client = new newclient();
