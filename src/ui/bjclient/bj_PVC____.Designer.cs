@@ -187,6 +187,7 @@ namespace mivetro.ui.bjclient
             this.panel_自定义尺寸.PerformLayout();
             this.groupBox12.ResumeLayout(false);
             this.flowLayoutPanel3.ResumeLayout(false);
+            this.flowLayoutPanel3.PerformLayout();
             this.p_过膜.ResumeLayout(false);
             this.p_背面带胶.ResumeLayout(false);
             this.p_异形模切.ResumeLayout(false);

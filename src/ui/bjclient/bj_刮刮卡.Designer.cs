@@ -104,7 +104,7 @@ namespace mivetro.ui.bjclient
             this.groupBox12.Text = "加工";
             this.groupBox12.Name = "groupBox12";
             this.groupBox12.Location = new System.Drawing.Point(3, 118);
-            this.groupBox12.Size = new System.Drawing.Size(600, 200);
+            this.groupBox12.Size = new System.Drawing.Size(600, 215);
             this.flowLayoutPanel3.Name = "flowLayoutPanel3";
             this.flowLayoutPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label14.Text = "涂银贴"; this.label14.Location = new System.Drawing.Point(0, 5); this.label14.Size = new System.Drawing.Size(50, 20);
@@ -138,10 +138,11 @@ namespace mivetro.ui.bjclient
             this.Controls.Add(this.groupBox12);
             this.Controls.Add(this.groupBox11);
             this.Name = "bj_刮刮卡";
-            this.Size = new System.Drawing.Size(610, 325);
+            this.Size = new System.Drawing.Size(610, 340);
             this.Load += new System.EventHandler(this.bj_刮刮卡_Load);
             this.flowLayoutPanel3.ResumeLayout(false);
             this.groupBox12.ResumeLayout(false);
+            this.groupBox12.PerformLayout();
             this.groupBox11.ResumeLayout(false);
             this.ResumeLayout(false);
         }

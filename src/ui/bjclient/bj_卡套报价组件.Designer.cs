@@ -60,30 +60,30 @@ namespace mivetro.ui.bjclient
             this.SuspendLayout();
             // groupBox9
             this.groupBox9.Text = "卡套"; this.groupBox9.Location = new System.Drawing.Point(3, 3); this.groupBox9.Size = new System.Drawing.Size(620, 110); this.groupBox9.Name = "groupBox9";
-            this.label49.Text = "纸张类型"; this.label49.AutoSize = true; this.label49.Location = new System.Drawing.Point(8, 10); this.label49.Name = "label49";
-            this.comb_纸张类型.Location = new System.Drawing.Point(70, 6); this.comb_纸张类型.Size = new System.Drawing.Size(100, 20); this.comb_纸张类型.Name = "comb_纸张类型";
+            this.label49.Text = "纸张类型"; this.label49.AutoSize = true; this.label49.Location = new System.Drawing.Point(8, 24); this.label49.Name = "label49";
+            this.comb_纸张类型.Location = new System.Drawing.Point(70, 20); this.comb_纸张类型.Size = new System.Drawing.Size(100, 20); this.comb_纸张类型.Name = "comb_纸张类型";
             this.comb_纸张类型.SelectedIndexChanged += new System.EventHandler(this.comb_纸张类型_SelectedIndexChanged);
-            this.label46.Text = "材料名称"; this.label46.AutoSize = true; this.label46.Location = new System.Drawing.Point(185, 10); this.label46.Name = "label46";
-            this.comb_材料名称.Location = new System.Drawing.Point(247, 6); this.comb_材料名称.Size = new System.Drawing.Size(150, 20); this.comb_材料名称.Name = "comb_材料名称";
-            this.label47.Text = "单双面"; this.label47.AutoSize = true; this.label47.Location = new System.Drawing.Point(410, 10); this.label47.Name = "label47";
-            this.comb_单双面.Location = new System.Drawing.Point(460, 6); this.comb_单双面.Size = new System.Drawing.Size(70, 20); this.comb_单双面.Name = "comb_单双面";
-            this.label48.Text = "数量"; this.label48.AutoSize = true; this.label48.Location = new System.Drawing.Point(8, 42); this.label48.Name = "label48";
-            this.comb_数量.Location = new System.Drawing.Point(70, 38); this.comb_数量.Size = new System.Drawing.Size(100, 20); this.comb_数量.Name = "comb_数量";
-            this.label2.Text = "尺寸"; this.label2.AutoSize = true; this.label2.Location = new System.Drawing.Point(185, 42); this.label2.Name = "label2";
-            this.comb_尺寸.Location = new System.Drawing.Point(247, 38); this.comb_尺寸.Size = new System.Drawing.Size(150, 20); this.comb_尺寸.Name = "comb_尺寸";
+            this.label46.Text = "材料名称"; this.label46.AutoSize = true; this.label46.Location = new System.Drawing.Point(185, 24); this.label46.Name = "label46";
+            this.comb_材料名称.Location = new System.Drawing.Point(247, 20); this.comb_材料名称.Size = new System.Drawing.Size(150, 20); this.comb_材料名称.Name = "comb_材料名称";
+            this.label47.Text = "单双面"; this.label47.AutoSize = true; this.label47.Location = new System.Drawing.Point(410, 24); this.label47.Name = "label47";
+            this.comb_单双面.Location = new System.Drawing.Point(460, 20); this.comb_单双面.Size = new System.Drawing.Size(70, 20); this.comb_单双面.Name = "comb_单双面";
+            this.label48.Text = "数量"; this.label48.AutoSize = true; this.label48.Location = new System.Drawing.Point(8, 52); this.label48.Name = "label48";
+            this.comb_数量.Location = new System.Drawing.Point(70, 48); this.comb_数量.Size = new System.Drawing.Size(100, 20); this.comb_数量.Name = "comb_数量";
+            this.label2.Text = "尺寸"; this.label2.AutoSize = true; this.label2.Location = new System.Drawing.Point(185, 52); this.label2.Name = "label2";
+            this.comb_尺寸.Location = new System.Drawing.Point(247, 48); this.comb_尺寸.Size = new System.Drawing.Size(150, 20); this.comb_尺寸.Name = "comb_尺寸";
             this.comb_尺寸.SelectedIndexChanged += new System.EventHandler(this.comb_尺寸_SelectedIndexChanged);
-            this.comb_装订方式.Location = new System.Drawing.Point(410, 38); this.comb_装订方式.Size = new System.Drawing.Size(120, 20); this.comb_装订方式.Name = "comb_装订方式";
-            this.panel_自定义尺寸.Location = new System.Drawing.Point(185, 66); this.panel_自定义尺寸.Size = new System.Drawing.Size(260, 28); this.panel_自定义尺寸.Name = "panel_自定义尺寸"; this.panel_自定义尺寸.Visible = false;
+            this.comb_装订方式.Location = new System.Drawing.Point(410, 48); this.comb_装订方式.Size = new System.Drawing.Size(120, 20); this.comb_装订方式.Name = "comb_装订方式";
+            this.panel_自定义尺寸.Location = new System.Drawing.Point(185, 74); this.panel_自定义尺寸.Size = new System.Drawing.Size(260, 28); this.panel_自定义尺寸.Name = "panel_自定义尺寸"; this.panel_自定义尺寸.Visible = false;
             this.label9.Text = "宽(mm)"; this.label9.AutoSize = true; this.label9.Location = new System.Drawing.Point(3, 7); this.label9.Name = "label9";
             this.txt_自定义宽.Location = new System.Drawing.Point(50, 3); this.txt_自定义宽.Size = new System.Drawing.Size(60, 21); this.txt_自定义宽.Name = "txt_自定义宽";
             this.label3.Text = "高(mm)"; this.label3.AutoSize = true; this.label3.Location = new System.Drawing.Point(125, 7); this.label3.Name = "label3";
             this.txt_自定义高.Location = new System.Drawing.Point(172, 3); this.txt_自定义高.Size = new System.Drawing.Size(60, 21); this.txt_自定义高.Name = "txt_自定义高";
             this.panel_自定义尺寸.Controls.AddRange(new System.Windows.Forms.Control[] { this.label9, this.txt_自定义宽, this.label3, this.txt_自定义高 });
-            this.label59.Text = "款数"; this.label59.AutoSize = true; this.label59.Location = new System.Drawing.Point(8, 74); this.label59.Name = "label59";
-            this.comb_款数.Location = new System.Drawing.Point(70, 70); this.comb_款数.Size = new System.Drawing.Size(100, 20); this.comb_款数.Name = "comb_款数";
+            this.label59.Text = "款数"; this.label59.AutoSize = true; this.label59.Location = new System.Drawing.Point(8, 80); this.label59.Name = "label59";
+            this.comb_款数.Location = new System.Drawing.Point(70, 76); this.comb_款数.Size = new System.Drawing.Size(100, 20); this.comb_款数.Name = "comb_款数";
             this.groupBox9.Controls.AddRange(new System.Windows.Forms.Control[] { this.label49, this.comb_纸张类型, this.label46, this.comb_材料名称, this.label47, this.comb_单双面, this.label48, this.comb_数量, this.label2, this.comb_尺寸, this.comb_装订方式, this.panel_自定义尺寸, this.label59, this.comb_款数 });
             // groupBox10
-            this.groupBox10.Text = "工艺"; this.groupBox10.Location = new System.Drawing.Point(3, 119); this.groupBox10.Size = new System.Drawing.Size(620, 110); this.groupBox10.Name = "groupBox10";
+            this.groupBox10.Text = "工艺"; this.groupBox10.Location = new System.Drawing.Point(3, 119); this.groupBox10.Size = new System.Drawing.Size(620, 140); this.groupBox10.Name = "groupBox10";
             this.flowLayoutPanel2.Dock = System.Windows.Forms.DockStyle.Fill; this.flowLayoutPanel2.Name = "flowLayoutPanel2";
             this.p_覆膜.BackColor = System.Drawing.Color.FromArgb(224, 224, 224); this.p_覆膜.Size = new System.Drawing.Size(190, 30); this.p_覆膜.Name = "p_覆膜";
             this.cb_覆膜.Text = "覆膜"; this.cb_覆膜.AutoSize = true; this.cb_覆膜.Location = new System.Drawing.Point(3, 6); this.cb_覆膜.Name = "cb_覆膜";
@@ -126,10 +126,11 @@ namespace mivetro.ui.bjclient
             this.Controls.Add(this.groupBox10);
             this.Controls.Add(this.groupBox9);
             this.Name = "bj_卡套报价组件";
-            this.Size = new System.Drawing.Size(630, 235);
+            this.Size = new System.Drawing.Size(630, 265);
             this.groupBox9.ResumeLayout(false);
             this.groupBox10.ResumeLayout(false);
             this.flowLayoutPanel2.ResumeLayout(false);
+            this.groupBox10.PerformLayout();
             this.ResumeLayout(false);
         }
     }

@@ -31,13 +31,13 @@ namespace mivetro.ui.bjclient
             // 
             // groupBox9：材料、宽、高、款数、数量
             // 
-            行(this.groupBox9, 8, this.label1, "材料", this.comb_材料, "comb_材料", 140);
-            行(this.groupBox9, 34, this.label2, "宽(mm)", this.txt_宽, "txt_宽", 60);
-            行(this.groupBox9, 60, this.label3, "高(mm)", this.txt_高, "txt_高", 60);
-            行(this.groupBox9, 86, this.label4, "款数", this.txt_款数, "txt_款数", 60);
-            行(this.groupBox9, 112, this.label5, "数量", this.txt_数量, "txt_数量", 80);
+            行(this.groupBox9, 20, this.label1, "材料", this.comb_材料, "comb_材料", 140);
+            行(this.groupBox9, 46, this.label2, "宽(mm)", this.txt_宽, "txt_宽", 60);
+            行(this.groupBox9, 72, this.label3, "高(mm)", this.txt_高, "txt_高", 60);
+            行(this.groupBox9, 98, this.label4, "款数", this.txt_款数, "txt_款数", 60);
+            行(this.groupBox9, 124, this.label5, "数量", this.txt_数量, "txt_数量", 80);
             this.groupBox9.Dock = System.Windows.Forms.DockStyle.Top;
-            this.groupBox9.Height = 145;
+            this.groupBox9.Height = 157;
             this.groupBox9.Name = "groupBox9";
             this.groupBox9.Text = "吊牌";
             this.comb_材料.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;

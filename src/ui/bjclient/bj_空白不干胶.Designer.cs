@@ -35,26 +35,26 @@ namespace mivetro.ui.bjclient
             // 
             // groupBox11：基本选项（每行 标签 + 控件，其后是它的参数面板）
             // 
-            行(this.groupBox11, 8, this.label50, "材料", this.comb_材料名称, "comb_材料名称", 160);
-            行(this.groupBox11, 34, this.label3, "颜色", this.comb_颜色名称, "comb_颜色名称", 100);
-            面板(this.groupBox11, this.panel_其他色, "panel_其他色", 34, false, this.label1, "其他色", this.uitxtb_颜色备注, "uitxtb_颜色备注");
-            行(this.groupBox11, 60, this.label51, "尺寸", this.comb_尺寸名称, "comb_尺寸名称", 100);
-            面板(this.groupBox11, this.panel_自定义尺寸, "panel_自定义尺寸", 60, false, this.label15, "长边×短边", this.uitxtb_长边, "uitxtb_长边");
+            行(this.groupBox11, 20, this.label50, "材料", this.comb_材料名称, "comb_材料名称", 160);
+            行(this.groupBox11, 46, this.label3, "颜色", this.comb_颜色名称, "comb_颜色名称", 100);
+            面板(this.groupBox11, this.panel_其他色, "panel_其他色", 46, false, this.label1, "其他色", this.uitxtb_颜色备注, "uitxtb_颜色备注");
+            行(this.groupBox11, 72, this.label51, "尺寸", this.comb_尺寸名称, "comb_尺寸名称", 100);
+            面板(this.groupBox11, this.panel_自定义尺寸, "panel_自定义尺寸", 72, false, this.label15, "长边×短边", this.uitxtb_长边, "uitxtb_长边");
             this.uitxtb_短边.Name = "uitxtb_短边"; this.uitxtb_短边.Location = new System.Drawing.Point(150, 0); this.uitxtb_短边.Width = 60; this.panel_自定义尺寸.Controls.Add(this.uitxtb_短边);
-            行(this.groupBox11, 86, this.label53, "数量", this.comb_数量, "comb_数量", 100);
-            行(this.groupBox11, 112, this.label4, "多排", this.comb_多排名称, "comb_多排名称", 100);
-            面板(this.groupBox11, this.panel_多排, "panel_多排", 112, false, this.label8, "跳距", this.uitxtb_跳距, "uitxtb_跳距");
+            行(this.groupBox11, 98, this.label53, "数量", this.comb_数量, "comb_数量", 100);
+            行(this.groupBox11, 124, this.label4, "多排", this.comb_多排名称, "comb_多排名称", 100);
+            面板(this.groupBox11, this.panel_多排, "panel_多排", 124, false, this.label8, "跳距", this.uitxtb_跳距, "uitxtb_跳距");
             this.panel_多排.Width = 330;
             this.label6.Text = "边距"; this.label6.AutoSize = true; this.label6.Location = new System.Drawing.Point(150, 3); this.uitxtb_边距.Name = "uitxtb_边距"; this.uitxtb_边距.Location = new System.Drawing.Point(185, 0); this.uitxtb_边距.Width = 40;
             this.label9.Text = "排数"; this.label9.AutoSize = true; this.label9.Location = new System.Drawing.Point(235, 3); this.uitxtb_多排数.Name = "uitxtb_多排数"; this.uitxtb_多排数.Location = new System.Drawing.Point(270, 0); this.uitxtb_多排数.Width = 40;
             this.panel_多排.Controls.AddRange(new System.Windows.Forms.Control[] { this.label6, this.uitxtb_边距, this.label9, this.uitxtb_多排数 });
-            行(this.groupBox11, 138, this.label2, "模切", this.comb_模切名称, "comb_模切名称", 100);
-            行(this.groupBox11, 164, this.label5, "卷筒高度", this.comb_卷筒高度名称, "comb_卷筒高度名称", 100);
+            行(this.groupBox11, 150, this.label2, "模切", this.comb_模切名称, "comb_模切名称", 100);
+            行(this.groupBox11, 176, this.label5, "卷筒高度", this.comb_卷筒高度名称, "comb_卷筒高度名称", 100);
             this.comb_卷筒高度名称.Items.AddRange(new object[] { "25mm", "40mm", "76mm" });
-            行(this.groupBox11, 190, this.label54, "包装", this.uitxtb_包装, "uitxtb_包装", 200);
-            this.label7.Text = "（不填为常规包装）"; this.label7.AutoSize = true; this.label7.Location = new System.Drawing.Point(280, 193); this.groupBox11.Controls.Add(this.label7);
+            行(this.groupBox11, 202, this.label54, "包装", this.uitxtb_包装, "uitxtb_包装", 200);
+            this.label7.Text = "（不填为常规包装）"; this.label7.AutoSize = true; this.label7.Location = new System.Drawing.Point(280, 205); this.groupBox11.Controls.Add(this.label7);
             this.groupBox11.Dock = System.Windows.Forms.DockStyle.Top;
-            this.groupBox11.Height = 225;
+            this.groupBox11.Height = 237;
             this.groupBox11.Name = "groupBox11";
             this.groupBox11.Text = "空白不干胶";
             this.comb_材料名称.SelectedIndexChanged += new System.EventHandler(this.comb_材料名称_SelectedIndexChanged);

@@ -38,16 +38,16 @@ namespace mivetro.ui.bjclient
             this.groupBox11.Location = new System.Drawing.Point(3, 3);
             this.groupBox11.Size = new System.Drawing.Size(560, 90);
             this.groupBox11.Name = "groupBox11";
-            this.label51.Text = "板材颜色"; this.label51.AutoSize = true; this.label51.Location = new System.Drawing.Point(8, 10); this.label51.Name = "label51";
-            this.comb_板材颜色.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList; this.comb_板材颜色.Location = new System.Drawing.Point(70, 6); this.comb_板材颜色.Size = new System.Drawing.Size(100, 20); this.comb_板材颜色.Name = "comb_板材颜色";
-            this.label52.Text = "板材厚度"; this.label52.AutoSize = true; this.label52.Location = new System.Drawing.Point(185, 10); this.label52.Name = "label52";
-            this.comb_板材厚度.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList; this.comb_板材厚度.Location = new System.Drawing.Point(247, 6); this.comb_板材厚度.Size = new System.Drawing.Size(80, 20); this.comb_板材厚度.Name = "comb_板材厚度";
-            this.label2.Text = "宽(mm)"; this.label2.AutoSize = true; this.label2.Location = new System.Drawing.Point(8, 42); this.label2.Name = "label2";
-            this.txt_宽.Location = new System.Drawing.Point(70, 38); this.txt_宽.Size = new System.Drawing.Size(60, 21); this.txt_宽.Name = "txt_宽";
-            this.label3.Text = "高(mm)"; this.label3.AutoSize = true; this.label3.Location = new System.Drawing.Point(140, 42); this.label3.Name = "label3";
-            this.txt_高.Location = new System.Drawing.Point(190, 38); this.txt_高.Size = new System.Drawing.Size(60, 21); this.txt_高.Name = "txt_高";
-            this.label1.Text = "数量"; this.label1.AutoSize = true; this.label1.Location = new System.Drawing.Point(265, 42); this.label1.Name = "label1";
-            this.txt_数量.Location = new System.Drawing.Point(300, 38); this.txt_数量.Size = new System.Drawing.Size(70, 21); this.txt_数量.Name = "txt_数量";
+            this.label51.Text = "板材颜色"; this.label51.AutoSize = true; this.label51.Location = new System.Drawing.Point(8, 24); this.label51.Name = "label51";
+            this.comb_板材颜色.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList; this.comb_板材颜色.Location = new System.Drawing.Point(70, 20); this.comb_板材颜色.Size = new System.Drawing.Size(100, 20); this.comb_板材颜色.Name = "comb_板材颜色";
+            this.label52.Text = "板材厚度"; this.label52.AutoSize = true; this.label52.Location = new System.Drawing.Point(185, 24); this.label52.Name = "label52";
+            this.comb_板材厚度.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList; this.comb_板材厚度.Location = new System.Drawing.Point(247, 20); this.comb_板材厚度.Size = new System.Drawing.Size(80, 20); this.comb_板材厚度.Name = "comb_板材厚度";
+            this.label2.Text = "宽(mm)"; this.label2.AutoSize = true; this.label2.Location = new System.Drawing.Point(8, 56); this.label2.Name = "label2";
+            this.txt_宽.Location = new System.Drawing.Point(70, 52); this.txt_宽.Size = new System.Drawing.Size(60, 21); this.txt_宽.Name = "txt_宽";
+            this.label3.Text = "高(mm)"; this.label3.AutoSize = true; this.label3.Location = new System.Drawing.Point(140, 56); this.label3.Name = "label3";
+            this.txt_高.Location = new System.Drawing.Point(190, 52); this.txt_高.Size = new System.Drawing.Size(60, 21); this.txt_高.Name = "txt_高";
+            this.label1.Text = "数量"; this.label1.AutoSize = true; this.label1.Location = new System.Drawing.Point(265, 56); this.label1.Name = "label1";
+            this.txt_数量.Location = new System.Drawing.Point(300, 52); this.txt_数量.Size = new System.Drawing.Size(70, 21); this.txt_数量.Name = "txt_数量";
             this.groupBox11.Controls.AddRange(new System.Windows.Forms.Control[] { this.label51, this.comb_板材颜色, this.label52, this.comb_板材厚度, this.label2, this.txt_宽, this.label3, this.txt_高, this.label1, this.txt_数量 });
             // groupPanel1
             this.groupPanel1.Text = "加工";
@@ -75,6 +75,7 @@ namespace mivetro.ui.bjclient
             this.Load += new System.EventHandler(this.bj_钛金牌与标识牌_Load);
             this.flowLayoutPanel2.ResumeLayout(false);
             this.groupPanel1.ResumeLayout(false);
+            this.groupPanel1.PerformLayout();
             this.groupBox11.ResumeLayout(false);
             this.ResumeLayout(false);
         }
