@@ -57,9 +57,23 @@ namespace BookCore
             return importedPageList[pageNumber - 1];
         }
 
-        /// <summary>商业折半份的正反两面：外框和中间折线</summary>
+        /// <summary>生成PDF 导入的页；商业折按半份依次取其中 4 页</summary>
+        List<PdfTemplate> 导入页 = new List<PdfTemplate>();
+        int 已画半份;
+
+        /// <summary>商业折半份的正反两面：下一个半份的 4 页（正面 [4|1]、反面 [2|3]，每页占半面）、外框和中间折线</summary>
         public void GenerateTPyywGrid(PdfContentByte directContent, PdfTemplate front, PdfTemplate back)
         {
+            int[] 页 = { 4, 1, 2, 3 };
+            for (int j = 0; j < 4; j++)
+            {
+                int pageNumber = 已画半份 * 4 + 页[j];
+                if (pageNumber > 导入页.Count) continue;
+                PdfTemplate t = j < 2 ? front : back, half = directContent.CreateTemplate(t.Width / 2, t.Height);
+                DrawImage(half, GetImportedPage(导入页, pageNumber));
+                t.AddTemplate(half, j % 2 * t.Width / 2, 0);
+            }
+            已画半份++;
             foreach (PdfTemplate t in new[] { front, back })
             {
                 t.Rectangle(0, 0, t.Width, t.Height);
@@ -93,7 +107,8 @@ namespace BookCore
             {
                 PdfWriter writer = PdfWriter.GetInstance(document, fs);
                 document.Open();
-                var pages = new List<PdfTemplate>();
+                var pages = 导入页 = new List<PdfTemplate>();
+                已画半份 = 0;
                 for (int i = 1; i <= reader.NumberOfPages; i++) pages.Add(writer.GetImportedPage(reader, i));
                 foreach (PdfTemplate tpl in CreateXTemplate(writer.DirectContent, fromBroken, toBroken, bindingType, pages))
                 {

@@ -256,7 +256,7 @@ namespace 生成配版
                 float lb_y = newPage.BoundingBox.Bottom;//底框下边
 
                 // Only the cover is moved by a further half of the trimmed bleed on each axis.
-                document.Add(new iTextSharp.text.Chunk(iTextSharp.text.Image.GetInstance(newPage), -lb_x - ((filewidth / 2) - widthTemp) / 2 - (f_去掉出血) / 2, -lb_y - ((fileheight / 3) - heightTemp) / 2 - (f_去掉出血) / 2));
+                writer.DirectContent.AddTemplate(newPage, -lb_x - ((filewidth / 2) - widthTemp) / 2 - (f_去掉出血) / 2, -lb_y - ((fileheight / 3) - heightTemp) / 2 - (f_去掉出血) / 2);
                 document.Close();
                 i_p = 4;
             }
@@ -280,7 +280,7 @@ namespace 生成配版
                     float lb_x = newPage.BoundingBox.Left;//底框左边
                     float lb_y = newPage.BoundingBox.Bottom;//底框下边
 
-                    document.Add(new iTextSharp.text.Chunk(iTextSharp.text.Image.GetInstance(newPage), -lb_x - ((filewidth / 2) - widthTemp) / 2, -lb_y - ((fileheight / 3) - heightTemp) / 2));
+                    writer.DirectContent.AddTemplate(newPage, -lb_x - ((filewidth / 2) - widthTemp) / 2, -lb_y - ((fileheight / 3) - heightTemp) / 2);
                     document.Close();
                 }
             }
@@ -612,7 +612,7 @@ namespace 生成配版
                 float lb_x = newPage.BoundingBox.Left;//底框左边
                 float lb_y = newPage.BoundingBox.Bottom;//底框下边
 
-                document.Add(new iTextSharp.text.Chunk(iTextSharp.text.Image.GetInstance(newPage), -lb_x - ((filewidth / 2) - widthTemp) / 2, -lb_y - ((fileheight / 3) - heightTemp) / 2));
+                writer.DirectContent.AddTemplate(newPage, -lb_x - ((filewidth / 2) - widthTemp) / 2, -lb_y - ((fileheight / 3) - heightTemp) / 2);
             }
             document.Close();
         }

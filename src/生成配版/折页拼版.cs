@@ -40,8 +40,9 @@ namespace 生成配版
             {
                 var reader = new iTextSharp.text.pdf.PdfReader(src);
                 var size = reader.GetPageSize(1);
-                单拼转无线胶装_竖版上翻_拼多个.pdf_无线胶装封面封底处理_单拼(Path.GetTempPath(), 输出(src, "_胶装封底"), 输出(src, "_胶装封面"), reader, size.Width, size.Height, 0);
-                单拼转无线胶装_竖版上翻_拼多个.pdf_无线胶装内页处理_单拼(Path.GetTempPath(), 输出(src, "_胶装内页"), reader, size.Width, size.Height, 0);
+                // 胶装的文件宽高是大版：单拼的一页是大版两列三行中的一格
+                单拼转无线胶装_竖版上翻_拼多个.pdf_无线胶装封面封底处理_单拼(Path.GetTempPath(), 输出(src, "_胶装封底"), 输出(src, "_胶装封面"), reader, size.Width * 2, size.Height * 3, 0);
+                单拼转无线胶装_竖版上翻_拼多个.pdf_无线胶装内页处理_单拼(Path.GetTempPath(), 输出(src, "_胶装内页"), reader, size.Width * 2, size.Height * 3, 0);
                 reader.Close();
             });
             Controls.AddRange(new Control[] { combo_折法, combo_装订, num_从, num_到, btn_折页, btn_拼版, btn_胶装 });

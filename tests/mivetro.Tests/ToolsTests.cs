@@ -17,11 +17,11 @@ namespace mivetro.Tests
     {
         static string Tmp(string name) { return Path.Combine(Path.GetTempPath(), "tools_" + name); }
 
-        /// <summary>n 页的 PDF，第 i 页写着 "Pi"</summary>
-        static string MakePdf(int n)
+        /// <summary>n 页的 PDF（默认 A5），第 i 页写着 "Pi"</summary>
+        static string MakePdf(int n, Rectangle size = null)
         {
-            string path = Tmp(n + "pages.pdf");
-            var doc = new Document(PageSize.A5);
+            string path = Tmp(n + "pages" + size?.Width + ".pdf");
+            var doc = new Document(size ?? PageSize.A5);
             using (var fs = new FileStream(path, FileMode.Create))
             {
                 PdfWriter.GetInstance(doc, fs);
@@ -43,6 +43,19 @@ namespace mivetro.Tests
                 Walk(reader.GetPageContent(p), reader.GetPageN(p).GetAsDict(PdfName.Resources), order);
                 pages.Add(order);
             }
+            reader.Close();
+            return pages;
+        }
+
+        /// <summary>每页的大小和源页画在哪里："宽x高 x,y"</summary>
+        static List<string> Placement(string path)
+        {
+            var reader = new PdfReader(path);
+            var pages = Enumerable.Range(1, reader.NumberOfPages).Select(p =>
+            {
+                var m = Regex.Match(Encoding.GetEncoding(1252).GetString(reader.GetPageContent(p)), @"(\S+) (\S+) cm /\S+ Do");
+                return reader.GetPageSize(p).Width + "x" + reader.GetPageSize(p).Height + " " + m.Groups[1].Value + "," + m.Groups[2].Value;
+            }).ToList();
             reader.Close();
             return pages;
         }
@@ -83,13 +96,16 @@ namespace mivetro.Tests
         }
 
         [Fact]
-        public void FolioFoldPlacesEightPagesAndRefusesABadRange()
+        public void FolioAndRollFoldsPlaceEightPagesAndFolioRefusesABadRange()
         {
             string src = MakePdf(8), dst = Tmp("folio.pdf");
             var folio = BaseFoldingService.按折法("对开折");
             folio.生成PDF(src, dst, 1, 1, BindingType.AsInMiddle);
             Assert.Equal(Enumerable.Range(1, 8), ReadOrder(dst).SelectMany(p => p));
             Assert.Equal("页码范围无效", Assert.ThrowsAny<System.Exception>(() => folio.生成PDF(src, dst, 2, 1, BindingType.AsSequence)).Message);
+            // 商业折两个半份：每份正面 [4|1]、反面 [2|3]
+            BaseFoldingService.按折法("商业折").生成PDF(src, dst, 0, 2, BindingType.Simplex);
+            Assert.Equal(new[] { "4,1", "2,3", "8,5", "6,7" }, ReadOrder(dst).Select(p => string.Join(",", p)));
         }
 
         [Fact]
@@ -100,8 +116,9 @@ namespace mivetro.Tests
             生成配版.单拼转骑马钉_竖版上翻_拼多个.pdf_骑马钉封面及内页处理(Tmp("saddle_tmp.pdf"), dst, reader, 420, 595, 0, "内页", 3);
             reader.Close();
             var pages = ReadOrder(dst);
+            // 背面画在同一列：8 的背面是 7，1 的背面是 2
             Assert.Equal(new[] { 8, 1, 6, 3 }, pages[0]);
-            Assert.Equal(new[] { 2, 7, 4, 5 }, pages[1]);
+            Assert.Equal(new[] { 7, 2, 5, 4 }, pages[1]);
         }
 
         /// <summary>需要服务器（文件上传.回答 接在 /hxws/ 的 multipart 请求上）</summary>
@@ -118,18 +135,54 @@ namespace mivetro.Tests
             Assert.StartsWith("上传失败", form.Controls["lblState"].Text);
         }
 
+        /// <summary>
+        /// 主窗口 "工具/折页拼版" 打开折页拼版，按 按钮，在打开文件框里选 pdf，关掉提示后关上
+        /// </summary>
+        static void 在折页拼版里按(string 按钮, string pdf)
+        {
+            using (var main = new newmain())
+            {
+                var t = 新计时器(200);
+                bool 已按 = false, 完成 = false;
+                t.Tick += (s, e) =>
+                {
+                    var forms = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList();
+                    var f = forms.OfType<生成配版.折页拼版>().FirstOrDefault();
+                    var 框 = forms.FirstOrDefault(x => x.GetType().Name == "DialogForm");
+                    var 提示 = forms.FirstOrDefault(x => x.GetType().Name.Contains("MessageBox"));
+                    if (提示 != null) { 提示.Close(); 完成 = true; }
+                    else if (框 != null)
+                    {
+                        框.Controls.OfType<System.Windows.Forms.ComboBox>().First(c => c.Text == "").Text = pdf;
+                        框.Controls.OfType<System.Windows.Forms.Button>().First(b => b.Text == "Open").PerformClick();
+                    }
+                    else if (完成) { t.Stop(); f.Close(); }
+                    else if (f != null && !已按)
+                    {
+                        已按 = true;
+                        f.BeginInvoke((System.Action)(() => f.Controls.OfType<System.Windows.Forms.Button>().First(b => b.Text == 按钮).PerformClick()));
+                    }
+                };
+                t.Start();
+                var top = main.MainMenuStrip.Items.Cast<System.Windows.Forms.ToolStripMenuItem>().First(m => m.Text == "工具");
+                top.DropDownItems.Cast<System.Windows.Forms.ToolStripMenuItem>().First(m => m.Text == "折页拼版").PerformClick();
+            }
+        }
+
         [Fact]
         public void PerfectBindingOfEightPages()
         {
-            string src = MakePdf(8); // 页放在 1191×1191 的大版上：封面、内页各为 A4
-            var reader = new PdfReader(src);
-            生成配版.单拼转无线胶装_竖版上翻_拼多个.pdf_无线胶装封面封底处理_单拼(Path.GetTempPath(), Tmp("pb_back.pdf"), Tmp("pb_cover.pdf"), reader, 1191, 1191, 0);
-            生成配版.单拼转无线胶装_竖版上翻_拼多个.pdf_无线胶装内页处理_单拼(Path.GetTempPath(), Tmp("pb_inner.pdf"), reader, 1191, 1191, 0);
+            // 从菜单胶装 A4 单拼：大版两列三行，页画在封面、封底（A4 高）和内页（A4 四周各加 2）的正中
+            string src = MakePdf(8, PageSize.A4), 出 = src.Replace(".pdf", "_胶装");
+            在折页拼版里按("无线胶装…", src);
+            Assert.Equal(new[] { 1 }, ReadOrder(出 + "封面.pdf").SelectMany(p => p));
+            Assert.Equal(new[] { 4 }, ReadOrder(出 + "封底.pdf").SelectMany(p => p));
+            Assert.Equal(new[] { 4, 5, 6, 7, 8 }, ReadOrder(出 + "内页.pdf").Select(p => p.Single()));
+            Assert.Equal(new[] { "1930x841 667.5,-0.5" }, Placement(出 + "封面.pdf"));
+            Assert.Equal(Enumerable.Repeat("599x846 2,2", 5), Placement(出 + "内页.pdf"));
+            var reader = new PdfReader(MakePdf(8)); // 页放在 1191×1191 的大版上
             生成配版.单拼转无线胶装_竖版上翻_拼多个.pdf_无线胶装封面封2封3封底处理_单拼(Path.GetTempPath(), Tmp("pb_all.pdf"), reader, 1191, 1191, 0, 0);
             reader.Close();
-            Assert.Equal(new[] { 1 }, ReadOrder(Tmp("pb_cover.pdf")).SelectMany(p => p));
-            Assert.Equal(new[] { 4 }, ReadOrder(Tmp("pb_back.pdf")).SelectMany(p => p));
-            Assert.Equal(new[] { 4, 5, 6, 7, 8 }, ReadOrder(Tmp("pb_inner.pdf")).Select(p => p.Single()));
             Assert.Equal(Enumerable.Range(1, 8), ReadOrder(Tmp("pb_all.pdf")).Select(p => p.Single()));
         }
 
