@@ -54,12 +54,14 @@ namespace mivetro
         {
             if (screen is Form form)
             {
+                控件排开.排开(form);
                 form.ShowDialog(this);
                 return;
             }
             panel_主界面.Controls.Clear();
             screen.Dock = DockStyle.Fill;
             panel_主界面.Controls.Add(screen);
+            控件排开.排开(screen);
         }
     }
 }

@@ -86,6 +86,8 @@ namespace mivetro.cdr
             tabPage_手提袋.Controls.Add(bj_手提袋组件1);
             tabPage_PVC名片.Controls.Add(pvc名片_配送信息);
             pvc名片_配送信息.Dock = DockStyle.Top;
+            // 填满的报价组件放到最前，停靠时占命名组和配送信息之外的地方
+            foreach (Control c in new Control[] { mp_报价组件1, panel1, hc_报价组件1, bg_报价组件1, ld_联单_报价组件1, mppvc1, bj_封套报价组件1, bj_手提袋组件1 }) c.BringToFront();
 
             tabPage6_设置.Text = "设置";
             CheckBox[] 选项 = { c_识别会员号, auto_size, auto_check, checkBox_自动上传, check_命名编码, checkBox12 };
@@ -113,6 +115,7 @@ namespace mivetro.cdr
             auto_size.CheckedChanged += (s, e) => mivetro.文件保存.文件写入("自动计算大小", auto_size.Checked.ToString());
             timer1.Tick += timer1_Tick;
             FormClosing += cdr命名_FormClosing;
+            Load += (s, e) => 控件排开.排开(this);
 
             ClientSize = new System.Drawing.Size(540, 460);
             Controls.Add(flatTabControl1);

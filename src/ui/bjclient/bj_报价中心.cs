@@ -140,7 +140,9 @@ namespace mivetro.ui.bjclient
             if (list_产品.SelectedIndex != i) { list_产品.SelectedIndex = i; return; }
             panel_组件.Controls.Clear();
             Control c = i < 产品列表.Count ? new_组件(产品列表[i].Value) : new bj_通用 { s_通用开关名称 = 通用项目[i - 产品列表.Count] };
+            c.Dock = DockStyle.Fill;
             panel_组件.Controls.Add(c);
+            控件排开.排开(c);
             当前组件 = c as bj_组件接口;
             lab_价格.Text = "价格：";
             lab_报价号.Text = "报价号：";
