@@ -54,6 +54,7 @@ namespace mivetro
         {
             if (screen is Form form)
             {
+                控件排开.排开(form);
                 form.ShowDialog(this);
                 form.Dispose();
                 return;
@@ -61,6 +62,7 @@ namespace mivetro
             panel_主界面.Controls.Clear();
             screen.Dock = DockStyle.Fill;
             panel_主界面.Controls.Add(screen);
+            控件排开.排开(screen);
         }
     }
 }
