@@ -12,26 +12,6 @@ namespace mivetro.Tests
     public class 不干胶与标签Tests : 报价中心测试
     {
         /// <summary>
-        /// 组件的控件：按设计器字段名取（原设计器只给容器设了 Name，叶子控件没有，Controls.Find 找不到）
-        /// </summary>
-        static T 控件<T>(Control c, string name) where T : Control
-        {
-            var f = c.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-            return f != null ? (T)f.GetValue(c) : (T)c.Controls.Find(name, true)[0];
-        }
-
-        /// <summary>
-        /// 报价中心里打开一种产品的报价组件（连服务器）
-        /// </summary>
-        static Control 打开产品(newmain main, out bj_报价中心 c, string 产品)
-        {
-            mivetro.statics.global_static_服务器ip.s_业务服务器复制基础资料.服务器ip = 服务器地址();
-            c = 打开报价中心(main);
-            c.list_产品.SelectedItem = 产品;
-            return c.panel_组件.Controls[0];
-        }
-
-        /// <summary>
         /// 选下拉框第 i 项（组件 Load 绑定数据后把文字清空，先取消选择再选，文字才随选中项）
         /// </summary>
         static void 选(ComboBox comb, int i) { comb.SelectedIndex = -1; comb.SelectedIndex = i; }

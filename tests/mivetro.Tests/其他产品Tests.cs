@@ -12,15 +12,6 @@ namespace mivetro.Tests
     /// </summary>
     public class 其他产品Tests : 报价中心测试
     {
-        /// <summary>
-        /// 组件的控件：按设计器字段名取（原设计器只给容器设了 Name，叶子控件没有，Controls.Find 找不到）
-        /// </summary>
-        static T 控件<T>(Control c, string name) where T : Control
-        {
-            var f = c.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-            return f != null ? (T)f.GetValue(c) : (T)c.Controls.Find(name, true)[0];
-        }
-
         static mivetro.bj_碳带_报价记录表.bj_碳带_报价记录表 记录(bj_返回结果 r)
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<mivetro.bj_碳带_报价记录表.bj_碳带_报价记录表>((string)r.Object);

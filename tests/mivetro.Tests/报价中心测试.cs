@@ -33,7 +33,24 @@ namespace mivetro.Tests
             return main.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<bj_报价中心>()).Single();
         }
 
-        protected static T 控件<T>(Control c, string name) where T : Control { return (T)c.Controls.Find(name, true)[0]; }
+        /// <summary>
+        /// 组件的控件：按设计器字段名取（原设计器只给容器设了 Name，叶子控件没有，Controls.Find 找不到）
+        /// </summary>
+        protected static T 控件<T>(Control c, string name) where T : Control
+        {
+            var f = c.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            return f != null ? (T)f.GetValue(c) : (T)c.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>
+        /// 报价中心里打开一种产品的报价组件（连服务器）
+        /// </summary>
+        protected static Control 打开产品(newmain main, out bj_报价中心 c, string 产品)
+        {
+            c = 打开报价中心(main);
+            c.list_产品.SelectedItem = 产品;
+            return c.panel_组件.Controls[0];
+        }
 
         protected static Control 选产品(bj_报价中心 c, string 产品) { c.list_产品.SelectedItem = 产品; return c.panel_组件.Controls[0]; }
 

@@ -12,15 +12,6 @@ namespace mivetro.Tests
     /// </summary>
     public class 画册与印刷品Tests : 报价中心测试
     {
-        /// <summary>
-        /// 组件的控件：按设计器字段名取（原设计器只给容器设了 Name，叶子控件没有，Controls.Find 找不到）
-        /// </summary>
-        static T 控件<T>(Control c, string name) where T : Control
-        {
-            var f = c.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-            return f != null ? (T)f.GetValue(c) : (T)c.Controls.Find(name, true)[0];
-        }
-
         static mivetro.bj_封套_报价记录表.bj_封套_报价记录表 记录(bj_返回结果 r)
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<mivetro.bj_封套_报价记录表.bj_封套_报价记录表>(r.Object);
@@ -29,17 +20,6 @@ namespace mivetro.Tests
         static void 选会员(bj_报价中心 c, bool 管理员)
         {
             c.comb_会员.SelectedItem = c.comb_会员.Items.Cast<mivetro.u_会员表.u_会员表1>().First(u => mivetro.u_会员表.u_会员表1.is_管理员or团队账户(u) == 管理员);
-        }
-
-        /// <summary>
-        /// 报价中心里打开一种产品的报价组件（连服务器）
-        /// </summary>
-        static Control 打开产品(newmain main, out bj_报价中心 c, string 产品)
-        {
-            mivetro.statics.global_static_服务器ip.s_业务服务器复制基础资料.服务器ip = 服务器地址();
-            c = 打开报价中心(main);
-            c.list_产品.SelectedItem = 产品;
-            return c.panel_组件.Controls[0];
         }
 
         /// <summary>
