@@ -182,7 +182,7 @@ namespace mivetro.ui.bjclient
 
             comb_尺寸名称.DataSource = hcty_通用画册尺寸表_li;
 
-            comb_尺寸名称.DisplayMember = "hx_产品尺寸名称";
+            comb_尺寸名称.DisplayMember = "hx_尺寸名称";
 
             comb_尺寸名称.ValueMember = "id";
 
@@ -198,7 +198,7 @@ namespace mivetro.ui.bjclient
 
             comb_装订方式.DataSource = hcty_通用画册装订方式表_li;
 
-            comb_装订方式.DisplayMember = "hx_名称";
+            comb_装订方式.DisplayMember = "hx_装订方式名称";
 
             comb_装订方式.ValueMember = "id";
 
