@@ -322,7 +322,7 @@ namespace mivetro.ui.bjclient
 
 
                 comb_材料名称.SelectedValue = row.uts_geshi;
-                comb_单双面.SelectedValue = row.uts_danshuangmian;
+                comb_单双面.Text = row.uts_danshuangmian;
                 // An unparsable saved quantity shows as 10000.
                 comb_数量.Text = row.uts_printnum.ToInt32(10000).ToString();
 
