@@ -470,13 +470,13 @@ namespace mivetro.Tests
             Assert.Equal(80002, Convert.ToInt32(查库("SELECT 会员号 FROM cai_收款表 WHERE id=80001")));
         }
 
-        [Fact] // 需要服务器
-        public void 批量杂件下单_生成订单并扣会员余额()
+        /// <summary>
+        /// 批量杂件下单（菜单 订单/批量杂件下单 打开的窗体）：会员 80002 点 新增，填好这一行（订单类型与欠款标记由 填行 定），点 生成订单
+        /// </summary>
+        static void 批量杂件下单(string 文件名, Action<DataGridViewRow> 填行)
         {
             连服务器();
-            查库("UPDATE u_会员表 SET hx_余额=500, hx_是否反查=1 WHERE 客户编号='80002'");
-            string 文件名 = "杂件" + DateTime.Now.Ticks + ".pdf";
-            using (var f = new b_批量杂件下单())   // 菜单 订单/批量杂件下单 打开的窗体
+            using (var f = new b_批量杂件下单())
             {
                 foreach (var kv in new[] { ("下单后关闭", "False"), ("欠款杂件过滤", "True"), ("直接出成品", "False"), ("会员类型", "1"), ("价格方案", "1"), ("收款类型", "余额"),
                     ("扣款类型", "下单扣款"), ("财务参与类型", "杂件"), ("商务人员", "业务甲"), ("平台费", "0"), ("提成", "0"), ("备注", ""), ("订单类型", "杂件") })
@@ -485,18 +485,40 @@ namespace mivetro.Tests
                 控件<TextBox>(f, "text_会员号").Text = "80002";
                 ((ToolStrip)控件<ToolStrip>(f, "toolStrip1")).Items["rt_新增"].PerformClick();
                 var r = f.dv_杂件.Rows[0];
-                foreach (var kv in new[] { ("hx_订单类型", "名片"), ("hx_文件名", 文件名), ("hx_文件path", System.IO.Path.Combine(System.IO.Path.GetTempPath(), 文件名)), ("hx_数量", "100"), ("hx_后加工", "覆膜"), ("hx_后加工价格", "5"),
-                    ("hx_订单总金额", "120"), ("hx_订单备注", "测试"), ("hx_外发单位", "外发甲"), ("hx_成本价", "1"), ("hx_成品大小", "90x54"), ("hx_欠款订单", "") })
+                foreach (var kv in new[] { ("hx_文件名", 文件名), ("hx_文件path", System.IO.Path.Combine(System.IO.Path.GetTempPath(), 文件名)), ("hx_数量", "100"), ("hx_后加工", "覆膜"), ("hx_后加工价格", "5"),
+                    ("hx_订单总金额", "120"), ("hx_订单备注", "测试"), ("hx_外发单位", "外发甲"), ("hx_成本价", "1"), ("hx_成品大小", "90x54") })
                     r.Cells[kv.Item1].Value = kv.Item2;
+                填行(r);
                 var t = 新计时器(200);   // 确认框按确定，结果提示关掉
                 t.Tick += (o, e) => { foreach (Form m in Application.OpenForms.Cast<Form>().ToArray()) if (m.GetType().Name.Contains("MessageBox")) { if (m.AcceptButton != null) m.AcceptButton.PerformClick(); else m.Close(); } };
                 t.Start();
                 控件<Button>(f, "button1").PerformClick();
                 t.Dispose();
             }
+        }
+
+        [Fact] // 需要服务器
+        public void 批量杂件下单_生成订单并扣会员余额()
+        {
+            查库("UPDATE u_会员表 SET hx_余额=500, hx_是否反查=1 WHERE 客户编号='80002'");
+            string 文件名 = "杂件" + DateTime.Now.Ticks + ".pdf";
+            批量杂件下单(文件名, r => { r.Cells["hx_订单类型"].Value = "名片"; r.Cells["hx_欠款订单"].Value = ""; });
             Assert.Equal(80002, Convert.ToInt32(查库("SELECT hx_会员号 FROM order_订单表 WHERE hx_印刷文件名='" + 文件名 + "'")));
             Assert.Equal(380m, Convert.ToDecimal(查库("SELECT hx_余额 FROM u_会员表 WHERE 客户编号='80002'")));
             Assert.Equal(0, Convert.ToInt32(查库("SELECT hx_是否反查 FROM u_会员表 WHERE 客户编号='80002'")));
+        }
+
+        [Fact] // 需要服务器
+        public void 批量杂件下单_新增的行从启用大类选订单类型_欠款标记空着也生成订单()
+        {
+            查库("UPDATE u_会员表 SET hx_是否反查=1 WHERE 客户编号='80002'");
+            string 文件名 = "杂件" + DateTime.Now.Ticks + ".pdf";
+            批量杂件下单(文件名, r =>
+            {
+                var 类型 = (DataGridViewComboBoxCell)r.Cells["hx_订单类型"];
+                类型.Value = 类型.Items.Cast<string>().Single(i => i == "传单");
+            });
+            Assert.Equal(2, Convert.ToInt32(查库("SELECT fid_产品大类id FROM order_订单表 WHERE hx_印刷文件名='" + 文件名 + "'")));
         }
     }
 }

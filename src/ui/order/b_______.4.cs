@@ -63,8 +63,8 @@ namespace mivetro.ui.order
         //===窗体加载===//
         private void b_批量杂件下单_Load(object sender, EventArgs e)
         {
-            // The service lists must load before initcontrols fills the outsourcer column from
-            // them. The grid is cleared last.
+            // The service lists must load before initcontrols fills the type and outsourcer
+            // columns from them. The grid is cleared last.
             load_ini();
             getreg();
             ini_set();
@@ -103,6 +103,12 @@ namespace mivetro.ui.order
         }
         void initcontrols()
         {
+            //订单类型列表
+            hx_订单类型.Items.Clear();
+            foreach (mivetro.t_产品大类表.t_产品大类表1 item in t_产品大类表_li)
+            {
+                hx_订单类型.Items.Add(item.hx_大类名称);
+            }
             //外发单位列表
             hx_外发单位.Items.Clear();
             foreach (mivetro.t_印刷外发单位.t_印刷外发单位1 item in t_印刷外发单位_li)
@@ -184,7 +190,7 @@ namespace mivetro.ui.order
                             // A row is skipped only when its arrears flag parses as true and the
                             // arrears filter is ticked. An empty or unreadable flag keeps the row,
                             // so rows added by hand or from files are always considered.
-                            if (false == bool.TryParse(row.Cells["hx_欠款订单"].Value.ToString(), out bool 欠款判别) || (欠款判别 == false || checkBox_欠款杂件过滤.Checked == false))
+                            if (false == bool.TryParse(Convert.ToString(row.Cells["hx_欠款订单"].Value), out bool 欠款判别) || (欠款判别 == false || checkBox_欠款杂件过滤.Checked == false))
                             {
                                 // The quantity must be a whole number above zero. Other rows are
                                 // skipped without any message and are not counted in mm.
