@@ -81,6 +81,29 @@ namespace mivetro.Tests
         }
 
         /// <summary>
+        /// 需要服务器：报价出错时不再显示上一次报价的价格和报价号
+        /// </summary>
+        [Fact]
+        public void 出错的报价不显示上次的价格和报价号()
+        {
+            using (var main = new newmain())
+            {
+                var p = 打开产品(main, out var c, "mppvc");
+                控件<ComboBox>(p, "mp_品种名称").SelectedItem = "0.38白卡PVC";
+                控件<ComboBox>(p, "mp_尺寸名称").SelectedItem = "90x54名片";
+                控件<ComboBox>(p, "mp_数量").SelectedItem = "1000";
+                Assert.NotEqual("", 报价(c).报价号);
+                控件<ComboBox>(p, "mp_品种名称").SelectedItem = "透明PVC";
+                控件<ComboBox>(p, "mp_数量").SelectedItem = "2000";
+                c.btn_报价.PerformClick();
+                Assert.Equal("没有透明PVC 2000张的价格", c.lab_提示.Text);
+                Assert.Equal("价格：", c.lab_价格.Text);
+                Assert.Equal("报价号：", c.lab_报价号.Text);
+                Assert.Equal("", c.txt_报价号.Text);
+            }
+        }
+
+        /// <summary>
         /// 需要服务器：封套的价格在结果对象（报价记录的json）的报价结果里，报价中心显示它
         /// </summary>
         [Fact]

@@ -163,6 +163,9 @@ namespace mivetro.ui.bjclient
         public bj_返回结果 get_报价()
         {
             lab_提示.Text = "";
+            lab_价格.Text = "价格：";
+            lab_报价号.Text = "报价号：";
+            txt_报价号.Text = "";
             if (当前组件 == null) { lab_提示.Text = "请选择产品"; return null; }
             u_会员表1 u = comb_会员.SelectedItem as u_会员表1;
             if (u == null) { lab_提示.Text = "请选择会员"; return null; }
