@@ -351,6 +351,8 @@ INSERT IGNORE INTO `su_数码打印_加工表` (id, hx_类型, hx_名称, hx_单
 INSERT IGNORE INTO `u_会员表1` (id, hx_id, hx_账号, 用户名, 会员身份, 排序, uid, account, company, user_from_farve_id, team_code, u_利润) VALUES
  (1, 1001, 'kehu01', '张三', '普通会员', 1, '1001', 'kehu01', '明星印务', '0', '', 20),
  (2, 1002, 'kehu02', '李四', '管理员', 2, '1002', 'kehu02', '光华广告', '0', 'T01', 15);
+-- Each member its own up_cid: 联单 and 数码打印 record the member by the 下单客户 up_cid they send.
+UPDATE `u_会员表1` SET up_cid=hx_id WHERE id IN (1, 2) AND up_cid=0;
 INSERT IGNORE INTO `z_发货方式表` (id, hx_ID, hx_名称, hx_定制类型, 省份, 城市, hx_金额) VALUES
  (1, 1, '自取', '按整体数量', '广东', '广州', 0),
  (2, 2, '顺丰快递', '按整体数量', '广东', '深圳', 12),

@@ -104,6 +104,22 @@ namespace mivetro.Tests
         }
 
         /// <summary>
+        /// 需要服务器：数码打印的报价单表头记下报价中心所选的会员（张三，1001）
+        /// </summary>
+        [Fact]
+        public void 数码打印报价单记下所选会员()
+        {
+            using (var main = new newmain())
+            {
+                var p = 打开产品(main, out var c, "数码打印");
+                c.comb_会员.SelectedItem = c.comb_会员.Items.OfType<mivetro.u_会员表.u_会员表1>().Single(u => u.hx_id == 1001);
+                控件<TextBox>(p, "textBox_数量").Text = "1000";
+                int 报价号 = int.Parse(报价(c).报价号);
+                Assert.Equal(1001, new mivetro.bj_报价记录总表.bj_报价记录总表().get_会员id(报价号));
+            }
+        }
+
+        /// <summary>
         /// 需要服务器：封套的价格在结果对象（报价记录的json）的报价结果里，报价中心显示它
         /// </summary>
         [Fact]
