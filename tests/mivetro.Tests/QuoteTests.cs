@@ -81,6 +81,45 @@ namespace mivetro.Tests
         }
 
         /// <summary>
+        /// 需要服务器：报价出错时不再显示上一次报价的价格和报价号
+        /// </summary>
+        [Fact]
+        public void 出错的报价不显示上次的价格和报价号()
+        {
+            using (var main = new newmain())
+            {
+                var p = 打开产品(main, out var c, "mppvc");
+                控件<ComboBox>(p, "mp_品种名称").SelectedItem = "0.38白卡PVC";
+                控件<ComboBox>(p, "mp_尺寸名称").SelectedItem = "90x54名片";
+                控件<ComboBox>(p, "mp_数量").SelectedItem = "1000";
+                Assert.NotEqual("", 报价(c).报价号);
+                控件<ComboBox>(p, "mp_品种名称").SelectedItem = "透明PVC";
+                控件<ComboBox>(p, "mp_数量").SelectedItem = "2000";
+                c.btn_报价.PerformClick();
+                Assert.Equal("没有透明PVC 2000张的价格", c.lab_提示.Text);
+                Assert.Equal("价格：", c.lab_价格.Text);
+                Assert.Equal("报价号：", c.lab_报价号.Text);
+                Assert.Equal("", c.txt_报价号.Text);
+            }
+        }
+
+        /// <summary>
+        /// 需要服务器：数码打印的报价单表头记下报价中心所选的会员（张三，1001）
+        /// </summary>
+        [Fact]
+        public void 数码打印报价单记下所选会员()
+        {
+            using (var main = new newmain())
+            {
+                var p = 打开产品(main, out var c, "数码打印");
+                c.comb_会员.SelectedItem = c.comb_会员.Items.OfType<mivetro.u_会员表.u_会员表1>().Single(u => u.hx_id == 1001);
+                控件<TextBox>(p, "textBox_数量").Text = "1000";
+                int 报价号 = int.Parse(报价(c).报价号);
+                Assert.Equal(1001, new mivetro.bj_报价记录总表.bj_报价记录总表().get_会员id(报价号));
+            }
+        }
+
+        /// <summary>
         /// 需要服务器：封套的价格在结果对象（报价记录的json）的报价结果里，报价中心显示它
         /// </summary>
         [Fact]
