@@ -398,14 +398,14 @@ namespace mivetro.ui.bjclient
             this.comboBox_可变码带NO.Items.AddRange(new object[] {
             "",
             "NO"});
-            this.comboBox_可变码带NO.Location = new System.Drawing.Point(131, 0);
+            this.comboBox_可变码带NO.Location = new System.Drawing.Point(160, 0);
             this.comboBox_可变码带NO.Name = "comboBox_可变码带NO";
             this.comboBox_可变码带NO.Size = new System.Drawing.Size(45, 20);
             this.comboBox_可变码带NO.TabIndex = 20;
             //
             // uitxtb_起始码
             //
-            this.uitxtb_起始码.Location = new System.Drawing.Point(21, 0);
+            this.uitxtb_起始码.Location = new System.Drawing.Point(64, 0);
             this.uitxtb_起始码.Name = "uitxtb_起始码";
             this.uitxtb_起始码.Size = new System.Drawing.Size(93, 21);
             this.uitxtb_起始码.TabIndex = 19;
@@ -544,7 +544,7 @@ namespace mivetro.ui.bjclient
             "打印金色",
             "打印银色",
             "打印红色"});
-            this.comboBox_涂银.Location = new System.Drawing.Point(17, 0);
+            this.comboBox_涂银.Location = new System.Drawing.Point(60, 0);
             this.comboBox_涂银.Name = "comboBox_涂银";
             this.comboBox_涂银.Size = new System.Drawing.Size(120, 20);
             this.comboBox_涂银.TabIndex = 25;
@@ -573,7 +573,7 @@ namespace mivetro.ui.bjclient
             this.comb_打孔类型.DropDownHeight = 300;
             this.comb_打孔类型.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comb_打孔类型.FormattingEnabled = true;
-            this.comb_打孔类型.Location = new System.Drawing.Point(19, 2);
+            this.comb_打孔类型.Location = new System.Drawing.Point(78, 2);
             this.comb_打孔类型.Name = "comb_打孔类型";
             this.comb_打孔类型.Size = new System.Drawing.Size(217, 20);
             this.comb_打孔类型.TabIndex = 24;
@@ -603,7 +603,7 @@ namespace mivetro.ui.bjclient
             this.comb_mp模切.DropDownHeight = 300;
             this.comb_mp模切.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comb_mp模切.FormattingEnabled = true;
-            this.comb_mp模切.Location = new System.Drawing.Point(17, 3);
+            this.comb_mp模切.Location = new System.Drawing.Point(52, 3);
             this.comb_mp模切.Name = "comb_mp模切";
             this.comb_mp模切.Size = new System.Drawing.Size(217, 20);
             this.comb_mp模切.TabIndex = 24;
@@ -663,7 +663,7 @@ namespace mivetro.ui.bjclient
             "打印金色",
             "打印银色",
             "打印红色"});
-            this.comboBox_涂银2.Location = new System.Drawing.Point(17, 0);
+            this.comboBox_涂银2.Location = new System.Drawing.Point(60, 0);
             this.comboBox_涂银2.Name = "comboBox_涂银2";
             this.comboBox_涂银2.Size = new System.Drawing.Size(120, 20);
             this.comboBox_涂银2.TabIndex = 25;
@@ -721,7 +721,7 @@ namespace mivetro.ui.bjclient
             "打印金色",
             "打印银色",
             "打印红色"});
-            this.comboBox_涂银3.Location = new System.Drawing.Point(17, 0);
+            this.comboBox_涂银3.Location = new System.Drawing.Point(60, 0);
             this.comboBox_涂银3.Name = "comboBox_涂银3";
             this.comboBox_涂银3.Size = new System.Drawing.Size(120, 20);
             this.comboBox_涂银3.TabIndex = 25;
@@ -777,7 +777,7 @@ namespace mivetro.ui.bjclient
             "抗UV光油",
             "UV光油（卡正面）",
             "UV光油（卡背面）"});
-            this.comboBox_覆膜.Location = new System.Drawing.Point(16, 0);
+            this.comboBox_覆膜.Location = new System.Drawing.Point(52, 0);
             this.comboBox_覆膜.Name = "comboBox_覆膜";
             this.comboBox_覆膜.Size = new System.Drawing.Size(100, 20);
             this.comboBox_覆膜.TabIndex = 19;
