@@ -14,7 +14,7 @@ namespace mivetro.DBHelper
     {
         static string 表(Type t)
         {
-            return "`" + (t.GetCustomAttribute<XmlTypeAttribute>()?.TypeName ?? t.Name) + "`";
+            return "`" + (t.GetCustomAttribute<XmlTypeAttribute>()?.TypeName is string n && n != "" ? n : t.Name) + "`";
         }
 
         static PropertyInfo[] 列(Type t)

@@ -221,7 +221,7 @@ namespace mivetro.Tests
             }
         }
         [Fact]
-        public void 员工资料_选中员工读取并保存权限()
+        public void 员工资料_选中员工读取并保存权限_再存一次也存上()
         {
             var 用户 = new u_管理_用户表.u_管理_用户表();
             string 名 = "权限" + DateTime.Now.Ticks % 100000000;
@@ -237,10 +237,16 @@ namespace mivetro.Tests
                 控件<TabControl>(s, "tabControl1").SelectedIndex = 2;
                 控件<Button>(s, "button13").PerformClick();
                 控件<Button>(s, "button14").PerformClick();
-                t.Stop();
                 var 员工 = (u_管理_用户表.u_管理_用户表1)r.DataBoundItem;
                 var 权限 = new u_权限_控制表.u_权限_控制表();
                 Assert.Contains(权限.u_权限_控制表1_li(), a => a.u_管理_用户表_id == 员工.id);
+                // 库里一行被改成有，再存一次：界面上的（没有）存回去
+                var 行 = 权限.u_权限_控制表1_li().First(a => a.u_管理_用户表_id == 员工.id);
+                行.hx_权限_是否有 = true;
+                权限.u_权限_控制表_u(行);
+                控件<Button>(s, "button14").PerformClick();
+                t.Stop();
+                Assert.False(权限.u_权限_控制表1_li().First(a => a.id == 行.id).hx_权限_是否有);
                 权限.u_权限_控制表_删(new u_权限_控制表.u_权限_控制表1 { u_管理_用户表_id = 员工.id });
                 用户.u_管理_用户表_d(员工);
             }
