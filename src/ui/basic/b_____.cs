@@ -165,11 +165,11 @@ q_dateTimePicker1.Value.ToString("yyyy-MM-dd"), q_dateTimePicker2.Value.ToString
             {
                 cb_od.Top = cb_od.Parent.Top + cb_od.Parent.Height - cb_od.Height - 2;
             }
-            // If it would run past the right edge, it is placed at the left of this control
-            // instead.
-            if (cb_od.Width + cb_od.Left > cb_od.Parent.Left + cb_od.Parent.Width)
+            // If it would run past the host's right edge, it is placed at the left of this control
+            // instead, but not past the host's left edge.
+            if (cb_od.Width + cb_od.Left > cb_od.Parent.ClientSize.Width)
             {
-                cb_od.Left = r.Left - cb_od.Width;
+                cb_od.Left = Math.Max(0, r.Left - cb_od.Width);
             }
             cb_od.BringToFront();
         }
