@@ -15,6 +15,8 @@ namespace mivetro.ClassDataQuery {
         
         private string hx_产品大类名称Field;
         
+        private string hx_名称Field;
+        
         private bool hx_封面启用Field;
         
         private System.Nullable<int> hx_封面序号Field;
@@ -39,6 +41,15 @@ namespace mivetro.ClassDataQuery {
             }
             set {
                 this.hx_产品大类名称Field = value;
+            }
+        }
+        
+        public string hx_名称 {
+            get {
+                return this.hx_名称Field;
+            }
+            set {
+                this.hx_名称Field = value;
             }
         }
         

@@ -207,11 +207,13 @@ CREATE TABLE IF NOT EXISTS `bj_菜谱_报价记录` (id INT AUTO_INCREMENT PRIMA
 CREATE TABLE IF NOT EXISTS `hcty_通用画册纸张表` (
   `id` int NOT NULL AUTO_INCREMENT PRIMARY KEY,
   `hx_产品大类名称` varchar(200) NULL,
+  `hx_名称` varchar(200) NULL,
   `hx_封面启用` tinyint(1) NULL,
   `hx_封面序号` int NULL,
   `hx_内页启用` tinyint(1) NULL,
   `hx_内页序号` int NULL
 ) DEFAULT CHARSET=utf8mb4;
+ALTER TABLE `hcty_通用画册纸张表` ADD COLUMN IF NOT EXISTS `hx_名称` varchar(200) NULL AFTER `hx_产品大类名称`;
 CREATE TABLE IF NOT EXISTS `hcty_通用画册克重表` (
   `hx_关键词` varchar(200) NULL,
   `id` int NOT NULL AUTO_INCREMENT PRIMARY KEY,

@@ -130,7 +130,8 @@ INSERT IGNORE INTO `cp_菜谱单价表` (id, 项目, 内容, 价格) VALUES (890
 -- 通用画册: option rows (ids 92000-92999) for category 画册, and one saved quote (header 92900 -> detail 92900).
 INSERT IGNORE INTO `hcty_通用画册内页颜色表` (id, hx_产品大类名称, hx_颜色名称, hx_关键词, hx_是否启用, hx_序号) VALUES (92000,'画册','彩色','彩色',1,1),(92001,'画册','黑白','黑白',1,2);
 INSERT IGNORE INTO `hcty_通用画册内页单双面表` (id, hx_产品大类名称, hx_单双面名称, hx_关键词, hx_是否启用, hx_序号) VALUES (92010,'画册','双面','双面',1,1),(92011,'画册','单面','单面',1,2);
-INSERT IGNORE INTO `hcty_通用画册纸张表` (id, hx_产品大类名称, hx_封面启用, hx_封面序号, hx_内页启用, hx_内页序号) VALUES (92020,'画册',1,1,1,1);
+INSERT IGNORE INTO `hcty_通用画册纸张表` (id, hx_产品大类名称, hx_名称, hx_封面启用, hx_封面序号, hx_内页启用, hx_内页序号) VALUES (92020,'画册','铜版纸',1,1,1,1);
+UPDATE `hcty_通用画册纸张表` SET hx_名称='铜版纸' WHERE id=92020 AND hx_名称 IS NULL;
 INSERT IGNORE INTO `hcty_通用画册克重表` (id, hx_产品大类名称, hx_品种名称, hx_纸张id, hx_关键词, hx_封面启用, hx_内页启用, hx_封面序号, hx_内页序号) VALUES (92030,'画册','200克',92020,'200g',1,1,1,1);
 INSERT IGNORE INTO `hcty_通用画册尺寸表` (id, hx_产品大类名称, hx_尺寸名称, hx_关键词, hx_是否启用, hx_序号, hx_宽, hx_高) VALUES (92040,'画册','A4','A4',1,1,210,285);
 INSERT IGNORE INTO `hcty_通用画册装订方式表` (id, hx_产品大类名称, hx_装订方式名称, hx_是否启用, hx_序号) VALUES (92050,'画册','骑马钉',1,1);

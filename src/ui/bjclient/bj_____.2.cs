@@ -83,7 +83,7 @@ namespace mivetro.ui.bjclient
             // colour list and one binding source.
             comb_封面颜色.DataSource = hcty_通用画册内页颜色表_li;
 
-            comb_封面颜色.DisplayMember = "hx_颜色";
+            comb_封面颜色.DisplayMember = "hx_颜色名称";
 
             comb_封面颜色.ValueMember = "id";
 
@@ -101,12 +101,13 @@ namespace mivetro.ui.bjclient
 
             hcty_通用画册纸张表_封面list.Sort((item1, item2) => item1.hx_封面序号.Value.CompareTo(item2.hx_封面序号.Value));           
 
-            // Setting DataSource can raise SelectedIndexChanged before DisplayMember is set. The
-            // paper handler copes with that, because it rebuilds the weight list from
-            // hcty_通用画册克重表_alllist and loads that list itself when it is still null.
-            comb_封面纸张.DataSource = hcty_通用画册纸张表_封面list;
-
+            // Setting DataSource raises SelectedIndexChanged, so DisplayMember is set first: the
+            // weight change then copies the paper's name, not its type name, into 覆膜类型. The
+            // paper handler rebuilds the weight list from hcty_通用画册克重表_alllist and loads
+            // that list itself when it is still null.
             comb_封面纸张.DisplayMember = "hx_名称";
+
+            comb_封面纸张.DataSource = hcty_通用画册纸张表_封面list;
 
             comb_封面纸张.ValueMember = "id";
 
@@ -126,7 +127,7 @@ namespace mivetro.ui.bjclient
 
             comb_内页颜色.DataSource = hcty_通用画册内页颜色表_li;
 
-            comb_内页颜色.DisplayMember = "hx_颜色";
+            comb_内页颜色.DisplayMember = "hx_颜色名称";
 
             comb_内页颜色.ValueMember = "id";
 
@@ -142,9 +143,9 @@ namespace mivetro.ui.bjclient
             hcty_通用画册纸张表_内页list.Sort((item1, item2) => item1.hx_内页序号.Value.CompareTo(item2.hx_内页序号.Value));
 
 
-            comb_内页纸张.DataSource = hcty_通用画册纸张表_内页list;
-
             comb_内页纸张.DisplayMember = "hx_名称";
+
+            comb_内页纸张.DataSource = hcty_通用画册纸张表_内页list;
 
             comb_内页纸张.ValueMember = "id";
 
@@ -166,7 +167,7 @@ namespace mivetro.ui.bjclient
 
             comb_内页单双面.DataSource = hcty_通用画册内页单双面表_li;
 
-            comb_内页单双面.DisplayMember = "hx_单双面类型";
+            comb_内页单双面.DisplayMember = "hx_单双面名称";
 
             comb_内页单双面.ValueMember = "id";
 
@@ -354,7 +355,7 @@ namespace mivetro.ui.bjclient
                         lis_压纹类型li.Sort((item1, item2) => item1.hx_序号.Value.CompareTo(item2.hx_序号.Value));
 
                         comb_压纹类型.DataSource = lis_压纹类型li;
-                        comb_压纹类型.DisplayMember = "hx_类型";
+                        comb_压纹类型.DisplayMember = "hx_压纹类型名称";
                         comb_压纹类型.ValueMember = "id";
                         comb_压纹类型.Tag = li_通用画册加工表_封面;
                         
@@ -379,7 +380,7 @@ namespace mivetro.ui.bjclient
                         list_类型li.Sort((item1, item2) => item1.hx_序号.Value.CompareTo(item2.hx_序号.Value));
 
                         comb_烫金类型.DataSource = list_类型li;
-                        comb_烫金类型.DisplayMember = "hx_类型";
+                        comb_烫金类型.DisplayMember = "hx_烫金类型名称";
                         comb_烫金类型.ValueMember = "id";
                         comb_烫金类型.Tag = li_通用画册加工表_封面;
 
@@ -794,7 +795,7 @@ namespace mivetro.ui.bjclient
 
             comb_封面克重.DataSource = hcty_通用画册克重表_封面li_封面克重结果;
 
-            comb_封面克重.DisplayMember = "hx_名称";
+            comb_封面克重.DisplayMember = "hx_品种名称";
 
             comb_封面克重.ValueMember = "id";
 
@@ -822,7 +823,7 @@ namespace mivetro.ui.bjclient
 
             comb_内页克重.DataSource = hcty_通用画册克重表_内页li_内页克重结果;
 
-            comb_内页克重.DisplayMember = "hx_名称";
+            comb_内页克重.DisplayMember = "hx_品种名称";
 
             comb_内页克重.ValueMember = "id";
         }
