@@ -38,14 +38,14 @@ namespace BookCore.Services.Impl
             {
                 if (brokenIdx < totalBroken - 1)
                 {
-                    // Page indexes are relative to fromBroken. With fromBroken 2, sheet 3 covers
-                    // pages 8..15.
-                    pageIdx = (brokenIdx - fromBroken) * 4 * 2;
-                    pageCount = (brokenIdx - fromBroken) * 4 * 2 + 4 * 2 - 1;
+                    // Page indexes are absolute in the document. With fromBroken 2, sheet 3 covers
+                    // pages 24..31.
+                    pageIdx = brokenIdx * 4 * 2;
+                    pageCount = brokenIdx * 4 * 2 + 4 * 2 - 1;
                 }
                 else
                 {
-                    pageIdx = (brokenIdx - fromBroken) * 4 * 2;
+                    pageIdx = brokenIdx * 4 * 2;
                     pageCount = importedPageList.Count - 1;
                 }
 
