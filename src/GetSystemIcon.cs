@@ -22,7 +22,9 @@ namespace mivetro
                 // The small-icon flag is not passed here, so this always asks for the large icon.
                 IntPtr hImgSmall = Win32.SHGetFileInfo(fileName, 0, ref sfi, (uint)Marshal.SizeOf(sfi), Win32.SHGFI_ICON | Win32.SHGFI_LARGEICON);
 
-                return Icon.FromHandle(sfi.hIcon);
+                Icon icon = (Icon)Icon.FromHandle(sfi.hIcon).Clone();
+                DestroyIcon(sfi.hIcon);
+                return icon;
             }
 
             return null;
@@ -52,8 +54,13 @@ namespace mivetro
             Win32.SHGetFileInfo(tempFile, 0, ref sfi, (uint)Marshal.SizeOf(sfi), Win32.SHGFI_ICON | (isLarge ? Win32.SHGFI_LARGEICON : Win32.SHGFI_SMALLICON));
             File.Delete(tempFile);
 
-            return Icon.FromHandle(sfi.hIcon);
+            Icon icon = (Icon)Icon.FromHandle(sfi.hIcon).Clone();
+            DestroyIcon(sfi.hIcon);
+            return icon;
         }
+
+        [DllImport("user32.dll")]
+        private static extern bool DestroyIcon(IntPtr hIcon);
 
 
     }
