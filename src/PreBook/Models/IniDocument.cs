@@ -470,9 +470,9 @@ namespace PreBook.Models
 			for (int i = 0; i < sTmpRet.Count; i++)
 			{												  
 				// split the key from the value 
-				string[] keyvalue = sTmpRet[i].Split('=');
-				// A line with no '=' or with '=' inside the value splits into other than two
-				// parts; the method then returns, so later pairs in the section are not added.
+				string[] keyvalue = sTmpRet[i].Split(new char[] { '=' }, 2);
+				// A line with no '=' splits into a single part; the method then returns, so
+				// later pairs in the section are not added.
 				if (keyvalue.Length == 2)
 				{
 					// add the string to the return NameValueCollection
