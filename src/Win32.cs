@@ -39,7 +39,19 @@ namespace mivetro
         /// <param name="phiconSmall">小图标的句柄指针</param>
         /// <param name="nIcons">获取图标数量</param>
         /// <returns>读取到图标的数量</returns>
+        public static uint ExtractIconEx(string lpszFile, int nIconIndex, int[] phiconLarge, int[] phiconSmall, uint nIcons)
+        {
+            IntPtr[] large = phiconLarge == null ? null : new IntPtr[phiconLarge.Length];
+            IntPtr[] small = phiconSmall == null ? null : new IntPtr[phiconSmall.Length];
+            uint result = ExtractIconExNative(lpszFile, nIconIndex, large, small, nIcons);
+            for (int i = 0; large != null && i < large.Length; i++)
+                phiconLarge[i] = unchecked((int)large[i].ToInt64());
+            for (int i = 0; small != null && i < small.Length; i++)
+                phiconSmall[i] = unchecked((int)small[i].ToInt64());
+            return result;
+        }
+
         [DllImport("shell32.dll", EntryPoint = "ExtractIconEx")]
-        public static extern uint ExtractIconEx(string lpszFile, int nIconIndex, int[] phiconLarge, int[] phiconSmall, uint nIcons);
+        private static extern uint ExtractIconExNative(string lpszFile, int nIconIndex, IntPtr[] phiconLarge, IntPtr[] phiconSmall, uint nIcons);
     }
 }
