@@ -27,7 +27,7 @@ namespace mivetro.code.存放数据库dv排序
                     if (to_排序类999.to_dicts.ContainsKey(c.Name))
                     {
                         to_排序类.to_filed o = to_排序类999.to_dicts[c.Name];
-                        o.index = c.Index;
+                        o.index = c.DisplayIndex;
                         o.width = c.Width;
                     }
                     else
@@ -44,7 +44,7 @@ namespace mivetro.code.存放数据库dv排序
                         {
                             name = c.Name,
                             show = c.Visible,
-                            index = c.Index,
+                            index = c.DisplayIndex,
                             width = c.Width,
                             head = string.IsNullOrEmpty(c.HeaderText) ? s_temp_排序p1 : c.HeaderText,
                         });
@@ -97,13 +97,13 @@ namespace mivetro.code.存放数据库dv排序
                 #region 模块一、自给定的数据重新设置控件
                 // Each saved column is looked up by name; a name no longer in the grid throws and
                 // the catch returns false, leaving earlier columns already changed.
-                foreach (KeyValuePair<string, to_排序类.to_filed> o in to_排序类999.to_dicts)
+                foreach (KeyValuePair<string, to_排序类.to_filed> o in to_排序类999.to_dicts.OrderBy(p => p.Value.index))
                 {
                             dataGridView1.Columns[o.Key].Width = o.Value.width;
                             dataGridView1.Columns[o.Key].HeaderText = o.Value.head;
                             dataGridView1.Columns[o.Key].Visible = o.Value.show;
-                            // DisplayIndex is set from the saved index in dictionary order, so
-                            // later assignments can shift columns placed earlier.
+                            // DisplayIndex is set from the saved index in ascending index order, so
+                            // each column lands at its saved display position.
                             dataGridView1.Columns[o.Key].DisplayIndex = o.Value.index;
                 }
                 #endregion 模块一、自给定的数据重新设置控件
