@@ -502,7 +502,7 @@ namespace mivetro.fileupload
                                         // The page box shows the real page count of the matching
                                         // PDF.
                                         txt_页码.Text = reader.NumberOfPages.ToString();
-                                        pdf款数倍数.文件大小 = Execute.CountSize(new FileInfo(strArray).Length);
+                                        pdf款数倍数.文件大小 = Execute.CountSize(new FileInfo(pdf款数倍数.文件路径).Length);
                                     }
                                 }
                                 #endregion
@@ -669,7 +669,7 @@ namespace mivetro.fileupload
                                                         #endregion
                                                         #region 执行拖拽操作
                                                         string[] filenames4 = new string[] { @".\temp\" + Execute.stringleft(filename_curup, 4) + "_pdf附件" + j.ToString("00") + ".pdf" };
-                                                        listView2_DragDrop(this, new DragEventArgs(new DataObject(DataFormats.FileDrop, filenames4), 0, 0, 0, DragDropEffects.All | DragDropEffects.Move, DragDropEffects.Scroll));
+                                                        addfile(filenames4[0], true);
                                                         try
                                                         {
                                                             // A new timer per attachment gives a pause of about
@@ -759,7 +759,6 @@ namespace mivetro.fileupload
                                                     Execute.dispalyMessage("此文档为非附件！");
                                                 }
                                                 #endregion
-                                            }
                                             #region 操作【主件】
                                             DataRow dr = dataSet_内部供货商文件.Tables["t_contentproduct_content"].NewRow();
                                             dr["label"] = "主件";
@@ -771,7 +770,11 @@ namespace mivetro.fileupload
                                             dr["物理位置"] = dr["file_path"];
                                             dr["面序"] = DataGlobal.上传附件信息;
                                             dataSet_内部供货商文件.Tables["t_contentproduct_content"].Rows.Add(dr);
+                                            // The new row adds a pending item of the same name, so
+                                            // the loop stops here instead of handling it again.
+                                            break;
                                             #endregion
+                                            }
                                         }
                                         // This pause blocks the UI thread for 2 s after each pass
                                         // over the pending list.
@@ -996,6 +999,10 @@ namespace mivetro.fileupload
         {
             // edit_name must hold the old name; the file is moved within currentPath to the edited
             // label.
+            if (e.Label == null)
+            {
+                return;
+            }
             FileInfo fi = new FileInfo(this.currentPath + this.edit_name);
             fi.MoveTo(this.currentPath + e.Label);
         }
