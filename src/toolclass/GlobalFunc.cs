@@ -216,9 +216,8 @@ namespace mivetro.toolclass
                     {
                         tagRoot = tagElem;
 
-                        // For an element node XmlNode.Value is null, so a matching element returns
-                        // null, not its text. A missing tag returns "".
-                        return tagRoot.Value;
+                        // A matching element returns its text. A missing tag returns "".
+                        return tagRoot.InnerText;
                     }
                 }
             }
