@@ -425,7 +425,7 @@ namespace ui
                     // masked before comparing; SC_MOVE is dropped so keyboard or menu moves are
                     // blocked.
                     int command = m.WParam.ToInt32() & 0xfff0;
-                    if (command == SC_MOVE)
+                    if (command == SC_MOVE && m.WParam.ToInt32() != SC_MOVE + HTCAPTION)
                         return;
                     break;
             }
