@@ -117,8 +117,13 @@ namespace mivetro.ui.basic.会员管理
         #region 认定修改区域
         private void button1_Click(object sender, EventArgs e)
         {
-            // All three combos must hold a selection; a SelectedIndex of -1 throws here before any
+            // All three combos must hold a selection; a SelectedIndex of -1 stops here before any
             // row is changed. Example: 广东 + 广州市 + 天河区 gives 广东广州市天河区.
+            if (c_省.SelectedIndex < 0 || c_市.SelectedIndex < 0 || c_县.SelectedIndex < 0)
+            {
+                MessageBox.Show("请选择省市县!");
+                return;
+            }
             string s_地址 = this.t_省_li[c_省.SelectedIndex].省 + this.t_市区_li[c_市.SelectedIndex].市 + this.t_县区_li[c_县.SelectedIndex].县;
 
             for (int i = 0; i < main.dataGridView1.RowCount; i++)
