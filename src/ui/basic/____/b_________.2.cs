@@ -44,6 +44,11 @@ namespace mivetro.ui.basic.会员管理
 
         private void btnOK_Click(object sender, EventArgs e)
         {
+            if (comb_客户类型.SelectedItem == null)
+            {
+                MessageBox.Show("请选择客户类型");
+                return;
+            }
             if (MessageBox.Show("确定操作？", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.OK)
             {
                 return;
