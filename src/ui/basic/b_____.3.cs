@@ -134,9 +134,7 @@ namespace mivetro.ui.basic
                         cu2.code = cu.code; ;
                         cu2.id = cu.id;
                         cu2.hx_权限_删除 = cu.hx_权限_删除;
-                        // cxg matches on the current search text, not on the code. cu2 is added
-                        // only when no entry in the list contains that text.
-                        if (u_权限控件列表1_re.Find(cxg) == null)
+                        if (!u_权限控件列表1_re.Contains(cu2))
                         {
                             u_权限控件列表1_re.Add(cu2);
                         }
@@ -172,9 +170,8 @@ namespace mivetro.ui.basic
             var li = u_管理_用户组_server.u_管理_用户组1_li(mp_sizename.Text.Trim());
             if (li.Length > 0) return;
             u_管理_用户组1 cu = new u_管理_用户组1();
-            // The new group's level is the combo box item count, which is 10 after the form has
-            // loaded.
-            cu.c_管理_用户组_级别列表 = item.Count;
+            // The new group's level is 1-based, taken from the selected combo box entry.
+            cu.c_管理_用户组_级别列表 = comboBox3.SelectedIndex + 1;
             cu.hx_管理_用户组_名称 = mp_sizename.Text.Trim();
             u_管理_用户组_server.u_管理_用户组_i(cu);
             load_组();
@@ -329,7 +326,7 @@ namespace mivetro.ui.basic
             // Setting SelectedIndex to -1 clears the combo box selection.
             comboBox_云上权限.SelectedIndex = pub_公共云表_li.ToList().FindIndex(
                 delegate (pub_公共云表 su)
-                { return su.name == ((u_管理_用户组1)(u_管理_用户组_server.u_管理_用户组1_li()[mp_size.CurrentCell.RowIndex])).id.ToString(); });
+                { return su.name == ((u_管理_用户组1)mp_size.CurrentRow.DataBoundItem).id.ToString(); });
             u_权限_控制表_server = new u_权限_控制表.u_权限_控制表();
             u_权限_控制表_li = u_权限_控制表_server.u_权限_控制表1_li();
             foreach (u_权限_控制表1 cu in u_权限_控制表_li)
@@ -382,7 +379,7 @@ namespace mivetro.ui.basic
                                     }
                                 }
                             }
-                            if (u_权限控件列表1_re.Find(cxg) == null)
+                            if (!u_权限控件列表1_re.Contains(cu2))
                             {
                                 u_权限控件列表1_re.Add(cu2);
                             }
@@ -503,6 +500,7 @@ namespace mivetro.ui.basic
             if (MessageBox.Show("确定要修改吗", "Warning", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) == DialogResult.OK)
             {
                 u_管理_用户组1 cu = new u_管理_用户组1();
+                cu.id = ((u_管理_用户组1)mp_size.CurrentRow.DataBoundItem).id;
                 cu.hx_管理_用户组_名称 = mp_sizename.Text.Trim();
                 // Here the level is 1-based: "三级" at index 2 is stored as 3.
                 cu.c_管理_用户组_级别列表 = comboBox3.SelectedIndex + 1;
@@ -612,7 +610,7 @@ namespace mivetro.ui.basic
             if (MessageBoxEx.Show("删除员工资料之前，需要先删除本组下的用户，才能删除组", "删掉数据库", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) == DialogResult.OK)
             {
                 var s1 = u_管理_用户组_server.u_管理_用户组1_li();
-                u_管理_用户组_server.u_管理_用户组_d((u_管理_用户组1)s1[mp_size.CurrentCell.RowIndex]);
+                u_管理_用户组_server.u_管理_用户组_d((u_管理_用户组1)mp_size.CurrentRow.DataBoundItem);
                 load_用户表();
                 MessageBoxEx.Show("用户员工完成");
             }
@@ -666,7 +664,8 @@ namespace mivetro.ui.basic
                     int ir = foundNode.code;
                     int n = ((pub_公共云表[])sn_公共报表ser.pub_公共云报表_l(hxini.GetItem("源码模板/code"), "和弦云工具_权限")).ToList().FindIndex(z => z.code == ir.ToString().FY(6));
                     TreeNode[] tn = treeView1.Nodes.Find(foundNode.code.ToString().Substring(0, 6), true);
-                    tn[0].ToolTipText = " " + sn_公共报表ser.pub_公共云报表_l(hxini.GetItem("源码模板/code"), "和弦云工具_权限")[n].info;
+                    if (n >= 0)
+                        tn[0].ToolTipText = " " + sn_公共报表ser.pub_公共云报表_l(hxini.GetItem("源码模板/code"), "和弦云工具_权限")[n].info;
                 }
             }
             if (foundNode != null)
