@@ -184,7 +184,8 @@ namespace mivetro.ui.bjclient
                 return new bj_返回结果 { JD_ok = false, JD_result = "报价失败，必须填写\"款数\"（手机端切换到复杂操作模式）" };
 
 
-            if (int.Parse(comb_数量.Text) == 0)
+            int n_数量;
+            if (!int.TryParse(comb_数量.Text, out n_数量) || n_数量 == 0)
                 return new bj_返回结果 { JD_ok = false, JD_result = "报价失败，数量不能为0（手机端切换到复杂操作模式）", JD_hxp = null };
 
             #endregion
