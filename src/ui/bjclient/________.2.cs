@@ -270,7 +270,11 @@ namespace mivetro.ui.bjclient
             // This relies on combZDFS_SelectedIndexChanged having filled the list. The first row
             // is used, and the list is not filtered by bps here.
             hc_特价画册_品种与装订方式与P数对应表 hc_岗 = hc_特价画册_品种与装订方式与P数对应表_li[0];
-            double n_数量 = Convert.ToDouble(hc_本数.Text);
+            double n_数量;
+            if (!double.TryParse(hc_本数.Text, out n_数量))
+            {
+                n_数量 = 0;
+            }
             if (n_数量 <= 0)
             {
                 cl_返回结果.int_计算是否成功 = (int)BJ_CS_Result.ERROR_非程序原因;
