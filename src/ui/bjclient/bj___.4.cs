@@ -66,10 +66,9 @@ namespace mivetro.ui.bjclient
             {
                 panel_选项1.Visible = true;
                 all_通用_选项1表_li = all_通用_选项1表sfz.GetAllInfo().Where(a => a.hx_选项id == all_通用_选项开关表item.id).ToList();
-                comb_选项1_show();
             }
-            // These blocks run after option 1's setup, so an enabled option 2, 3 or 4 ends up
-            // visible even if the first option-1 row hid it.
+            // These blocks run before option 1's links are applied, so the first option-1 row
+            // decides which of options 2, 3 and 4 stay visible.
             if (all_通用_选项开关表item.is_选项2)
             {
                 panel_选项2.Visible = true;
@@ -93,6 +92,10 @@ namespace mivetro.ui.bjclient
                 comb_选项4.ValueMember = "id";
                 comb_选项4.DisplayMember = "mingcheng";
                 comb_选项4.DataSource = all_通用_选项4表_li;
+            }
+            if (all_通用_选项开关表item.is_选项1)
+            {
+                comb_选项1_show();
             }
             if (all_通用_选项开关表item.is_款数)
             {
