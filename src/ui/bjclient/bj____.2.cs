@@ -134,6 +134,7 @@ namespace mivetro.ui.bjclient
             txt_长.Text = model.hx_长;
             txt_宽.Text = model.hx_宽;
             txt_款数.Text = model.hx_款数;
+            txt_数量.Text = model.hx_数量;
    
         }
 
