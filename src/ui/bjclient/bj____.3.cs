@@ -189,10 +189,11 @@ namespace mivetro.ui.bjclient
                 ui_返回结果.ms_错误提示 = "尺寸名称未选择";
                 return ui_返回结果;
             }
+            int i_数量; if (!int.TryParse(comb_数量.Text.Trim(), out i_数量)) { ui_返回结果.ms_错误提示 = "数量不正确"; return ui_返回结果; }
             file文件表 a_file文件表 = return_file地址();
             if (a_file文件表 == null) return null;
             报价 报价返回 = new 报价();
-            // The quantity box must contain an integer, otherwise int.Parse throws here.
+            // The quantity box has already been checked above to contain an integer.
             报价返回.mi_数量 = int.Parse(comb_数量.Text.Trim());
             报价返回.mb_推荐 = false;
             // The price is recorded as "0" on the quote passed to the record server.
