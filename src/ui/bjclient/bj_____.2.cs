@@ -79,8 +79,8 @@ namespace mivetro.ui.bjclient
             // the sort.
             hcty_通用画册内页颜色表_li.Sort((item1, item2) => item1.hx_序号.Value.CompareTo(item2.hx_序号.Value));
 
-            // The same filtered list also backs comb_内页颜色 further down, so both combos share one
-            // colour list and one binding source.
+            // The same filtered list also backs comb_内页颜色 further down, through a copy, so each
+            // combo keeps its own selection.
             comb_封面颜色.DataSource = hcty_通用画册内页颜色表_li;
 
             comb_封面颜色.DisplayMember = "hx_颜色名称";
@@ -125,7 +125,7 @@ namespace mivetro.ui.bjclient
 
             //内页
 
-            comb_内页颜色.DataSource = hcty_通用画册内页颜色表_li;
+            comb_内页颜色.DataSource = hcty_通用画册内页颜色表_li.ToList();
 
             comb_内页颜色.DisplayMember = "hx_颜色名称";
 
@@ -626,13 +626,13 @@ namespace mivetro.ui.bjclient
 
             foreach (hcty_通用画册优先级表 li_item in hcty_通用画册优先级表.GetList())
             {
-                // Only direct children that are CheckBoxes are tested. The finish checkboxes sit
-                // inside panels, so this test does not reach them as the layout is built above.
+                // Each direct child is a panel, and the finish checkbox inside that panel is the
+                // one tested.
                 foreach (Control control_item in flowLayoutPanel1.Controls)
                 {
-                    if (control_item is CheckBox)
+                    CheckBox checkBox = control_item.Controls.OfType<CheckBox>().FirstOrDefault();
+                    if (checkBox != null)
                     {
-                        CheckBox checkBox = (CheckBox)control_item;
 
                         if (li_item.hx_加工工艺名称.Equals(checkBox.Text) )
                         {
@@ -667,22 +667,19 @@ namespace mivetro.ui.bjclient
 
                                     if (is_有工艺显示关键词)
                                     {
-                                        //压纹 击凸
-                                        if (checkBox.Text.Equals("压纹") || checkBox.Text.Equals("击凸"))
+                                        // The size boxes are written by name: 压纹 and 封面勒口 have no size
+                                        // box in this layout, and 击凸 and 烫金 keep theirs in an inner panel.
+                                        //击凸
+                                        if (checkBox.Text.Equals("击凸"))
                                         {
-                                            ((TextBox)checkBox.Parent.Controls[2]).Text = li_item.hx_宽度.Value.ToString();
-                                            ((TextBox)checkBox.Parent.Controls[1]).Text = li_item.hx_高度.Value.ToString();
+                                            uitxtb_击凸宽.Text = Convert.ToString(li_item.hx_宽度);
+                                            uitxtb_击凸高.Text = Convert.ToString(li_item.hx_高度);
                                         }
                                         //烫金
                                         else if (checkBox.Text.Equals("烫金"))
                                         {
-                                            ((TextBox)checkBox.Parent.Controls[2]).Text = li_item.hx_宽度.Value.ToString();
-                                            ((TextBox)checkBox.Parent.Controls[1]).Text = li_item.hx_高度.Value.ToString();
-                                        }
-                                        //封面勒口
-                                        else if (checkBox.Text.Equals("封面勒口"))
-                                        {
-                                            ((TextBox)checkBox.Parent.Controls[1]).Text = li_item.hx_宽度.Value.ToString();
+                                            uitxtb_烫金宽.Text = Convert.ToString(li_item.hx_宽度);
+                                            uitxtb_烫金高.Text = Convert.ToString(li_item.hx_高度);
                                         }
 
                                         
@@ -710,9 +707,9 @@ namespace mivetro.ui.bjclient
             {
                 foreach (Control control_item in flowLayoutPanel2.Controls)
                 {
-                    if (control_item is CheckBox)
+                    CheckBox checkBox = control_item.Controls.OfType<CheckBox>().FirstOrDefault();
+                    if (checkBox != null)
                     {
-                        CheckBox checkBox = (CheckBox)control_item;
 
                         if (li_item.hx_加工工艺名称.Equals(checkBox.Text))
                         {
@@ -744,15 +741,15 @@ namespace mivetro.ui.bjclient
             // The values are restored by display text. A saved text that is no longer in a combo's
             // list leaves its selection unchanged or unmatched.
             comb_尺寸名称.Text = model.hx_产品规格名称;
-            // The saved cover weight is set before the saved cover paper. When the paper change
-            // rebuilds the weight list, the weight text can be replaced.
-            comb_封面克重.Text = model.hx_封面克重;
+            // The saved cover paper is set before the saved cover weight, because the paper change
+            // rebuilds the weight list.
             comb_封面颜色.Text = model.hx_封面颜色;
             comb_封面纸张.Text = model.hx_封面纸张;
+            comb_封面克重.Text = model.hx_封面克重;
             comb_内页单双面.Text = model.hx_内页单双面;
-            comb_内页克重.Text = model.hx_内页克重;
             comb_内页颜色.Text = model.hx_内页颜色;
             comb_内页纸张.Text = model.hx_内页纸张;
+            comb_内页克重.Text = model.hx_内页克重;
             comb_装订方式.Text = model.hx_装订方式;
             
         }
