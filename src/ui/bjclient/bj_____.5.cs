@@ -219,6 +219,7 @@ namespace mivetro.ui.bjclient
             var skzlist = su_数码打印_克重_alllist.Where(cu => cu.hx_大类id == mp_数码打印.g_su_数码打印_克重.hx_大类id).ToList();
 
 
+            comb_大类.SelectedIndex = (int)mp_数码打印.g_su_数码打印_克重.hx_大类id - 1;
             mp_品种名称.Items.Clear();
             mp_品种名称.Items.AddRange(skzlist.Select(su => su.ps_分类).Distinct().ToArray());
             mp_品种名称.SelectedIndex = mp_品种名称.Items.IndexOf(mp_数码打印.g_su_数码打印_克重.ps_分类);
@@ -349,8 +350,12 @@ namespace mivetro.ui.bjclient
 
             if (mp_尺寸名称.Text == "其他")
             {
-                double d_高 = Convert.ToDouble(mp_自定义高.Text);
-                double d_宽 = Convert.ToDouble(mp_自定义宽.Text);
+                double d_高, d_宽;
+                if (!double.TryParse(mp_自定义高.Text, out d_高) || !double.TryParse(mp_自定义宽.Text, out d_宽))
+                {
+                    MessageBox.Show("请输入正确的尺寸");
+                    return bj_goback;
+                }
                 if (d_高 < 标准产品尺寸类.名片_高 || d_宽 < 标准产品尺寸类.名片_宽)
                 {
                     MessageBox.Show("非三折页，尺寸最小不能小于9.8cm*5.2cm");
@@ -388,10 +393,10 @@ namespace mivetro.ui.bjclient
                                 comb_裁切类型.SelectedIndex,//裁切
 
                                 cb_打编码.Checked,//打编码
-                                comb_打编码类型.SelectedItem.ToString(),//打编码
+                                comb_打编码类型.SelectedIndex == -1 ? "" : comb_打编码类型.SelectedItem.ToString(),//打编码
 
 
-                                jg_覆膜.Checked, comboBox_jg_覆膜.SelectedItem.ToString(), //覆膜
+                                jg_覆膜.Checked, comboBox_jg_覆膜.SelectedIndex == -1 ? "" : comboBox_jg_覆膜.SelectedItem.ToString(), //覆膜
                                 jg_折页.Checked, null,
                                 jg_折页.Checked ? comboBox_jg_折页.SelectedItem.ToString() : "",
                                 comb_压米线类型.SelectedIndex == -1 ? "" : comb_压米线类型.SelectedItem.ToString(), cb_压米线.Checked,
