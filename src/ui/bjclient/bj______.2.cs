@@ -260,7 +260,8 @@ namespace mivetro.ui.bjclient
                 {
                     // Joined-edge pricing adds 10 per design and is not rounded here, unlike the
                     // other branches.
-                    cl_返回结果.f_最后价格 = (10 + i折扣后印刷单价) * i款数;
+                    if (!cb_拼大张.Checked)
+                        cl_返回结果.f_最后价格 = (10 + i折扣后印刷单价) * i款数;
                     s_计算备注1 += "[小于390x270;接边处理]";
                 }
                 else
@@ -403,13 +404,13 @@ namespace mivetro.ui.bjclient
             if (c_分类.hx_名称内是否包含年卡覆膜加价计算)
             {
                 float f_年卡加价 = get_参数值项值整理("年卡附加加工费用", 2);
-                if (f_总计算单价 == 0)
+                if (f_总加工费用 == 0)
                 {
                     f_总加工费用 = f_年卡加价;
                 }
                 else
                 {
-                    f_总加工费用 = f_总计算单价 + f_年卡加价;
+                    f_总加工费用 = f_总加工费用 + f_年卡加价;
                 }
             }
             #endregion
