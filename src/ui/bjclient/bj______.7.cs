@@ -308,7 +308,7 @@ namespace mivetro.ui.bjclient
             bj_特价手提袋_报价记录表1.体积重 = hx_体积重计算((double)uitxtb_宽.DoubleValue, (double)uitxtb_高.DoubleValue, (double)uitxtb_厚.DoubleValue);
             // 包裹重量
             bj_特价手提袋_报价记录表1.重量 = 计算包裹重量.get_特价手提袋重量((int)CheckIsNumber.getIntNumber(txt_数量.Text), (double)bj_特价手提袋_报价记录表1.体积重) *
-                                            Convert.ToDouble(tjstd_特价手提袋_克重表_list.FirstOrDefault(itm => itm.id == Convert.ToInt32(comb_克重类型.SelectedValue)).hx_g1) * 0.001;
+                                            Convert.ToDouble(tjstd_特价手提袋_克重表_list?.FirstOrDefault(itm => itm.id == Convert.ToInt32(comb_克重类型.SelectedValue))?.hx_g1) * 0.001;
 
             //报价结果计算
             try
@@ -372,7 +372,7 @@ namespace mivetro.ui.bjclient
             // This builds the base quote first, then adds shipping values only when the user has
             // quote fields.
             var 这次报价 = ((bj_组件接口)this).get_报价结果(u_报价的用户表, sn_备注);
-            if (是否包含报价字段(u_报价的用户表) == false)
+            if (object.Equals(这次报价.Object, default_faild_code.const_手提袋_计算总价时发生错误) || 是否包含报价字段(u_报价的用户表) == false)
             {
                 return 这次报价;
             }
@@ -621,6 +621,8 @@ namespace mivetro.ui.bjclient
                 comb_尺寸名称.ValueMember = "id";
                 comb_尺寸名称.DataSource = tjstd_特价手提袋_尺寸表_list.ToList();
                 comb_尺寸名称.SelectedValue = bj_特价手提袋_报价记录表_server.值_特价手提袋尺寸;
+                comb_纸张种类.SelectedValue = bj_特价手提袋_报价记录表_server.值_手提袋纸张品种;
+                comb_克重类型.SelectedValue = bj_特价手提袋_报价记录表_server.值_手提袋克重;
 
                 //自定义尺寸只有当客户本人有权限进行预览的时候才允许赋值
                 if (bj_特价手提袋_报价记录表_server.uiCheck_自定义尺寸)
