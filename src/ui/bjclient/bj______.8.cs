@@ -654,7 +654,8 @@ namespace mivetro.ui.bjclient
             }
             // The material list is selected by the category index, so both lists must stay in the
             // same order and length; skipped disabled materials shift the positions.
-            this.comb_材料.SelectedIndex = this.comboBox_分类名称.SelectedIndex;
+            if (this.comboBox_分类名称.SelectedIndex < this.comb_材料.Items.Count)
+                this.comb_材料.SelectedIndex = this.comboBox_分类名称.SelectedIndex;
             #endregion
         }
 
@@ -711,9 +712,13 @@ namespace mivetro.ui.bjclient
                 this.p_击凸.BackColor = Color.FromName("ButtonFace");
                 this.p_击凸尺寸.Enabled = this.cb_击凸.Checked;
 
+                this.cb_烫金.Enabled = false;
+                this.cb_烫金.Checked = false;
                 this.p_烫金.BackColor = Color.FromName("Gray");  //Gray  //ButtonFace
                 this.p_烫金尺寸.Enabled = this.cb_烫金.Checked;
 
+                this.cb_烫金2.Enabled = false;
+                this.cb_烫金2.Checked = false;
                 this.p_烫金2.BackColor = Color.FromName("Gray");  //Gray  //ButtonFace
                 this.p_烫金尺寸2.Enabled = this.cb_烫金2.Checked;
 
@@ -739,7 +744,7 @@ namespace mivetro.ui.bjclient
                 }
 
                 //支持过光，也不支持过烫金
-                if (a.hx_是否支持烫金 == false)
+                if (a.hx_是否支持烫金 == false || 烫金互斥材料_list.Contains(comb_材料.Items[index].ToString()))
                 {
 
                     this.cb_烫金.Enabled = false;
