@@ -118,7 +118,7 @@ namespace mivetro.ui.bjclient
         #region get_价格2
         /// <summary>
         /// Precondition: 款数 must be numeric and 数量 must parse as a non-zero integer. The 数量 check
-        /// calls int.Parse outside any try block.
+        /// uses int.TryParse, so non-numeric text gives a failed result.
         /// </summary>
         public bj_返回结果 get_价格2(u_会员表.u_会员表1 u_报价的用户表, dalrenor.z_发货方式表 get_发货方式, string sn_备注, bool is_订单编辑报价 = false, string sn_下单方式 = "")
         {
@@ -130,7 +130,8 @@ namespace mivetro.ui.bjclient
             if (mp_款数.Text == "" || !gClass.IsNumber(mp_款数.Text))
                 return new bj_返回结果 { JD_ok = false, JD_result = "报价失败，必须填写\"款数\"（手机端切换到复杂操作模式）"};
 
-            if (int.Parse(dm_数量.Text) == 0)
+            int d_数量检查;
+            if (!int.TryParse(dm_数量.Text, out d_数量检查) || d_数量检查 == 0)
                 return new bj_返回结果 { JD_ok = false, JD_result = "报价失败，数量不能为0（手机端切换到复杂操作模式）", JD_hxp = null };
 
             #endregion
