@@ -332,7 +332,7 @@ namespace mivetro.ui.bjclient
                 // to the new list.
                 this.ft_尺寸.DataSource = mivetro.ClassDataQuery.ft_封套_尺寸表.get_规格列表(this.ft_封套_尺寸表_li);
                 this.ft_尺寸.SelectedIndex = this.bj_封套_报价记录表_server.值_尺寸;
-                if (封套尺寸.uiCheck_自定义尺寸)
+                if (封套尺寸 != null && 封套尺寸.uiCheck_自定义尺寸)
                 {
                     //找不到直接算了，下单中心允许不用尺寸名称进行管理
                     this.uiCheck_自定义尺寸.Checked = true;
