@@ -112,6 +112,7 @@ namespace mivetro.ui.bjclient
                     mp_加工checkbox1.BackColor = System.Drawing.Color.Transparent;
                     mp_加工checkbox1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
                     mp_加工checkbox1.AutoSize = true;
+                    mp_加工checkbox1.Tag = ch.i_id;
 
                     // 
                     //cbox_加工
@@ -182,15 +183,17 @@ namespace mivetro.ui.bjclient
                     locationX = locationX - 4;
                     locationY = locationY - 4;
                 }
-                // This FlowLayoutPanel is added straight to flowLayoutPanel2, not inside a Panel;
-                // get_彩页价格2 only looks at controls inside Panels, so it does not read these radio
-                // buttons.
+                // This FlowLayoutPanel is placed inside a Panel in flowLayoutPanel2, so get_彩页价格2
+                // reads these radio buttons.
                 FlowLayoutPanel flowLayoutPanel_option = new FlowLayoutPanel();
 
                 flowLayoutPanel_option.Location = new System.Drawing.Point(locationX, locationY);
                 flowLayoutPanel_option.Tag = ch.i_id;
                 flowLayoutPanel_option.Padding = new System.Windows.Forms.Padding(0);
-                this.flowLayoutPanel2.Controls.Add(flowLayoutPanel_option);
+                Panel mp_加工radio = new Panel();
+                mp_加工radio.AutoSize = true;
+                this.flowLayoutPanel2.Controls.Add(mp_加工radio);
+                mp_加工radio.Controls.Add(flowLayoutPanel_option);
                 //添加单选控件
                 RadioButton rad = null;
                 for (int k = 0; k < num; k++)
@@ -257,6 +260,14 @@ namespace mivetro.ui.bjclient
 
             }
 
+
+            int i_输入值;
+            if (!int.TryParse(t_che.Text.Trim(), out i_输入值) || !int.TryParse(t_kuan.Text.Trim(), out i_输入值)
+                || !int.TryParse(t_数量.Text.Trim(), out i_输入值)
+                || (t_gao.Text != "" && !int.TryParse(t_gao.Text.Trim(), out i_输入值)))
+            {
+                return;
+            }
 
             // The quote runs with no user and no shipping method. Only the quantity is written
             // back, so the returned quantity, which may be raised by the pricing, replaces what
@@ -357,8 +368,8 @@ namespace mivetro.ui.bjclient
                 {
                     foreach (Control con2 in con.Controls)
                     {
-                        // con.Tag is set only on panels created in the designer. Panels built at
-                        // runtime have no Tag, so their checkboxes are skipped here.
+                        // con.Tag is set on panels created in the designer and on checkbox panels
+                        // built in ini_load; checkboxes in panels without a Tag are skipped here.
                         if (con2 is CheckBox && ((CheckBox)con2).Checked == true && con.Tag != null)
                         {
                             foreach (bj_彩页_报价时_加工类 mp in b_彩页_报价时_加工类_li)
@@ -392,7 +403,7 @@ namespace mivetro.ui.bjclient
                                 {
                                     foreach (bj_彩页_报价时_加工类 mp in b_彩页_报价时_加工类_li)
                                     {
-                                        if ((string)mp.tag == ((RadioButton)con3).Tag)
+                                        if (object.Equals(mp.tag, ((RadioButton)con3).Tag))
                                         {
                                             return new bj_返回结果() { s_提示文字 = "重复选择 加工方式 请重设!" };
 
