@@ -94,6 +94,12 @@ namespace mivetro.ui.bjclient
                 return new bj_返回结果(null, 0);
             }
 
+            if (string.IsNullOrWhiteSpace(com_材料克重.Text))
+            {
+                UIMessageBox.ShowWarning("材料克重不可为空");
+                return new bj_返回结果(null, 0);
+            }
+
             get_报价的信息 get_报价信息 = new get_报价的信息();
             get_报价信息.u_报价的用户表 = u_报价的用户表;
             get_报价信息.get_发货方式 = get_发货方式;
