@@ -431,8 +431,8 @@ namespace mivetro.ui.bjclient
             {
                 ld_尺名称.SelectedIndex = ld_尺名称.Items.IndexOf(bj.g_联单尺寸);
             }
-            // Throws if the saved quote has no paper.
-            if (ld_纸张名称.Items.Contains(bj.g_联单纸张.pt_name))
+            // Skipped if the saved quote has no paper.
+            if (bj.g_联单纸张 != null && ld_纸张名称.Items.Contains(bj.g_联单纸张.pt_name))
             {
                 ld_纸张名称.SelectedIndex = ld_纸张名称.Items.IndexOf(bj.g_联单纸张.pt_name);
             }
@@ -444,7 +444,12 @@ namespace mivetro.ui.bjclient
 
 
             check_印背面.Checked = bj.g_is_印刷正反面;
-            combo_印背面.SelectedText = bj.g_sn_印刷背面的说明;
+            // Only a saved colour that is in the list is selected; an empty one (no back print)
+            // keeps the current selection.
+            if (bj.g_sn_印刷背面的说明 != null && combo_印背面.Items.Contains(bj.g_sn_印刷背面的说明))
+            {
+                combo_印背面.SelectedIndex = combo_印背面.Items.IndexOf(bj.g_sn_印刷背面的说明);
+            }
 
             cb_每本份数.Checked = bj.g_is_每本份数;
             uitxtb_每本份数.Text = bj.g_每本份数.ToString();
