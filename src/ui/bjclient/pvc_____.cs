@@ -183,8 +183,8 @@ namespace mivetro.ui.bjclient
         }
 
         /// <summary>
-        /// Resets the panel for a fresh quote. Every SelectedIndex = 0 here throws if that list is
-        /// empty, so it must run after ini_load has filled them.
+        /// Resets the panel for a fresh quote. Each SelectedIndex = 0 here, except the guarded
+        /// thickness one, throws if its list is empty, so it must run after ini_load has filled them.
         /// </summary>
         public void default_show()
         {
@@ -192,7 +192,8 @@ namespace mivetro.ui.bjclient
             comb_打孔类型.SelectedIndex = 0;
             combo_产品类型.SelectedIndex = 0;
             combo_规格_尺寸.SelectedIndex = 0;
-            combo_厚度.SelectedIndex = 0;
+            if (combo_厚度.Items.Count > 0)
+                combo_厚度.SelectedIndex = 0;
             combo_数量.SelectedIndex = 0;
             combo_材料.SelectedIndex = 0;
             comb_外箱方式.SelectedIndex = 0;
