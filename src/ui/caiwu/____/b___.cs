@@ -73,19 +73,8 @@ namespace mivetro.ui.caiwu.显示图片
         }
         private void 另存ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            SaveFileDialog sfd = new SaveFileDialog();
-            sfd.Filter = "BMP|*.bmp|PNG|*.png|JPEG|*.jpg";
-            if (sfd.ShowDialog() == DialogResult.OK)
-            {
-                this.Cursor = Cursors.WaitCursor;
-
-                // With no format argument, Image.Save picks the encoder from the image itself, not
-                // from the extension chosen in the dialog.
-                this.pictureBox1.Image.Save(sfd.FileName);
-
-
-                this.Cursor = Cursors.Default;
-            }
+            // Saves as 保存 does, in the format of the filter entry that was picked.
+            button1_Click(sender, e);
         }
 
         private void button1_Click(object sender, EventArgs e)
@@ -95,12 +84,22 @@ namespace mivetro.ui.caiwu.显示图片
             if (sfd.ShowDialog() == DialogResult.OK)
             {
                 this.Cursor = Cursors.WaitCursor;
-
-                // This path always writes JPEG data, whichever filter entry was picked.
-                this.pictureBox1.Image.Save(sfd.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
-
-
-                this.Cursor = Cursors.Default;
+                try
+                {
+                    // This path writes the data format matching the filter entry that was picked.
+                    System.Drawing.Imaging.ImageFormat fmt = sfd.FilterIndex == 1 ? System.Drawing.Imaging.ImageFormat.Bmp
+                        : sfd.FilterIndex == 2 ? System.Drawing.Imaging.ImageFormat.Png
+                        : System.Drawing.Imaging.ImageFormat.Jpeg;
+                    this.pictureBox1.Image.Save(sfd.FileName, fmt);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
+                finally
+                {
+                    this.Cursor = Cursors.Default;
+                }
             }
 
         }
