@@ -99,9 +99,13 @@ namespace mivetro.ui.caiwu.收款修改
             }
 
             hx会员表_record new_会员 = new hx会员表_record();
-            // TryParse leaves number at 0 when the text is not a whole number.
+            // A new member number that is not a whole number is refused before anything changes.
             int number = 0;
-            int.TryParse(this.text_会员号.Text, out number);
+            if (!int.TryParse(this.text_会员号.Text, out number))
+            {
+                UIMessageBox.ShowError("新会员号有问题，请检查");
+                return;
+            }
             new_会员.sn_会员号 = number;
             new_会员.sn_床位 = hx会员表.use_user_id(number, true, "", "", false);
             new_会员.Read();
