@@ -201,9 +201,8 @@ select picname from [备付金].[画图表] where [颜色表_颜色ID] = @颜色
 
         private void pictureBox4_Click(object sender, EventArgs e)
         {
-            // This screen is disposed before the client ledger is built and added to its own
-            // tabControl1.
-            this.Dispose();
+            // The client ledger is built and added to this screen's tabControl1 in place of the
+            // list page.
             GC.Collect(GC.GetGeneration(this));
             caiwu.b_客户端流水账 glyb = new b_客户端流水账(false);
             glyb.userone_email = logined_admin.text_email;
