@@ -116,16 +116,16 @@ namespace mivetro.ui.fileupdown {
             Label mycolumn = this.down_nmb;
 
             // With DownloadFileAsync started on a plain thread, there is no guarantee these events
-            // come back on the UI thread, yet the handlers set control values directly.
-            webClient.DownloadProgressChanged += ((s1, e1 ) => {
+            // come back on the UI thread, so the handlers hand their work to the UI thread.
+            webClient.DownloadProgressChanged += ((s1, e1 ) => 界面线程(delegate {
 
                 //设置进度条的值
                 prog.Value = e1.ProgressPercentage;
                 s_速度.Text = e1.BytesReceived.ToString() ;
                 l_进度.Text = "完成百分比：" + e1.ProgressPercentage.ToString() + "%";
-            });
+            }));
 
-            webClient.DownloadFileCompleted += ((s1, e1) => {
+            webClient.DownloadFileCompleted += ((s1, e1) => 界面线程(delegate {
 
                 //如果下载完成!!
                 if (is_sata_down == false) {
@@ -163,7 +163,7 @@ namespace mivetro.ui.fileupdown {
                 this.i_down_nmb++;
 
 
-            });
+            }));
 
             try {
                 is_sata_down = true;
@@ -244,6 +244,18 @@ namespace mivetro.ui.fileupdown {
             finally {
                 if (response != null)
                     response.Close();
+            }
+        }
+
+        /// <summary>
+        /// Runs m on the UI thread. Once the window is closed (it may close while a download is
+        /// still running) the update is dropped instead of throwing on the download thread.
+        /// </summary>
+        void 界面线程(MethodInvoker m) {
+            try {
+                if (this.IsHandleCreated && !this.IsDisposed) this.BeginInvoke(m);
+            }
+            catch (InvalidOperationException) {
             }
         }
 
