@@ -65,6 +65,10 @@ namespace  mivetro.ui
 
             this.texthx_信用度.Text = mode.hx_信用度.ToString();
 
+            this.checkhx_欠款禁下单.Checked = mode.hx_欠款禁下单;
+
+            this.checkhx_欠款禁审核.Checked = mode.hx_欠款禁审核;
+
 
             if (is_修改)
             {
@@ -75,9 +79,21 @@ namespace  mivetro.ui
                 this.Text = "新建会员级别";
             }
 
-            // The price-level combo is bound after the text fields are filled, and the saved
-            // fid_通用级别id is never used to preselect it, so it opens on the first level.
+            // The price-level combo is bound after the text fields are filled; when editing, the
+            // saved fid_通用级别id preselects it, otherwise it opens on the first level.
             load_通用级别();
+
+            if (is_修改 && t_通用_价格_级别表_li != null)
+            {
+                for (int i = 0; i < t_通用_价格_级别表_li.Length; i++)
+                {
+                    if (t_通用_价格_级别表_li[i].id == mode.fid_通用级别id)
+                    {
+                        comboBox1.SelectedIndex = i;
+                        break;
+                    }
+                }
+            }
         }
 
         private void bt_saveok_Click(object sender, EventArgs e)
