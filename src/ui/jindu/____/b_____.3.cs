@@ -56,7 +56,7 @@ namespace mivetro.ui.jindu.大版进度
             try
             {
                 // This reads only the first row for this jc_id. Any exception, including an empty
-                // result, lands in the empty catch: no message is shown and the form stays open.
+                // result, lands in the catch: its message is shown and the form stays open.
                 DataTable t = jd_ser.get_base_info_byselect("jc_id", p_配版表.Jc_id);
                 // SelectedItem is stored as it is, so it is null when no machine was picked.
                 t.Rows[0]["jc_机型"] = combo_裁切机台.SelectedItem;
@@ -67,7 +67,7 @@ namespace mivetro.ui.jindu.大版进度
                 this.Close();
             }
             catch (Exception ee)
-            { }
+            { MessageBox.Show(ee.Message); }
         }
 
         protected override void Dispose(bool disposing)
