@@ -191,7 +191,7 @@ namespace mivetro.ui.jindu.大版进度 {
             catch {
                 // When the previous row is missing or unreadable, the due time becomes system time
                 // plus 180 minutes, so both paths add 3 hours.
-                e.Row.Cells["hg_加工地点"].Value = dt_general.getSystemDate().ToString();
+                e.Row.Cells["hg_加工地点"].Value = null;
                 e.Row.Cells["hx_要求完工时间"].Value = dt_general.getSystemDate().AddMinutes(180).ToString();
             }
         }
