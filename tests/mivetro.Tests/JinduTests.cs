@@ -224,7 +224,8 @@ namespace mivetro.Tests
                 Assert.Contains("菜单类别=代理面单", File.ReadAllText(Path.Combine("打印", "代理_统一打单.txt")));
                 Assert.Null(re.do_iet_0("9.99".get_call()));
                 调用(f, "bt_匠心_Click", null, EventArgs.Empty);
-                Assert.Equal("匠心", re.data.Tables[0].Rows[0]["te1"]);
+                Assert.Contains("菜单类别=匠心面单", File.ReadAllText(Path.Combine("打印", "代理_统一打单.txt")));
+                Assert.NotNull(re.do_iet_0("1.01".get_call()));
             }
         }
 

@@ -132,16 +132,19 @@ var mode=re.data.Tables[0].AsEnumerable().Where(x => x["单号"].ToString() == "
 
         private void bt_匠心_Click(object sender, EventArgs e)
         {
-            // Replaces the shared data with this channel's before running it, so a later button
-            // uses whatever data was loaded last.
+            // Swaps in this channel's data while running it, then puts the unified data back.
+            var 原数据 = re.data;
             re.data = ch_ser.get_统一打单中心_匠心().data;
             re.do_iet_0("newmain_01_匠心_01".get_call().ToString());
+            re.data = 原数据;
         }
 
         private void bt_微少_Click(object sender, EventArgs e)
         {
+            var 原数据 = re.data;
             re.data = ch_ser.get_统一打单中心_微少().data;
             re.do_iet_0("newmain_01_微少_01".get_call().ToString());
+            re.data = 原数据;
         }
 
         private void bt_dalmetra_Click(object sender, EventArgs e)
