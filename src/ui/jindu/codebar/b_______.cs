@@ -180,7 +180,7 @@ namespace mivetro.ui.jindu.codebar
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 17F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.AutoValidate = System.Windows.Forms.AutoValidate.Disable;
-            this.ClientSize = new System.Drawing.Size(474, 323);
+            this.ClientSize = new System.Drawing.Size(474, 392);
             this.Controls.Add(this.checkBox_只确认核价的加工);
             this.Controls.Add(this.check_有加工不直接出成品);
             this.Controls.Add(this.label7);
