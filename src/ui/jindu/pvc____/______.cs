@@ -75,15 +75,27 @@ namespace mivetro.ui.jindu.pvc工艺进度
                     // This step runs before is_ruku, so its effect is already applied when the
                     // status text is read back below.
                     这第3步_工艺备份命令 (Convert.ToInt32(order_订单号.Text));
-                    string x = is_ruku(Convert.ToInt32(order_订单号.Text)).text;
+                    re_返回通用类 r = is_ruku(Convert.ToInt32(order_订单号.Text));
+                    string x = r.text;
                     // checkBox1 picks the message shown: unchecked reports success and clears the
-                    // box, checked reports the order as already written and keeps the number.
+                    // box when is_ruku finds the order (code true), else shows it red; checked
+                    // reports the order as already written and keeps the number.
                     if (checkBox1.Checked == false)
                     {
-                        error_text.BackColor = Color.FromKnownColor(KnownColor.Lime);
-                        error_text.Text = "订单号: "+ order_订单号.Text+" 写磁信息成功";
-                        order_订单号.Text = "";
-                        play_ok();
+                        if (r.code != true)
+                        {
+                            error_text.BackColor = Color.FromKnownColor(KnownColor.Red);
+                            error_text.Text = "订单号参数不合法!请选择参数后再执行打印！";
+                            tb_备注.Text = x;
+                            play_no();
+                        }
+                        else
+                        {
+                            error_text.BackColor = Color.FromKnownColor(KnownColor.Lime);
+                            error_text.Text = "订单号: "+ order_订单号.Text+" 写磁信息成功";
+                            order_订单号.Text = "";
+                            play_ok();
+                        }
                     }
                     else
                     {
