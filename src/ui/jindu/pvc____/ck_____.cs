@@ -209,8 +209,8 @@ namespace mivetro.ui.jindu.pvc工艺进度
                 else if (order_订单表_add.s_订单状态 == "14" || order_订单表_add.s_订单状态 == "10" || order_订单表_add.s_订单状态 == "30")
                 {
 
-                    // Status "10" builds the link and saves the note header, but this branch
-                    // always ends with state "0" and the failure prompt.
+                    // Status "10" builds the link and saves the note header, then reports success,
+                    // or failure when the header is not saved.
                     if (order_订单表_add.s_订单状态 == "10")
                     {
                         mivetro.chuhou_出货单子表.chuhou_出货单子表 chuhou_出货单子表_server = chuhou_出货单总表_server.get_chuhou_出货单子表();
@@ -232,11 +232,20 @@ namespace mivetro.ui.jindu.pvc工艺进度
                         chuhou_出货单总表_server.s_输出类型 = s_出库方式 + ",明细单";//默认选中状态中的类型输出
                         chuhou_出货单总表_server.b_打印状态 = "否";
                         chuhou_出货单总表_server.s_出货单状态 = "备货中";//直接输出出货单，略过生产表中经过送货大类，物流配送大类中的出货单总表
-                        mivetro.mpp.chuhou_出货单总表.add(chuhou_出货单总表_server, out ret, true);
-                        re.state = "0";
-                        re.ret = "未知错误";
+                        if (!mivetro.mpp.chuhou_出货单总表.add(chuhou_出货单总表_server, out ret, true))
+                        {
+                            error_text.Text = "出货单：订单号(" + order_订单表_add.id + ")创建失败";
+                            re.state = "0";
+                            re.ret = "出货单：订单号(" + order_订单表_add.id + ")创建失败";
+                            PlayMusic("出货单创建失败");
+                            return re;
+                        }
+                        this.order_订单号.Text = "";
+                        error_text.Text = "订单号(" + order_订单表_add.id + ")入库成功，待导出发货表";
+                        re.state = "1";
+                        re.ret = "订单号(" + order_订单表_add.id + ")入库成功，待导出发货表";
 
-                        PlayMusic("出货单创建失败");
+                        PlayMusic("出库");
                         return re;
                     }
                     //根据订单号找出出货单号,在从子表中找出订单出货状态
