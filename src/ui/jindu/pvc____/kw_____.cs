@@ -196,7 +196,17 @@ namespace mivetro.ui.jindu.pvc工艺进度
             error_text.Text = "访问服务器,请稍等";
             // Lets the label repaint before the blocking server calls on the UI thread.
             System.Windows.Forms.Application.DoEvents();
-            re_返回通用类 is_ok = is_ruku(Convert.ToInt32(order_大版号.Text.Trim()));
+            int n_大版号;
+            if (!int.TryParse(order_大版号.Text.Trim(), out n_大版号))
+            {
+                error_text.Text = "大版号不存在!";
+                order_大版号.SelectAll();
+                order_大版号.Focus();
+                play_no();
+                button1.Enabled = true;
+                return;
+            }
+            re_返回通用类 is_ok = is_ruku(n_大版号);
 
             if (is_ok.is_ok)
             {
