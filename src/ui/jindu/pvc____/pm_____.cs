@@ -60,8 +60,8 @@ namespace mivetro.ui.jindu.pvc工艺进度 {
 
 
         /// <summary>
-        /// Keys in the v_magic_char list play the OK sound and stop, and every other key runs a
-        /// server lookup on the current text.
+        /// Keys in the v_magic_char list play the OK sound and stop, Enter runs a server lookup
+        /// on the current text, and other keys are left to the text box.
         /// </summary>
         private void textBox1_KeyPress(object sender, KeyPressEventArgs e) {
             foreach (char c_in in mivetro.soundplayer.PubSPlay.v_magic_char) {
@@ -71,13 +71,22 @@ namespace mivetro.ui.jindu.pvc工艺进度 {
                     return;
                 }
             }
-            // Empty or non-numeric text makes Convert.ToInt32 throw before any server call is
+            if (e.KeyChar != (char)13) return;
+            // Empty or non-numeric text is reported as an error before any server call is
             // made.
             string s_id = order_订单号.Text.Trim();
+            int n_id;
+            if (!int.TryParse(s_id, out n_id)) {
+                play_no();
+                error_text.Visible = true;
+                error_text.Text = "编号错误";
+                order_订单号.SelectAll();
+                return;
+            }
 
             // The result is named after the board number because on success the box text is
             // replaced with the returned s_大版号.
-            mivetro.tt_pvc工艺进度.re_返回通用类 re_大版号 = is_ruku(Convert.ToInt32(s_id));
+            mivetro.tt_pvc工艺进度.re_返回通用类 re_大版号 = is_ruku(n_id);
             if (re_大版号.result == "0") {
                 //播放报错文件
                 play_no();
