@@ -122,9 +122,14 @@ namespace mivetro.ui.kc.库存
             combo_规格.Items.Clear();
 
             TreeNode nd = treeView_发货方式.SelectedNode;
-            // The root node has no row in its Tag, so selecting it makes mode null and the next
-            // line throws.
+            // The root node has no row in its Tag, so selecting it makes mode null: there are no
+            // weights to list, and the grid shows the products of all papers.
             mivetro.ku_cun_纸张名称表.ku_cun_纸张名称表1 mode = (mivetro.ku_cun_纸张名称表.ku_cun_纸张名称表1)nd.Tag;
+            if (mode == null)
+            {
+                show_数据();
+                return;
+            }
 
             string s_sql = "select * from ku_cun_克重表 where fid_纸张名称id=" + mode.id + "  order by hx_顺序2";
 
