@@ -259,7 +259,7 @@ namespace mivetro.Tests
             控件<Button>(f, "btn_执行缩放").PerformClick();
             Assert.True(f.IsDisposed);
             string pdf = Path.Combine(Path.GetTempPath(), "s" + DateTime.Now.Ticks + ".pdf");
-            var doc = new iTextSharp.text.Document(new iTextSharp.text.Rectangle(300, 300));
+            var doc = new iTextSharp.text.Document(new iTextSharp.text.Rectangle(100, 100));
             using (var fs = new FileStream(pdf, FileMode.Create))
             {
                 iTextSharp.text.pdf.PdfWriter.GetInstance(doc, fs);

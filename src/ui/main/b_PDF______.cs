@@ -494,8 +494,8 @@ namespace mivetro.ui.main
             var pdfReader = new PdfReader(File.ReadAllBytes(pdfFilePath));
 
             int numberOfPages = pdfReader.NumberOfPages;
-            // SetPageSize only affects pages begun after it, so each page takes the size chosen on
-            // the previous iteration and the first page uses whatever pagetemp held before.
+            // SetPageSize only affects pages begun after it, so each branch begins the page again
+            // after setting its size.
             Document document = new Document(base.pagetemp);
             PdfWriter pdfWriter = PdfWriter.GetInstance(document, new FileStream(pdfFilePath, FileMode.Create, FileAccess.Write, FileShare.ReadWrite));
             document.Open();
@@ -509,19 +509,26 @@ namespace mivetro.ui.main
                     // 2.8347 points per millimetre: 210 x 297 mm becomes about 595 x 842 points.
                     base.pagetemp = new Rectangle(0, 0, 210 * 2.8347F, 297 * 2.8347F);
                     document.SetPageSize(base.pagetemp);//设置PDF纸张A4 纵向->排版
+                    document.NewPage();
                     var pdfContentByte = pdfWriter.DirectContent;
-                    pdfContentByte.AddTemplate(importedPage, 0, 0);
+                    float k = Math.Min(base.pagetemp.Width / importedPage.Width, base.pagetemp.Height / importedPage.Height);
+                    pdfContentByte.AddTemplate(importedPage, k, 0, 0, k, 0, 0);
                 }
                 else if (result.Title.Contains($"{e.Delete_A3}"))
                 {
                     base.pagetemp = new Rectangle(0, 0, 297 * 2.8347F, 420 * 2.8347F);
                     document.SetPageSize(base.pagetemp);//设置PDF纸张A3
+                    document.NewPage();
                     var pdfContentByte = pdfWriter.DirectContent;
-                    pdfContentByte.AddTemplate(importedPage, 0, 0);
+                    float k = Math.Min(base.pagetemp.Width / importedPage.Width, base.pagetemp.Height / importedPage.Height);
+                    pdfContentByte.AddTemplate(importedPage, k, 0, 0, k, 0, 0);
                 }
                 else if (result.Title.Contains($"{e.Delete_AB}"))
                 {
                     //被动-主动缩放
+                    document.SetPageSize(pdfReader.GetPageSize(i));
+                    document.NewPage();
+                    pdfWriter.DirectContent.AddTemplate(importedPage, 0, 0);
 
                 }
                 else if (result.Title.Contains($"{e.Delete_B4}"))
@@ -529,8 +536,16 @@ namespace mivetro.ui.main
                     //被动-主动缩放
                     base.pagetemp = new Rectangle(0, 0, 250 * 2.8347F, 353 * 2.8347F);
                     document.SetPageSize(base.pagetemp);//设置PDF纸张B4
+                    document.NewPage();
                     var pdfContentByte = pdfWriter.DirectContent;
-                    pdfContentByte.AddTemplate(importedPage, 0, 0);
+                    float k = Math.Min(base.pagetemp.Width / importedPage.Width, base.pagetemp.Height / importedPage.Height);
+                    pdfContentByte.AddTemplate(importedPage, k, 0, 0, k, 0, 0);
+                }
+                else
+                {
+                    document.SetPageSize(pdfReader.GetPageSize(i));
+                    document.NewPage();
+                    pdfWriter.DirectContent.AddTemplate(importedPage, 0, 0);
                 }
             }
             document.Close();
@@ -565,9 +580,9 @@ namespace mivetro.ui.main
                     string text = sizeItem.名称.Split('-')[0];
                     foreach (var item in text.Split('x'))
                     {
-                        // Size text before '-' is split on 'x' and each part scaled and rounded,
-                        // e.g. "21x29.7" gives 595 and 842.
-                        ints.Add(Convert.ToInt32(Convert.ToDecimal(item) * Convert.ToDecimal(num2)));
+                        // Size text before '-' is split on 'x' and each part kept in centimetres,
+                        // e.g. "21x29.7" gives 21 and 29.7.
+                        ints.Add((float)Convert.ToDecimal(item));
                     }
                     pageSize = pdfReader.GetPageSize(pdfReader.NumberOfPages);
 
