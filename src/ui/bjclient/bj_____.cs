@@ -183,6 +183,10 @@ namespace mivetro.ui.bjclient
                 this.Balloontipshow.Hide();
             }
 
+            int n_数量检查;
+            if (!int.TryParse(comb_数量.Text.Trim(), out n_数量检查))
+                return new bj_返回结果() { b_报价结果包含错误 = true, str_错误内容 = "数码印刷报价未录入正确数量！" };
+
             suxk_数码小卡记录表 dr_数码小卡提交参数 = get_数码小卡提交数据类();//提交参数获取
             //非网站下单的参数传输
             if (is_订单编辑报价 == true)//检测是网站还是订单编辑下单
