@@ -262,8 +262,10 @@ namespace mivetro.ui.bjclient
                 if (f_单双面_单款_返回计算出的尺寸小于390或大于270(i宽, i高, i折扣后印刷单价,i款数))
                 {
                     // A joined-edge job adds a fixed 10 to the unit price for each design. For
-                    // example, unit price 25 and 3 designs give 105.
-                    cl_返回结果.f_最后价格 = (float)Math.Round((10 + i折扣后印刷单价) * i款数, 2);
+                    // example, unit price 25 and 3 designs give 105. A big-sheet price set earlier
+                    // is kept.
+                    if (!cb_拼大张.Checked)
+                        cl_返回结果.f_最后价格 = (float)Math.Round((10 + i折扣后印刷单价) * i款数, 2);
                     s_计算备注1 += "[小于390x270;接边处理];";
                 }
                 else
