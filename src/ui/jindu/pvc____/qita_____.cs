@@ -58,8 +58,8 @@ namespace mivetro.ui.jindu.pvc工艺进度 {
 
 
         /// <summary>
-        /// Keys in the v_magic_char list play the OK sound and return without any lookup, and every
-        /// other key queries the server.
+        /// Keys in the v_magic_char list play the OK sound and return without any lookup, Enter
+        /// queries the server, and other keys are left to the text box.
         /// </summary>
         private void textBox1_KeyPress(object sender, KeyPressEventArgs e) {
             foreach (char c_in in mivetro.soundplayer.PubSPlay.v_magic_char) {
@@ -69,11 +69,19 @@ namespace mivetro.ui.jindu.pvc工艺进度 {
                     return;
                 }
             }
-            // An empty or non-numeric entry makes Convert.ToInt32 throw before the server is
-            // called.
+            if (e.KeyChar != (char)13) return;
+            // An empty or non-numeric entry is reported as an error before the server is called.
             string s_id = order_订单号.Text.Trim();
+            int n_id;
+            if (!int.TryParse(s_id, out n_id)) {
+                play_no();
+                error_text.Visible = true;
+                error_text.Text = "编号错误";
+                order_订单号.SelectAll();
+                return;
+            }
 
-            mivetro.tt_pvc工艺进度.re_返回通用类 re_订单号 = is_ruku(Convert.ToInt32(s_id));
+            mivetro.tt_pvc工艺进度.re_返回通用类 re_订单号 = is_ruku(n_id);
 
             if (re_订单号.result == "0") {
                 //播放报错文件

@@ -50,7 +50,7 @@ namespace mivetro.ui.jindu.pvc工艺进度 {
 
         /// <summary>
         /// Any key in the v_magic_char list only plays the OK sound and returns, so those keys
-        /// never start a lookup.
+        /// never start a lookup; only Enter does.
         /// </summary>
         private void textBox1_KeyPress(object sender, KeyPressEventArgs e) {
             foreach (char c_in in mivetro.soundplayer.PubSPlay.v_magic_char) {
@@ -60,12 +60,19 @@ namespace mivetro.ui.jindu.pvc工艺进度 {
                     return;
                 }
             }
-            // Convert.ToInt32 throws on empty or non-numeric text, and no handler here catches it.
+            if (e.KeyChar != (char)13) return;
+            // Empty or non-numeric text is reported as an error before any server call is made.
             string s_id = order_大版号.Text.Trim();
+            int n_id;
+            if (!int.TryParse(s_id, out n_id)) {
+                play_no();
+                error_text.Visible = true;
+                error_text.Text = "编号错误";
+                order_大版号.SelectAll();
+                return;
+            }
 
-            // Each key press that is not a magic char sends the current text to the server with
-            // the selected options, so several calls can go out while the number is being typed.
-            mivetro.tt_pvc工艺进度.re_返回通用类 re_订单号 = is_ruku(Convert.ToInt32(s_id));
+            mivetro.tt_pvc工艺进度.re_返回通用类 re_订单号 = is_ruku(n_id);
 
             if (re_订单号.result == "0") {
                 //播放报错文件
