@@ -247,6 +247,8 @@ namespace mivetro.Tests
                 控件<Button>(s, "button14").PerformClick();
                 t.Stop();
                 Assert.False(权限.u_权限_控制表1_li().First(a => a.id == 行.id).hx_权限_是否有);
+                // 第二次存不多出行：每个权限控件一行
+                Assert.Equal(new u_权限控件列表.u_权限控件列表().u_权限控件列表1_li().Length, 权限.u_权限_控制表1_li().Count(a => a.u_管理_用户表_id == 员工.id));
                 权限.u_权限_控制表_删(new u_权限_控制表.u_权限_控制表1 { u_管理_用户表_id = 员工.id });
                 用户.u_管理_用户表_d(员工);
             }
@@ -351,6 +353,12 @@ namespace mivetro.Tests
                     f.Show();
                     Assert.Equal("选中行数: 1", 控件<Label>(f, "l_选中行数").Text);
                     控件<ComboBox>(f, "c_省").SelectedIndex = f.t_省_li.ToList().FindIndex(a => a.省 == "广东");
+                    // 只选了省就按认定：提示后不改
+                    string 原地址 = 会员列("快递详细地址", "H66002");
+                    var t = 关闭提示();
+                    控件<Button>(f, "button1").PerformClick();
+                    t.Stop();
+                    Assert.Equal(原地址, 会员列("快递详细地址", "H66002"));
                     控件<ComboBox>(f, "c_市").SelectedIndex = f.t_市区_li.ToList().FindIndex(a => a.市 == "广州市");
                     控件<ComboBox>(f, "c_县").SelectedIndex = 0;
                     控件<Button>(f, "button1").PerformClick();
@@ -392,6 +400,10 @@ namespace mivetro.Tests
                 {
                     f.Show();
                     Assert.Equal("选中行数:1条", 控件<Label>(f, "l_选中行数").Text);
+                    // 没选类型就按确定：提示后不改
+                    Application.DoEvents();
+                    控件<Button>(f, "btnOK").PerformClick();
+                    Assert.Equal("客户类型2", 会员列("客户类型", "H66002"));
                     控件<ComboBox>(f, "comb_客户类型").SelectedItem = "客户类型3";
                     Application.DoEvents();   // 先处理掉前面留下的窗口消息，确认框才等得到回答
                     控件<Button>(f, "btnOK").PerformClick();

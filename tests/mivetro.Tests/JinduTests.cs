@@ -84,6 +84,10 @@ namespace mivetro.Tests
             调用(f, "textBox1_KeyPress", null, new KeyPressEventArgs((char)13));
             Assert.Equal("20001", box.Text);
             Assert.Equal("PVC卡", 控件<Label>(f, "label5").Text);
+            // 空框回车：提示编号错误，不抛异常
+            box.Text = "";
+            调用(f, "textBox1_KeyPress", null, new KeyPressEventArgs((char)13));
+            Assert.Equal("编号错误", 控件<Label>(f, "error_text").Text);
             box.Text = "99999";
             调用(f, "textBox1_KeyPress", null, new KeyPressEventArgs((char)13));
             Assert.Equal("编号错误", 控件<Label>(f, "error_text").Text);
@@ -280,6 +284,11 @@ namespace mivetro.Tests
             调用(f, "textBox1_KeyPress", null, new KeyPressEventArgs((char)13));
             Assert.Equal("订单号: 77001 写磁信息成功", 控件<Label>(f, "error_text").Text);
             Assert.Equal(次数 + 1, 查("select * from tt_pvc工艺流水 where 订单号=77001 and 工艺名称='写磁'").Rows.Count);
+            // 未知订单号回车：提示不合法，不报成功，也不清空
+            box.Text = "77999";
+            调用(f, "textBox1_KeyPress", null, new KeyPressEventArgs((char)13));
+            Assert.Equal("订单号参数不合法!请选择参数后再执行打印！", 控件<Label>(f, "error_text").Text);
+            Assert.Equal("77999", box.Text);
             box.Text = "77001";
             控件<ComboBox>(f, "comboBox1").Text = "打印机1";
             调用(f, "button1_Click", null, EventArgs.Empty);

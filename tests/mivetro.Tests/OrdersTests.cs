@@ -462,6 +462,10 @@ namespace mivetro.Tests
                 var t = 新计时器(200);   // 确认框按确定，其它提示关掉
                 t.Tick += (o, e) => { foreach (Form m in Application.OpenForms.Cast<Form>().ToArray()) if (m.GetType().Name.Contains("MessageBox")) { if (m.AcceptButton != null) m.AcceptButton.PerformClick(); else m.Close(); } };
                 t.Start();
+                // 新会员号不是数字：提示后不改
+                控件<TextBox>(s, "text_会员号").Text = "abc";
+                控件<Button>(s, "bt_saveok").PerformClick();
+                Assert.Equal(80001, Convert.ToInt32(查库("SELECT 会员号 FROM cai_收款表 WHERE id=80001")));
                 控件<TextBox>(s, "text_会员号").Text = "80002";
                 控件<Button>(s, "bt_saveok").PerformClick();
                 t.Dispose();

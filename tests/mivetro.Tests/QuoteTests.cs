@@ -161,8 +161,13 @@ namespace mivetro.Tests
         {
             using (var main = new newmain())
             {
-                var 尺寸 = 控件<ComboBox>(打开产品(main, out var c, "通用画册:画册"), "comb_尺寸名称");
+                var p = 打开产品(main, out var c, "通用画册:画册");
+                var 尺寸 = 控件<ComboBox>(p, "comb_尺寸名称");
                 Assert.Contains("A4", 尺寸.Items.Cast<mivetro.ClassDataQuery.hcty_通用画册尺寸表>().Select(x => x.hx_尺寸名称));
+                // 内页颜色改成黑白，封面颜色不跟着变
+                控件<ComboBox>(p, "comb_内页颜色").SelectedIndex = 1;
+                Assert.Equal("黑白", 控件<ComboBox>(p, "comb_内页颜色").Text);
+                Assert.Equal("彩色", 控件<ComboBox>(p, "comb_封面颜色").Text);
             }
         }
 

@@ -93,6 +93,9 @@ namespace mivetro.Tests
             BaseFoldingService.按折法("十字折").生成PDF(src, dst, 0, 1, BindingType.RibBinding);
             // 骑马钉取第一张和最后一张；一张的书两次都是第 0 张
             Assert.All(ReadOrder(dst), sheet => Assert.Equal(new[] { 8, 1, 2, 7, 6, 3, 4, 5 }, sheet));
+            // 风琴折从第 1 张起：这一张是文档的第 9..16 页，不是从第 1 页算起
+            BaseFoldingService.按折法("风琴折").生成PDF(MakePdf(16), dst, 1, 2, BindingType.Simplex);
+            Assert.Equal(new[] { Enumerable.Range(9, 8) }, ReadOrder(dst));
         }
 
         [Fact]

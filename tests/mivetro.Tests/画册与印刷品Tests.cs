@@ -202,6 +202,13 @@ namespace mivetro.Tests
                 Assert.StartsWith("报价失败，必须填写", c.lab_提示.Text);
 
                 控件<ComboBox>(p, "comb_款数").Text = "2";
+                // 数量不是数字时不报价（不抛异常）
+                var 数量 = 控件<ComboBox>(p, "comb_数量");
+                string 原数量 = 数量.Text;
+                数量.Text = "x";
+                c.btn_报价.PerformClick();
+                Assert.StartsWith("报价失败，数量不能为0", c.lab_提示.Text);
+                数量.Text = 原数量;
                 c.btn_报价.PerformClick();
                 string 价格1 = c.lab_价格.Text, 报价号1 = c.txt_报价号.Text;
                 控件<CheckBox>(p, "cb_刮刮银").Checked = true;
@@ -282,6 +289,14 @@ namespace mivetro.Tests
                 Assert.Equal("A4", 控件<ComboBox>(p, "ld_尺名称").Text);
                 Assert.Equal("无碳复写纸", 控件<ComboBox>(p, "ld_纸张名称").Text);
                 Assert.Equal("四色", 控件<ComboBox>(p, "ld_comb印刷颜色").Text);
+
+                // 印背面选“两色”报价，读回时仍是两色
+                控件<CheckBox>(p, "check_印背面").Checked = true;
+                控件<ComboBox>(p, "combo_印背面").SelectedItem = "两色";
+                string 背面号 = 报价(c).报价号;
+                p = 打开(c, 背面号);
+                Assert.True(控件<CheckBox>(p, "check_印背面").Checked);
+                Assert.Equal("两色", 控件<ComboBox>(p, "combo_印背面").Text);
             }
         }
 
