@@ -1,4 +1,4 @@
--- 订单、财务界面（issue 9）用到的表
+-- 订单、财务界面用到的表
 CREATE TABLE IF NOT EXISTS order_订单表 (
   id INT AUTO_INCREMENT PRIMARY KEY,
   f_订单数量 INT NOT NULL DEFAULT 0,

@@ -13,7 +13,7 @@ using Xunit;
 namespace mivetro.Tests
 {
     /// <summary>
-    /// 订单与财务界面（issue 9）；标 [需要服务器] 的要 stubs/server 在 127.0.0.1:8733 运行
+    /// 订单与财务界面；标 [需要服务器] 的要 stubs/server 在 127.0.0.1:8733 运行
     /// </summary>
     public class OrdersTests : 界面测试
     {
