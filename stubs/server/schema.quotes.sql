@@ -53,7 +53,7 @@ CREATE TABLE IF NOT EXISTS `dp_吊牌_报价表` (id INT AUTO_INCREMENT PRIMARY 
   正面烫金加工 TINYINT(1), 正面烫金长 VARCHAR(20), 正面烫金宽 VARCHAR(20), 反面烫金加工 TINYINT(1), 反面烫金长 VARCHAR(20), 反面烫金宽 VARCHAR(20), 凹凸加工 TINYINT(1), 凹凸长 VARCHAR(20), 凹凸宽 VARCHAR(20),
   UV加工 TINYINT(1), UV长 VARCHAR(20), UV宽 VARCHAR(20), 鸡眼加工 TINYINT(1), 鸡眼圈颜色 VARCHAR(50), 打孔加工 TINYINT(1), 打孔类型 VARCHAR(50), 备注 TEXT, 价格 DECIMAL(18,2)) DEFAULT CHARSET=utf8mb4;
 
--- 封套 (family C) option tables, its fixed prices and settings, the quote records and their edit log, read/written by the
+-- 封套 (bj_封套报价组件) option tables, its fixed prices and settings, the quote records and their edit log, read/written by the
 -- client through app.realmHandle / mysql_class (table = class name, columns = its properties); hx_id = the header's hx_类型报价表id
 CREATE TABLE IF NOT EXISTS ft_封套_尺寸表 (id INT AUTO_INCREMENT PRIMARY KEY, hx_id INT DEFAULT 0, hx_封套尺寸名称 VARCHAR(100), hx_展开尺寸_宽 DECIMAL(12,2) NULL, hx_展开尺寸_高 DECIMAL(12,2) NULL,
   hx_是否启用 TINYINT(1) DEFAULT 1, hx_序号 INT NULL, hx_封套尺寸_代码 VARCHAR(50), uiCheck_自定义尺寸 TINYINT(1) DEFAULT 0, ft_自定义_宽 DECIMAL(12,2) NULL);
@@ -154,7 +154,7 @@ CREATE TABLE IF NOT EXISTS `bj_卷标_报价记录` (id INT AUTO_INCREMENT PRIMA
   bjjb_双面印类型 VARCHAR(50), bjjb_逆向UV类型 VARCHAR(50), bjjb_参样工艺类型 VARCHAR(50), bjjb_订单号 VARCHAR(50), bjjb_备注 TEXT, bjjb_金额 DECIMAL(18,2) NOT NULL DEFAULT 0,
   KEY (bj_报价记录总表_id)) DEFAULT CHARSET=utf8mb4;
 
--- 碳带 (family C) option tables, the 币种 markups and the quote records, read/written by the client through
+-- 碳带 (bj_碳带) option tables, the 币种 markups and the quote records, read/written by the client through
 -- app.realmHandle / mysql_class (table = class name, columns = its properties); hx_id = the header's hx_类型报价表id
 CREATE TABLE IF NOT EXISTS td_碳带_品种表 (id INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), hx_g重量 DOUBLE DEFAULT 0, hx_g1 VARCHAR(50), Time1C DECIMAL(12,4) NULL, Time2 DECIMAL(12,4) NULL, Time3 DECIMAL(12,4) NULL, Time4 DECIMAL(12,4) NULL);
 CREATE TABLE IF NOT EXISTS td_碳带_宽度表 (id INT AUTO_INCREMENT PRIMARY KEY, Name VARCHAR(100), hx_cm DOUBLE DEFAULT 0);
@@ -765,7 +765,7 @@ CREATE TABLE IF NOT EXISTS `bj_数码打印_报价记录` (id INT PRIMARY KEY, h
   hx_模切类型 VARCHAR(50), hx_烫金 TINYINT(1), hx_烫金颜色 VARCHAR(50), hx_烫金_宽 INT, hx_烫金_高 INT, hx_UV TINYINT(1), hx_UV_宽 INT, hx_UV_高 INT, hx_切成品 TINYINT(1),
   hx_打包要求 TINYINT(1), hx_打包要求类型 VARCHAR(100)) DEFAULT CHARSET=utf8mb4;
 
--- 特价手提袋 (family C) option tables and the quote record, read/written by the client through app.realmHandle / mysql_class
+-- 特价手提袋 (bj_特价手提袋) option tables and the quote record, read/written by the client through app.realmHandle / mysql_class
 -- (table = class name, columns = its properties); hx_id = the header's hx_类型报价表id
 CREATE TABLE IF NOT EXISTS tjstd_特价手提袋_尺寸表 (id INT AUTO_INCREMENT PRIMARY KEY, hx_尺寸名称 VARCHAR(100), hx_是否启用 TINYINT(1) NOT NULL DEFAULT 1, hx_序号 INT, hx_高 INT, hx_宽 INT, hx_厚 INT) DEFAULT CHARSET=utf8mb4;
 CREATE TABLE IF NOT EXISTS tjstd_特价手提袋_纸张表 (id INT AUTO_INCREMENT PRIMARY KEY, hx_纸张名称 VARCHAR(100), hx_序号 INT, hx_是否启用 TINYINT(1) NOT NULL DEFAULT 1, hx_尺寸id INT, hx_一面价格1C DECIMAL(12,4) NOT NULL DEFAULT 0) DEFAULT CHARSET=utf8mb4;
