@@ -1,4 +1,4 @@
-// 答客户端的 PVC_印刷方式 服务（src/PVC_____/Reference.cs）
+// 答客户端的 PVC_印刷方式 服务（src/PVC_印刷方式/Reference.cs）
 using mivetro.PVC_印刷方式;
 
 namespace server

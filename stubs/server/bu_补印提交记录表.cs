@@ -1,4 +1,4 @@
-// 答客户端的 bu_补印提交记录表 服务（src/bu________/Reference.cs）
+// 答客户端的 bu_补印提交记录表 服务（src/bu_补印提交记录表/Reference.cs）
 using bu_补印提交记录表1 = mivetro.dalrenor.bu_补印提交记录表;
 
 namespace server
