@@ -175,7 +175,7 @@ namespace mivetro.Tests
                 Assert.Equal("A000001", 控件<Control>(p, "uitxtb_可变码起始码").Text);
                 // 数字框不收字母
                 var e = new KeyPressEventArgs('x');
-                p.kress_nofuhao(控件<TextBox>(p, "uitxtb_可变码起始码"), e);
+                p.key_press_nofuhao(控件<TextBox>(p, "uitxtb_可变码起始码"), e);
                 Assert.True(e.Handled);
                 // 这个组件不计价：报价没有错误、没有价格
                 c.btn_报价.PerformClick();

@@ -169,8 +169,8 @@ namespace mivetro.ui.bjclient
             this.mp_自定义高.Location = new System.Drawing.Point(40, 3);
             this.mp_自定义高.Name = "mp_自定义高";
             this.mp_自定义高.Size = new System.Drawing.Size(60, 21);
-            this.mp_自定义高.KeyDown += new System.Windows.Forms.KeyEventHandler(this.kerss_down);
-            this.mp_自定义高.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.kress_nofuhao);
+            this.mp_自定义高.KeyDown += new System.Windows.Forms.KeyEventHandler(this.key_down);
+            this.mp_自定义高.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.key_press_nofuhao);
             // 
             // label9
             // 
@@ -183,8 +183,8 @@ namespace mivetro.ui.bjclient
             this.mp_自定义宽.Location = new System.Drawing.Point(150, 3);
             this.mp_自定义宽.Name = "mp_自定义宽";
             this.mp_自定义宽.Size = new System.Drawing.Size(60, 21);
-            this.mp_自定义宽.KeyDown += new System.Windows.Forms.KeyEventHandler(this.kerss_down);
-            this.mp_自定义宽.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.kress_nofuhao);
+            this.mp_自定义宽.KeyDown += new System.Windows.Forms.KeyEventHandler(this.key_down);
+            this.mp_自定义宽.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.key_press_nofuhao);
             // 
             // label53
             // 
@@ -246,8 +246,8 @@ namespace mivetro.ui.bjclient
             this.uitxtb_奖项个数.Location = new System.Drawing.Point(500, 36);
             this.uitxtb_奖项个数.Name = "uitxtb_奖项个数";
             this.uitxtb_奖项个数.Size = new System.Drawing.Size(100, 21);
-            this.uitxtb_奖项个数.KeyDown += new System.Windows.Forms.KeyEventHandler(this.kerss_down);
-            this.uitxtb_奖项个数.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.kress_nofuhao);
+            this.uitxtb_奖项个数.KeyDown += new System.Windows.Forms.KeyEventHandler(this.key_down);
+            this.uitxtb_奖项个数.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.key_press_nofuhao);
             // 
             // groupBox12
             // 

@@ -20,7 +20,7 @@ namespace mivetro.ui.bjclient
         #region 全局变量
 
         /// <summary>
-        /// Set by kress_nofuhao on every key press and cleared at the start of each one, so it only
+        /// Set by key_press_nofuhao on every key press and cleared at the start of each one, so it only
         /// describes the most recent key typed into a filtered box.
         /// </summary>
         private bool nonNumberEntered = false;
@@ -62,7 +62,7 @@ namespace mivetro.ui.bjclient
             }
         }
 
-        public void kerss_down(object sender, System.Windows.Forms.KeyEventArgs e)
+        public void key_down(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             // Enter and Tab both move focus to the next control. Holding Shift reverses the
             // direction, so Shift+Enter and Shift+Tab step back.
@@ -77,7 +77,7 @@ namespace mivetro.ui.bjclient
         /// point, and swallows '-' and '+', so typing "12.5" works but a second '.' is dropped. The
         /// sender is cast to TextBox, so attach this only to TextBox controls.
         /// </summary>
-        public void kress_nofuhao(object sender, KeyPressEventArgs e)
+        public void key_press_nofuhao(object sender, KeyPressEventArgs e)
         {
             nonNumberEntered = false;
             if (e.KeyChar == '-' || e.KeyChar == '+')

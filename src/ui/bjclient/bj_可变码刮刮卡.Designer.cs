@@ -177,8 +177,8 @@ namespace mivetro.ui.bjclient
             this.mp_自定义高.Name = "mp_自定义高";
             this.mp_自定义高.Size = new System.Drawing.Size(95, 21);
             this.mp_自定义高.TabIndex = 9;
-            this.mp_自定义高.KeyDown += new System.Windows.Forms.KeyEventHandler(this.kerss_down);
-            this.mp_自定义高.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.kress_nofuhao);
+            this.mp_自定义高.KeyDown += new System.Windows.Forms.KeyEventHandler(this.key_down);
+            this.mp_自定义高.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.key_press_nofuhao);
             //
             // label9
             //
@@ -195,8 +195,8 @@ namespace mivetro.ui.bjclient
             this.mp_自定义宽.Name = "mp_自定义宽";
             this.mp_自定义宽.Size = new System.Drawing.Size(95, 21);
             this.mp_自定义宽.TabIndex = 7;
-            this.mp_自定义宽.KeyDown += new System.Windows.Forms.KeyEventHandler(this.kerss_down);
-            this.mp_自定义宽.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.kress_nofuhao);
+            this.mp_自定义宽.KeyDown += new System.Windows.Forms.KeyEventHandler(this.key_down);
+            this.mp_自定义宽.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.key_press_nofuhao);
             //
             // mp_品种名称
             //
@@ -409,7 +409,7 @@ namespace mivetro.ui.bjclient
             this.uitxtb_起始码.Name = "uitxtb_起始码";
             this.uitxtb_起始码.Size = new System.Drawing.Size(93, 21);
             this.uitxtb_起始码.TabIndex = 19;
-            this.uitxtb_起始码.KeyDown += new System.Windows.Forms.KeyEventHandler(this.kerss_down);
+            this.uitxtb_起始码.KeyDown += new System.Windows.Forms.KeyEventHandler(this.key_down);
             //
             // label2
             //
@@ -813,8 +813,8 @@ namespace mivetro.ui.bjclient
             this.uitxtb_奖项个数.Tag = "1";
             this.uitxtb_奖项个数.Text = "1";
             this.uitxtb_奖项个数.Visible = false;
-            this.uitxtb_奖项个数.KeyDown += new System.Windows.Forms.KeyEventHandler(this.kerss_down);
-            this.uitxtb_奖项个数.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.kress_nofuhao);
+            this.uitxtb_奖项个数.KeyDown += new System.Windows.Forms.KeyEventHandler(this.key_down);
+            this.uitxtb_奖项个数.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.key_press_nofuhao);
             //
             // combo_类别
             //

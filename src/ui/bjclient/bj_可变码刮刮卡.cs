@@ -70,7 +70,7 @@ namespace mivetro.ui.bjclient
         /// <summary>
         /// 回车、Tab 跳到下一个控件，带 Shift 时跳回上一个
         /// </summary>
-        public void kerss_down(object sender, KeyEventArgs e)
+        public void key_down(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter | e.KeyCode == Keys.Tab)
                 this.SelectNextControl((Control)sender, !e.Shift, true, true, true);
@@ -79,7 +79,7 @@ namespace mivetro.ui.bjclient
         /// <summary>
         /// 数字输入框：只收数字、退格和一个小数点，不收正负号
         /// </summary>
-        public void kress_nofuhao(object sender, KeyPressEventArgs e)
+        public void key_press_nofuhao(object sender, KeyPressEventArgs e)
         {
             nonNumberEntered = false;
             if (e.KeyChar == '-' || e.KeyChar == '+')

@@ -133,10 +133,10 @@ namespace mivetro.ui.bjclient
             this.txt_自定义宽.Location = new System.Drawing.Point(50, 3); this.txt_自定义宽.Size = new System.Drawing.Size(60, 21); this.txt_自定义宽.Name = "txt_自定义宽";
             this.label7.Text = "高(mm)"; this.label7.AutoSize = true; this.label7.Location = new System.Drawing.Point(125, 7); this.label7.Name = "label7";
             this.txt_自定义高.Location = new System.Drawing.Point(172, 3); this.txt_自定义高.Size = new System.Drawing.Size(60, 21); this.txt_自定义高.Name = "txt_自定义高";
-            this.txt_自定义宽.KeyDown += new System.Windows.Forms.KeyEventHandler(this.kerss_down);
-            this.txt_自定义宽.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.kress_nofuhao);
-            this.txt_自定义高.KeyDown += new System.Windows.Forms.KeyEventHandler(this.kerss_down);
-            this.txt_自定义高.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.kress_nofuhao);
+            this.txt_自定义宽.KeyDown += new System.Windows.Forms.KeyEventHandler(this.key_down);
+            this.txt_自定义宽.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.key_press_nofuhao);
+            this.txt_自定义高.KeyDown += new System.Windows.Forms.KeyEventHandler(this.key_down);
+            this.txt_自定义高.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.key_press_nofuhao);
             this.panel_自定义尺寸.Controls.AddRange(new System.Windows.Forms.Control[] { this.label9, this.txt_自定义宽, this.label7, this.txt_自定义高 });
             this.lab_刀版个数.Text = "刀版个数"; this.lab_刀版个数.AutoSize = true; this.lab_刀版个数.Location = new System.Drawing.Point(280, 77); this.lab_刀版个数.Name = "lab_刀版个数";
             this.uitxtb_刀版个数.Location = new System.Drawing.Point(340, 73); this.uitxtb_刀版个数.Size = new System.Drawing.Size(60, 21); this.uitxtb_刀版个数.Name = "uitxtb_刀版个数";

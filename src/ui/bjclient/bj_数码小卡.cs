@@ -27,7 +27,7 @@ namespace mivetro.ui.bjclient
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        public void kerss_down(object sender, KeyEventArgs e)
+        public void key_down(object sender, KeyEventArgs e)
         {
 
             if (e.KeyCode == Keys.Enter)
@@ -44,7 +44,7 @@ namespace mivetro.ui.bjclient
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        public void kress_nofuhao(object sender, KeyPressEventArgs e)
+        public void key_press_nofuhao(object sender, KeyPressEventArgs e)
         {
             // Only the digits 0–9 (48–57) and backspace (8) are let through; every other key press
             // is swallowed.

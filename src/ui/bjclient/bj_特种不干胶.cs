@@ -598,11 +598,11 @@ namespace mivetro.ui.bjclient
 
         private void comboBox_分类名称_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var ccarratzbgj_特种不干胶_参数表 = (tzbgj_特种不干胶_参数表)comboBox_分类名称.SelectedItem;
-            linkLabel_可炮筒新页面查看这个分类的尺寸数量列表.Tag = string.Format("bj/htmlhelp/特种不干胶.aspx?fenleiguid={0}", ccarratzbgj_特种不干胶_参数表.id);
+            var c_分类 = (tzbgj_特种不干胶_参数表)comboBox_分类名称.SelectedItem;
+            linkLabel_可炮筒新页面查看这个分类的尺寸数量列表.Tag = string.Format("bj/htmlhelp/特种不干胶.aspx?fenleiguid={0}", c_分类.id);
             // Transparent UV categories cannot take foil, film or scoring, so these options are
             // cleared and disabled. Other categories re-enable them.
-            if (ccarratzbgj_特种不干胶_参数表.hx_分类名.Contains("透明UV不干胶"))
+            if (c_分类.hx_分类名.Contains("透明UV不干胶"))
             {
                 cb_烫金.Checked = cb_覆亮膜.Checked = cb_覆哑膜.Checked = cb_划线.Checked = false;
                 cb_烫金.Enabled = cb_覆亮膜.Enabled = cb_覆哑膜.Enabled = cb_划线.Enabled = false;
@@ -612,7 +612,7 @@ namespace mivetro.ui.bjclient
                 cb_烫金.Enabled = cb_覆亮膜.Enabled = cb_覆哑膜.Enabled = cb_划线.Enabled = true;
             }
 
-            if (ccarratzbgj_特种不干胶_参数表.hx_分类名.Contains("PVC不干胶") || ccarratzbgj_特种不干胶_参数表.hx_分类名.Contains("夹菲林不干胶"))
+            if (c_分类.hx_分类名.Contains("PVC不干胶") || c_分类.hx_分类名.Contains("夹菲林不干胶"))
             {
                 // PVC and laminated-film categories force the sixth material, so the material list
                 // must hold at least six items.

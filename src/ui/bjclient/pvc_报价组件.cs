@@ -1013,13 +1013,13 @@ namespace mivetro.ui.bjclient
 
         private void bt_获取截图_Click(object sender, EventArgs e)
         {
-            获取电脑作图截图 bbb = new 获取电脑作图截图();
-            if (bbb.ShowDialog() == DialogResult.OK)
+            获取电脑作图截图 截图窗 = new 获取电脑作图截图();
+            if (截图窗.ShowDialog() == DialogResult.OK)
             {
                 // A new screenshot drops the stored picture id so the picture is saved as a new
                 // one.
                 sn_图片_id = 0;
-                pic_图片.Image = bbb.ss_图片内容;
+                pic_图片.Image = 截图窗.ss_图片内容;
                 this.is_是否有新图片 = true;
             }
         }

@@ -25,10 +25,10 @@ namespace mivetro.code.快递面单.极兔快递
             string paramsOne = orderInfoFormattedByXml + privateKey +
                                testTime + timestamp1;
             string paramsTwo = UrlEncode(paramsOne);
-            var manysery = new StringBuilder(paramsTwo);
+            var 待签名串 = new StringBuilder(paramsTwo);
 
             //加密
-            string ret = Encode32Md5Base64(manysery.ToString());
+            string ret = Encode32Md5Base64(待签名串.ToString());
             // 返回对象 
             var re = new re_极兔面单提交返回类();
 

@@ -393,19 +393,19 @@ namespace mivetro.ui.jindu.工艺进度.pvc工艺进度
 
                 // The JSON copy is built in finally, so it holds whatever state re reached, even
                 // after an exception.
-                CefResult ccc = CefResult.NewSuccessCefResult(re);
+                CefResult 结果 = CefResult.NewSuccessCefResult(re);
 
-                re.返回试验的一切信息 = JsonConvert.SerializeObject(ccc);
+                re.返回试验的一切信息 = JsonConvert.SerializeObject(结果);
             }
             return re;
         }
         /// <summary>
-        /// Needs exactly one status checked. On the early return ccc is still null, and the finally
+        /// Needs exactly one status checked. On the early return 结果 is still null, and the finally
         /// block logs that as a null result.
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
-         CefResult ccc = null;
+         CefResult 结果 = null;
          try
          {
              if (checkBox1.Checked != true && checkBox2.Checked != true && checkBox3.Checked != true)
@@ -414,12 +414,12 @@ namespace mivetro.ui.jindu.工艺进度.pvc工艺进度
                  return;
              }
 
-             ccc = CefResult.NewSuccessCefResult("保存成功");
+             结果 = CefResult.NewSuccessCefResult("保存成功");
                  return;
         }
          finally
          {
-             string s_strRetVal = JsonConvert.SerializeObject(ccc);
+             string s_strRetVal = JsonConvert.SerializeObject(结果);
              mivetro.log.log2.write2(this.Operateid, this.Operatename, "确认工艺保存:" + s_strRetVal);
          }
             
