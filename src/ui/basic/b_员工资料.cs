@@ -162,7 +162,6 @@ namespace mivetro.ui.basic
 
         private void button16_Click(object sender, EventArgs e)
         {
-            var item = comboBox3.Items;
             // An empty name adds nothing. A name that already exists also returns, without any
             // message.
             if (mp_sizename.Text.Length < 1)
@@ -609,7 +608,6 @@ namespace mivetro.ui.basic
             // afterwards.
             if (MessageBoxEx.Show("删除员工资料之前，需要先删除本组下的用户，才能删除组", "删掉数据库", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) == DialogResult.OK)
             {
-                var s1 = u_管理_用户组_server.u_管理_用户组1_li();
                 u_管理_用户组_server.u_管理_用户组_d((u_管理_用户组1)mp_size.CurrentRow.DataBoundItem);
                 load_用户表();
                 MessageBoxEx.Show("用户员工完成");

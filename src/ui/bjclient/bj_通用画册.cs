@@ -633,7 +633,6 @@ namespace mivetro.ui.bjclient
                     CheckBox checkBox = control_item.Controls.OfType<CheckBox>().FirstOrDefault();
                     if (checkBox != null)
                     {
-
                         if (li_item.hx_加工工艺名称.Equals(checkBox.Text) )
                         {
                             if(cdr_参数.get_文件名含有关键词(li_item.hx_关键词))
@@ -710,7 +709,6 @@ namespace mivetro.ui.bjclient
                     CheckBox checkBox = control_item.Controls.OfType<CheckBox>().FirstOrDefault();
                     if (checkBox != null)
                     {
-
                         if (li_item.hx_加工工艺名称.Equals(checkBox.Text))
                         {
                             if (cdr_参数.get_文件名含有关键词(li_item.hx_关键词))
