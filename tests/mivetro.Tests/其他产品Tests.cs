@@ -198,6 +198,26 @@ namespace mivetro.Tests
         }
 
         /// <summary>
+        /// 包装盒：选纸张后克重只列这种纸的克重（白卡纸 300克、350克，牛皮纸没有）
+        /// </summary>
+        [Fact]
+        public void 包装盒选纸张列出它的克重()
+        {
+            using (var main = new newmain())
+            {
+                var c = 打开报价中心(main);
+                c.list_产品.SelectedItem = "包装盒";
+                var p = c.panel_组件.Controls[0];
+                var 纸张 = 字段<ComboBox>(p, "comb_纸张种类");
+                var 克重 = 字段<ComboBox>(p, "comb_克重类型");
+                纸张.SelectedIndex = 纸张.FindStringExact("白卡纸");
+                Assert.Equal(new[] { "300克", "350克" }, 克重.Items.Cast<object>().Select(克重.GetItemText));
+                纸张.SelectedIndex = 纸张.FindStringExact("牛皮纸");
+                Assert.Empty(克重.Items);
+            }
+        }
+
+        /// <summary>
         /// 奖牌：类型、木托、尺寸逐级从库里读入，数量不是数字时不保存，两种类型存成两个表头，按表头id读回（奖牌不计价）
         /// </summary>
         [Fact]

@@ -49,31 +49,32 @@ namespace mivetro.ui.bjclient
                 #region 查找类型--end
                 bzh_包装盒_类型表_list = new data_base_operation_bzh_包装盒_类型表().select();
                 //绑定数据源
-                this.comb_类型.DataSource = CAST.IlistToDataTable(bzh_包装盒_类型表_list);
+                this.comb_类型.DataSource = bzh_包装盒_类型表_list;
                 //绑定查询标识
                 this.comb_类型.DisplayMember = "hx_类型名称";
                 #endregion
 
                 //首先要绑定成品尺寸数据
                 bzh_包装盒_尺寸表_list = new data_base_operation_bzh_包装盒_尺寸表().select();
-                this.comb_成品尺寸.DataSource = CAST.IlistToDataTable(bzh_包装盒_尺寸表_list);
+                this.comb_成品尺寸.DataSource = bzh_包装盒_尺寸表_list;
                 this.comb_成品尺寸.DisplayMember = "hx_尺寸名称";
-
-                //查找纸张种类
-                #region 查找纸张种类--start
-                bzh_包装盒_纸张表_list = new data_base_operation_bzh_包装盒_纸张表().通过类型查找(0);
-                this.comb_纸张种类.DataSource = CAST.IlistToDataTable(bzh_包装盒_纸张表_list);
-                this.comb_纸张种类.DisplayMember = "hx_纸张名称";
-                #endregion
-
 
                 #region 查询克重数据表-全体--start
                 // Every weight record is kept in memory, and comb_纸张种类_SelectedIndexChanged
-                // filters it by paper, so changing the paper does not query the database again.
+                // filters it by paper, so changing the paper does not query the database again. It is
+                // loaded before the paper list is bound, because binding runs that handler.
                 this.bzh_包装盒_克重表_all = new data_base_operation_bzh_包装盒_克重表().select();
                 //绑定查询标识
                 this.comb_克重类型.DisplayMember = "hx_克重名称";
                 #endregion
+
+                //查找纸张种类
+                #region 查找纸张种类--start
+                bzh_包装盒_纸张表_list = new data_base_operation_bzh_包装盒_纸张表().通过类型查找(0);
+                this.comb_纸张种类.DataSource = bzh_包装盒_纸张表_list;
+                this.comb_纸张种类.DisplayMember = "hx_纸张名称";
+                #endregion
+
 
                 #region 查找压痕其他-start
 
