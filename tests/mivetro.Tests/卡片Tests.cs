@@ -124,9 +124,12 @@ namespace mivetro.Tests
                 var t = 选文件(s_文件);
                 控件<ComboBox>(p, "comb_品种名称").SelectedIndex = 0;
                 控件<ComboBox>(p, "comb_数量").SelectedIndex = 0;
-                c.btn_报价.PerformClick();
+                var r = c.get_报价();
                 Assert.Equal("", c.lab_提示.Text);
                 string r1 = c.txt_报价号.Text;
+                // 结果带保存的报价和报价号
+                Assert.Equal(r1, r.报价号.ToString());
+                Assert.Equal("铜版纸刮刮卡", ((报价)r.报价对象).ms_物品);
                 控件<ComboBox>(p, "comb_品种名称").SelectedIndex = 1;
                 控件<ComboBox>(p, "comb_数量").SelectedIndex = 1;
                 c.btn_报价.PerformClick();
@@ -305,6 +308,32 @@ namespace mivetro.Tests
                 Assert.True(控件<CheckBox>(p, "cb_覆膜").Checked);
                 Assert.Equal(r2.价格, c.lab_价格.Text);
             }
+        }
+
+        /// <summary>
+        /// 数码小卡：报价记录的客服工号 id 与名称都是登录的客服
+        /// </summary>
+        [Fact]
+        public void 数码小卡报价记下登录的客服工号()
+        {
+            try
+            {
+                mivetro.statics.global_static_账户.uid = 3;
+                mivetro.statics.global_static_账户.user = "kefu";
+                using (var main = new newmain())
+                {
+                    var c = 打开报价中心(main);
+                    var p = 选产品(c, "数码小卡");
+                    控件<ComboBox>(p, "comboBox_分类名称").Text = "名片";
+                    控件<ComboBox>(p, "comb_尺寸名称").Text = "90x54mm";
+                    控件<ComboBox>(p, "comb_数量").Text = "500";
+                    var 记录 = (suxk_数码小卡记录表)c.get_报价().存表data;
+                    Assert.Equal("", c.lab_提示.Text);
+                    Assert.Equal(3, 记录.sn_客服工号id);
+                    Assert.Equal("kefu", 记录.sn_客服工号名称);
+                }
+            }
+            finally { mivetro.statics.global_static_账户.uid = 0; mivetro.statics.global_static_账户.user = ""; }
         }
 
         /// <summary>

@@ -203,7 +203,7 @@ namespace mivetro.ui.bjclient
             报价返回.mi_报价号 = u_报价的用户表.报价中心id;
             报价返回.mi_会员id = u_报价的用户表.hx_id;
             报价 a_报价 = bj_刮刮卡_报价记录表_server.add_刮刮卡_报价(报价返回, comb_尺寸名称.Text.Trim(), comb_品种名称.Text.Trim(), int.Parse(comb_数量.Text.Trim()), sn_备注);
-            return ui_返回结果;
+            return ui_返回结果.get_报价对象(a_报价, a_报价.mi_报价号);
         }
 
         bj_返回结果 bj_组件接口.get_报价结果(mivetro.u_会员表.u_会员表1 u_报价的用户表, mivetro.dalrenor.z_发货方式表 get_发货方式, string sn_备注, bool is_订单编辑报价, string sn_下单方式) {

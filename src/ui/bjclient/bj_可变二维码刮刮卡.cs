@@ -178,8 +178,8 @@ namespace mivetro.ui.bjclient
 
             List<kbewmggk_可变二维码刮刮卡_可变码规则表> bjp_pz_可变码规则表_li = kbewmggkk_可变码规则表_select.select();
 
-            // Each rule combo gets its own DataTable from a separate IlistToDataTable call, so the
-            // three rule selections stay independent even though they come from one query.
+            // Each rule combo gets its own list copy from a separate ToList call, so the three
+            // rule selections stay independent even though they come from one query.
             this.comboBox_可变码规则.DataSource = bjp_pz_可变码规则表_li.ToList();
             this.comboBox_可变码规则.DisplayMember = "mc";
             this.comboBox_可变码规则.SelectedIndex = 0;

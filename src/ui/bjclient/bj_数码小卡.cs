@@ -198,7 +198,7 @@ namespace mivetro.ui.bjclient
                 if (u_报价的用户表.is_自动读取白名单 == 0) dr_数码小卡提交参数.sn_下单方式 = u_报价的用户表.sn_结算方式;
             }
             dr_数码小卡提交参数.sn_备注留言 = sn_备注;//单独保存客户需求的备注
-            dr_数码小卡提交参数.sn_客服工号id = u_报价的用户表.sn_id;
+            dr_数码小卡提交参数.sn_客服工号id = dalrenor.user.身份认证.get_当前工作客服工号.id;
             dr_数码小卡提交参数.sn_客服工号名称 = dalrenor.user.身份认证.get_当前工作客服工号.hx_用户名;
 
             //换算参数
