@@ -124,6 +124,27 @@ namespace mivetro.Tests
             }
         }
 
+        /// <summary>
+        /// 数码画册：勾自定义尺寸时按填的宽、高算价：210×285 与成品尺寸 A4(210x285) 同价
+        /// </summary>
+        [Fact]
+        public void 数码画册自定义尺寸按填的宽高报价()
+        {
+            using (var main = new newmain())
+            {
+                var c = 打开报价中心(main);
+                var p = 选产品(c, "数码画册");
+                控件<ComboBox>(p, "smhc_combSize").SelectedIndex = 0;
+                控件<TextBox>(p, "smhc_tbNum").Text = "100";
+                控件<TextBox>(p, "smhc_tbPageNum").Text = "16";
+                var A4 = 报价(c);
+                控件<CheckBox>(p, "smhc_cbCustomSize").Checked = true;
+                控件<TextBox>(p, "smhc_tbCustomWidth").Text = "210";
+                控件<TextBox>(p, "smhc_tbCustomHeight").Text = "285";
+                Assert.Equal(A4.价格, 报价(c).价格);
+            }
+        }
+
             /// <summary>
         /// 长纸试卷不算价：保存选择（两个选择两个报价号），数量不对时不保存，按报价号读回
         /// </summary>
@@ -181,6 +202,29 @@ namespace mivetro.Tests
                 Assert.False(控件<CheckBox>(p, "dm_覆膜").Checked);
                 p = 打开(c, r2.报价号);
                 Assert.True(控件<CheckBox>(p, "dm_覆膜").Checked);
+            }
+        }
+
+        /// <summary>
+        /// 海报单张：打号码、打针孔、其他、特规裁切勾上再取消后，复选框还能再勾，只有它的类型框不可用
+        /// </summary>
+        [Fact]
+        public void 海报单张取消加工后还能再勾()
+        {
+            using (var main = new newmain())
+            {
+                var c = 打开报价中心(main);
+                var p = 选产品(c, "报价");
+                foreach (var (勾, 类型) in new[] { ("dm_打号码", "comboBox_打号码"), ("dm_打针孔", "comboBox_打针孔"), ("dm_其他", "combo_其他列表"), ("dm_特规裁切", "dm_jg_特规裁切_类型") })
+                {
+                    var cb = 控件<CheckBox>(p, 勾);
+                    cb.Checked = true;
+                    cb.Checked = false;
+                    Assert.True(cb.Enabled, 勾);
+                    Assert.False(控件<ComboBox>(p, 类型).Enabled, 类型);
+                    cb.Checked = true;
+                    Assert.True(控件<ComboBox>(p, 类型).Enabled, 类型);
+                }
             }
         }
 
@@ -248,6 +292,25 @@ namespace mivetro.Tests
                 p = c.panel_组件.Controls[0];
                 Assert.Equal("3", 控件<ComboBox>(p, "mp_款数").Text);
                 Assert.False(控件<CheckBox>(p, "cb_菲林").Checked);
+            }
+        }
+
+        /// <summary>
+        /// 便签纸：纸张、尺寸、数量交给算价（价格表里 便签纸纸张 道林纸80g 5、便签纸尺寸 100x70 3、便签纸数量 2000 10，每款另有封面纸 80）：
+        /// 3 款第一种纸张、尺寸、数量 240，换成第二种 (80 + 5 + 3 + 10) × 3 = 294
+        /// </summary>
+        [Fact]
+        public void 便签纸按纸张尺寸数量报价()
+        {
+            using (var main = new newmain())
+            {
+                var p = 打开产品(main, out var c, "便签纸");
+                控件<ComboBox>(p, "mp_款数").Text = "3";
+                Assert.Equal("价格：240", 报价(c).价格);
+                控件<ComboBox>(p, "dm_纸张名称").SelectedIndex = 1;
+                控件<ComboBox>(p, "dm_尺名称").SelectedIndex = 1;
+                控件<ComboBox>(p, "dm_数量").SelectedIndex = 1;
+                Assert.Equal("价格：294", 报价(c).价格);
             }
         }
 

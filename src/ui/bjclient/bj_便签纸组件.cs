@@ -148,6 +148,9 @@ namespace mivetro.ui.bjclient
                 hxp.SetAttr("客户备注", new 黑熊报价.cInfoCateName("", sn_备注));
 
                 hxp.SetAttr("款数", new 黑熊报价.cInfoCateName(mp_款数.Text, ""));
+                hxp.SetAttr("便签纸纸张", new 黑熊报价.cInfoCateName("", dm_纸张名称.Text));
+                hxp.SetAttr("便签纸尺寸", new 黑熊报价.cInfoCateName("", dm_尺名称.Text));
+                hxp.SetAttr("便签纸数量", new 黑熊报价.cInfoCateName("", dm_数量.Text));
 
                 hxp.SetAttr("每本份数", new 黑熊报价.cInfoCateName("", cb_每本份数.Checked == true ? "已选择" : "未选择"));
                 hxp.SetAttr("菲林", new 黑熊报价.cInfoCateName("", cb_菲林.Checked == true ? "已选择" : "未选择"));

@@ -645,8 +645,8 @@ namespace mivetro.ui.bjclient
                 hx_下单方式 = "自动报价",
 
                 hx_成品尺寸 = this.smhc_combSize.Text,
-                hx_长度 = 0,
-                hx_宽度 = 0,
+                hx_长度 = decimal.TryParse(this.smhc_tbCustomHeight.Text.Trim(), out decimal d_长度) ? d_长度 : 0,
+                hx_宽度 = decimal.TryParse(this.smhc_tbCustomWidth.Text.Trim(), out decimal d_宽度) ? d_宽度 : 0,
                 hx_不干胶 = false,
                 hx_采用纸张 = false,
                 hx_数量 = this.smhc_tbNum.Text.Trim(),

@@ -1048,11 +1048,11 @@ namespace mivetro.ui.bjclient
         {
             if (dm_打号码.Checked)
             {
-                p_dm_打号码.Enabled = true;
+                comboBox_打号码.Enabled = true;
             }
             else
             {
-                p_dm_打号码.Enabled = false;
+                comboBox_打号码.Enabled = false;
                 comboBox_打号码.SelectedIndex = -1;
             }
         }
@@ -1061,11 +1061,11 @@ namespace mivetro.ui.bjclient
         {
             if (dm_打针孔.Checked == true)
             {
-                p_dm_打针孔.Enabled = true;
+                comboBox_打针孔.Enabled = true;
             }
             else
             {
-                p_dm_打针孔.Enabled = false;
+                comboBox_打针孔.Enabled = false;
                 comboBox_打针孔.SelectedIndex = -1;
             }
         }
@@ -1074,11 +1074,11 @@ namespace mivetro.ui.bjclient
         {
             if (dm_其他.Checked == true)
             {
-                p_dm_其他.Enabled = true;
+                combo_其他列表.Enabled = true;
             }
             else
             {
-                p_dm_其他.Enabled = false;
+                combo_其他列表.Enabled = false;
                 combo_其他列表.SelectedIndex = -1;
 
             }
@@ -1088,11 +1088,11 @@ namespace mivetro.ui.bjclient
         {
             if (dm_特规裁切.Checked == true)
             {
-                p_dm_特规裁切.Enabled = true;
+                dm_jg_特规裁切_类型.Enabled = true;
             }
             else
             {
-                p_dm_特规裁切.Enabled = false;
+                dm_jg_特规裁切_类型.Enabled = false;
                 dm_jg_特规裁切_类型.Text = "";
             }
         }
