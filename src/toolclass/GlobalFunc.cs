@@ -108,9 +108,9 @@ namespace mivetro.toolclass
             {
                 double temp;
 
-                // Example: 1 gives 1 * 25 / 0.0254 = 984.25..., cast down to 984. Large inputs
-                // overflow int silently, since the cast is not checked.
-                temp = innub * 25.00 / 0.0254;
+                // The inverse of fixtomm (10丝=0.0254mm). Example: 1 gives 1 * 10 / 0.0254 = 393.7...,
+                // cast down to 393. Large inputs overflow int silently, since the cast is not checked.
+                temp = innub * 10.00 / 0.0254;
 
                 return (int)temp;
 

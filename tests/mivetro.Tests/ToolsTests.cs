@@ -96,6 +96,9 @@ namespace mivetro.Tests
             // 风琴折从第 1 张起：这一张是文档的第 9..16 页，不是从第 1 页算起
             BaseFoldingService.按折法("风琴折").生成PDF(MakePdf(16), dst, 1, 2, BindingType.Simplex);
             Assert.Equal(new[] { Enumerable.Range(9, 8) }, ReadOrder(dst));
+            // 风琴折只到第 1 张：三张的文档只出第 0 张（第 1..8 页）
+            BaseFoldingService.按折法("风琴折").生成PDF(MakePdf(24), dst, 0, 1, BindingType.Simplex);
+            Assert.Equal(new[] { Enumerable.Range(1, 8) }, ReadOrder(dst));
         }
 
         [Fact]
@@ -122,6 +125,15 @@ namespace mivetro.Tests
             // 背面画在同一列：8 的背面是 7，1 的背面是 2
             Assert.Equal(new[] { 8, 1, 6, 3 }, pages[0]);
             Assert.Equal(new[] { 7, 2, 5, 4 }, pages[1]);
+        }
+
+        /// <summary>毫米转丝与丝转毫米互逆：10丝=0.0254mm</summary>
+        [Fact]
+        public void 毫米转丝与丝转毫米互逆()
+        {
+            Assert.Equal(393, mivetro.toolclass.GlobalFunc.mmtofix(1));
+            // 取整只舍去不到 1 毫米
+            Assert.InRange(mivetro.toolclass.GlobalFunc.fixtomm(mivetro.toolclass.GlobalFunc.mmtofix(100)), 99, 100);
         }
 
         /// <summary>需要服务器（文件上传.回答 接在 /hxws/ 的 multipart 请求上）</summary>

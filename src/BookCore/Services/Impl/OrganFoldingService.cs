@@ -19,10 +19,10 @@ namespace BookCore.Services.Impl
         }
 
         /// <summary>
-        /// Each template covers one sheet of 8 pages (4 per side). Sheets start at fromBroken and
-        /// run to the end of the document; brokenCount is not read.
+        /// Each template covers one sheet of 8 pages (4 per side). Sheets run from fromBroken up to,
+        /// not including, toBroken, and stop at the end of the document.
         /// </summary>
-        public override List<iTextSharp.text.pdf.PdfTemplate> CreateXTemplate(iTextSharp.text.pdf.PdfContentByte directContent, int fromBroken, int brokenCount, 
+        public override List<iTextSharp.text.pdf.PdfTemplate> CreateXTemplate(iTextSharp.text.pdf.PdfContentByte directContent, int fromBroken, int toBroken,
             BindingType bindingType, List<iTextSharp.text.pdf.PdfTemplate> importedPageList)
         {
             List<iTextSharp.text.pdf.PdfTemplate> templateList = new List<iTextSharp.text.pdf.PdfTemplate>();
@@ -34,7 +34,7 @@ namespace BookCore.Services.Impl
             // Spiral books are laid out exactly as RibBindingDaoxu.
             int realBindingType = (bindingType == BindingType.Spiral ? (int)BindingType.RibBindingDaoxu : (int)bindingType);
 
-            for (int brokenIdx = fromBroken; brokenIdx < totalBroken; ++brokenIdx)
+            for (int brokenIdx = fromBroken; brokenIdx < totalBroken && brokenIdx < toBroken; ++brokenIdx)
             {
                 if (brokenIdx < totalBroken - 1)
                 {
