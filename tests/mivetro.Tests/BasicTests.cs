@@ -221,6 +221,42 @@ namespace mivetro.Tests
             }
         }
         [Fact]
+        public void 员工资料_删组_第一行的组不删_别的组删掉()
+        {
+            var 组 = new u_管理_用户组.u_管理_用户组();
+            string 名 = "删组" + DateTime.Now.Ticks % 100000000;
+            组.u_管理_用户组_i(new u_管理_用户组.u_管理_用户组1 { hx_管理_用户组_名称 = 名 + "甲", c_管理_用户组_级别列表 = 99 });
+            组.u_管理_用户组_i(new u_管理_用户组.u_管理_用户组1 { hx_管理_用户组_名称 = 名 + "乙", c_管理_用户组_级别列表 = 1 });
+            try
+            {
+                using (var main = new newmain())
+                {
+                    // 提示框都按“确定”
+                    var t = 新计时器(200);
+                    t.Tick += (o, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) if (f.GetType().Name.Contains("MessageBox")) f.DialogResult = DialogResult.OK; };
+                    t.Start();
+                    var s = 打开<b_员工资料>(main, () => new b_员工资料());
+                    main.Show();
+                    控件<TabControl>(s, "tabControl1").SelectedIndex = 1;
+                    var dv = 控件<DataGridView>(s, "mp_size");
+                    var 删组 = (ToolStripMenuItem)typeof(b_员工资料).GetField("toolStripMenuItem1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(s);
+                    foreach (string 组名 in new[] { 名 + "甲", 名 + "乙" })
+                    {
+                        dv.CurrentCell = dv.Rows.Cast<DataGridViewRow>().First(r => 组名.Equals(r.Cells["hx_管理_用户组_名称"].Value)).Cells["hx_管理_用户组_名称"];
+                        删组.PerformClick();
+                    }
+                    t.Stop();
+                }
+                // 第一行（级别最高）的组留着，别的组删掉
+                Assert.Single(组.u_管理_用户组1_li(名 + "甲"));
+                Assert.Empty(组.u_管理_用户组1_li(名 + "乙"));
+            }
+            finally
+            {
+                foreach (var g in 组.u_管理_用户组1_li(名 + "甲").Concat(组.u_管理_用户组1_li(名 + "乙"))) 组.u_管理_用户组_d(g);
+            }
+        }
+        [Fact]
         public void 员工资料_选中员工读取并保存权限_再存一次也存上()
         {
             var 用户 = new u_管理_用户表.u_管理_用户表();
@@ -433,7 +469,7 @@ namespace mivetro.Tests
         }
 
         [Fact]
-        public void 批理修改结算方式_选中的会员设上全部结算方式()
+        public void 批理修改结算方式_选中的会员设上所选结算方式()
         {
             using (var main = new newmain())
             {
@@ -444,10 +480,11 @@ namespace mivetro.Tests
                 {
                     f.Show();
                     Assert.Equal("1", 控件<Label>(f, "l_选中行数").Text);
+                    控件<ComboBox>(f, "comboBox_结算方式").Text = "月结";
                     控件<Button>(f, "button1").PerformClick();
                 }
                 t.Stop();
-                Assert.Equal("1,2,3", 会员列("代理结算方式", "80001"));
+                Assert.Equal("2", 会员列("代理结算方式", "80001"));
             }
         }
     }

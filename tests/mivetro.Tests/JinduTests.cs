@@ -57,11 +57,19 @@ namespace mivetro.Tests
         }
 
         [Fact]
-        public void 裁切调度列出启用的裁切机台()
+        public void 裁切调度列出启用的裁切机台_裁切完成记上机台和印数()
         {
+            查("update jd_进度确认表 set jc_机型=NULL, jc_计数器=0 where jc_id=20002");
             var f = new b_裁切调度 { P_配版表 = new mivetro.print_配版表.print_配版表1 { Jc_id = 20002, P_配版数量 = 800 } };
             f.ini_load();
             Assert.True(控件<ComboBox>(f, "combo_裁切机台").Items.Contains("切纸机A"));
+            控件<ComboBox>(f, "combo_裁切机台").SelectedItem = "切纸机B";
+            var 提示 = 关闭提示();
+            调用(f, "button2_Click", null, EventArgs.Empty);
+            提示.Stop();
+            DataRow r = 查("select jc_机型, jc_计数器 from jd_进度确认表 where jc_id=20002").Rows[0];
+            Assert.Equal("切纸机B", r["jc_机型"]);
+            Assert.Equal(800, Convert.ToInt32(r["jc_计数器"]));
         }
 
         [Fact]

@@ -598,8 +598,9 @@ namespace mivetro.ui.basic
 
         private void toolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            // This compares row 0 of the user list with the row at the group grid's current index.
-            if ((u_管理_用户表1)(u_管理_用户表_server.u_管理_用户表1_li()[0]) == ((u_管理_用户表1)(u_管理_用户表_server.u_管理_用户表1_li()[mp_size.CurrentCell.RowIndex])))
+            // The group in row 0 of the group list (the highest level) is not deleted; groups are
+            // compared by id.
+            if (((u_管理_用户组1)mp_size.Rows[0].DataBoundItem).id == ((u_管理_用户组1)mp_size.CurrentRow.DataBoundItem).id)
             {
                 MessageBoxEx.Show("不能删除自己");
                 return;

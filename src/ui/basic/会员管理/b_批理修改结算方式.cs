@@ -110,13 +110,14 @@ namespace mivetro.ui.basic.会员管理
                 page++;
             }
             string sql = "";
-            // Update SQL is produced only for rows whose agent-relation fields are still unset.
-            // Other rows are counted but left unchanged.
+            // Update SQL, setting the settlement method picked in the combo, is produced only for
+            // rows whose agent-relation fields are still unset. Other rows are counted but left
+            // unchanged.
             foreach (主查询_数据 run in list)
             {
                 bool is_代理关系字段未设置过 = run.is_代理关系字段未设置过(tt_结算方式表_li.Length);
                 if (is_代理关系字段未设置过)
-                    sql += run.Update_sql(tt_结算方式表_li);
+                    sql += run.Update_sql(new[] { (tt_结算方式表1)comboBox_结算方式.SelectedItem });
             }
             // All updates go in one batch inside START TRANSACTION and COMMIT, so they are
             // committed together.
