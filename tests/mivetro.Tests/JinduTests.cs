@@ -150,6 +150,7 @@ namespace mivetro.Tests
             Assert.Equal("20001", r["hx_大版号"]);
             Assert.Equal(2, Convert.ToInt32(r["hx_加工数量"]));
             Assert.Equal(1, Convert.ToInt32(r["hx_签数"]));
+            Assert.True(Convert.ToInt32(r["hx_加工单号"]) > 0);
         }
 
         [Fact]

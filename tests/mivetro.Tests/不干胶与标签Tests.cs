@@ -53,6 +53,29 @@ namespace mivetro.Tests
         }
 
         /// <summary>
+        /// 空白不干胶：颜色选其他色并填备注，按报价号读回时其他色面板和备注仍显示
+        /// </summary>
+        [Fact]
+        public void 空白不干胶其他色读回备注()
+        {
+            using (var main = new newmain())
+            {
+                var c = 打开报价中心(main);
+                var p = 选产品(c, "空白不干胶");
+                选(控件<ComboBox>(p, "comb_材料名称"), 0);
+                选(p, "comb_颜色名称", "其他色");
+                控件<TextBox>(p, "uitxtb_颜色备注").Text = "金色";
+                选(控件<ComboBox>(p, "comb_尺寸名称"), 1);
+                选(控件<ComboBox>(p, "comb_多排名称"), 0);
+                选(控件<ComboBox>(p, "comb_模切名称"), 0);
+                选(控件<ComboBox>(p, "comb_数量"), 0);
+                p = 打开(c, 报价(c).报价号);
+                Assert.True(控件<Panel>(p, "panel_其他色").Visible);
+                Assert.Equal("金色", 控件<TextBox>(p, "uitxtb_颜色备注").Text);
+            }
+        }
+
+        /// <summary>
         /// 数码卷标不干胶：尺寸、分类（只有 50 类机台上可见的品种）从 MySQL 读入，款数不对时不报价，两种选择两个报价号，按报价号读回
         /// </summary>
         [Fact]

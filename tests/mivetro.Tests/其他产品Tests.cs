@@ -56,6 +56,23 @@ namespace mivetro.Tests
         }
 
         /// <summary>
+        /// 联单：参数块“_参数名###参数值”里有几个参数时，取前面的参数只得到它自己的值
+        /// </summary>
+        [Fact]
+        public void 联单参数块按名取值()
+        {
+            using (var main = new newmain())
+            {
+                var p = 打开产品(main, out var c, "联单");
+                字段<HtmlDiv>(p, "item_ke参数div").InnerHtml = "_每本份数###50_每本注意事项###按号装订_联单印刷说明###红色";
+                var m = p.GetType().GetMethod("get_参数值", BindingFlags.Instance | BindingFlags.NonPublic);
+                Assert.Equal("50", m.Invoke(p, new object[] { "每本份数" }));
+                Assert.Equal("按号装订", m.Invoke(p, new object[] { "每本注意事项" }));
+                Assert.Equal("红色", m.Invoke(p, new object[] { "联单印刷说明" }));
+            }
+        }
+
+        /// <summary>
         /// 杂件：尺寸等选项从 MySQL 读入，数量不是整数时不报价，两种选择存成两个报价号，按报价号读回
         /// </summary>
         [Fact]

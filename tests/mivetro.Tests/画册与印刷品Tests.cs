@@ -92,6 +92,25 @@ namespace mivetro.Tests
             }
         }
 
+        /// <summary>
+        /// 特价画册：100000 本骑马钉 8P 价格 200，税率 0.05%：不含税价格 200 / 1.0005 ≈ 199.9，税额 ≈ 0.1
+        /// </summary>
+        [Fact]
+        public void 特价画册不含税价格与税额()
+        {
+            using (var main = new newmain())
+            {
+                var c = 打开报价中心(main);
+                var p = 选产品(c, "特价画册");
+                控件<ComboBox>(p, "combZDFS").SelectedItem = "骑马钉";
+                控件<ComboBox>(p, "hc_本数").Text = "100000";
+                var r = c.get_报价();
+                Assert.Equal("价格：200", c.lab_价格.Text);
+                Assert.Equal("199.9", r.str_不含税价格);
+                Assert.Equal("0.1", r.str_税额);
+            }
+        }
+
             /// <summary>
         /// 数码画册：本数不对时报错；两种页数两个价格；按报价号读回
         /// </summary>
@@ -142,6 +161,35 @@ namespace mivetro.Tests
                 控件<TextBox>(p, "smhc_tbCustomWidth").Text = "210";
                 控件<TextBox>(p, "smhc_tbCustomHeight").Text = "285";
                 Assert.Equal(A4.价格, 报价(c).价格);
+            }
+        }
+
+        /// <summary>
+        /// 数码画册读回：勾加卡纸（类型卡纸）不勾腰封时卡纸类型仍显示；打包要求类型读回时替换框里原有的文字
+        /// </summary>
+        [Fact]
+        public void 数码画册读回卡纸类型与打包要求()
+        {
+            using (var main = new newmain())
+            {
+                var c = 打开报价中心(main);
+                var p = 选产品(c, "数码画册");
+                控件<ComboBox>(p, "smhc_combSize").SelectedIndex = 0;
+                控件<TextBox>(p, "smhc_tbNum").Text = "100";
+                控件<TextBox>(p, "smhc_tbPageNum").Text = "16";
+                控件<CheckBox>(p, "smhc_cbCoverJiaKaZhi").Checked = true;
+                控件<ComboBox>(p, "smhc_combCoverJiaJiaoPian").Text = "卡纸";
+                控件<CheckBox>(p, "cb_打包要求").Checked = true;
+                控件<ComboBox>(p, "comb_打包要求类型").Text = "十本一包";
+                var r = 报价(c);
+                p = 打开(c, r.报价号);
+                Assert.True(控件<CheckBox>(p, "smhc_cbCoverJiaKaZhi").Checked);
+                Assert.Equal("卡纸", 控件<ComboBox>(p, "smhc_combCoverJiaJiaoPian").Text);
+                var 打包 = 控件<ComboBox>(p, "comb_打包要求类型");
+                打包.Text = "单本收缩";
+                打包.Select(打包.Text.Length, 0);
+                ((bj_组件接口)p).set_显示的报价号的内容(int.Parse(r.报价号));
+                Assert.Equal("十本一包", 打包.Text);
             }
         }
 
@@ -496,6 +544,9 @@ namespace mivetro.Tests
                 Assert.Equal("2000张", 控件<ComboBox>(p, "ft_数量").Text);
                 Assert.True(控件<CheckBox>(p, "hc_烫金").Checked);
                 Assert.Equal("40", 控件<TextBox>(p, "hc_烫金_宽").Text);
+                // 管理窗口读回：克重按读回的纸张（白卡纸）列出，不按管理设置的热转纸张（铜版纸）
+                ((bj_封套报价组件)p).set_显示的报价号的内容2(u.报价中心id);
+                Assert.Equal("350g", 控件<ComboBox>(p, "ft_克重").Text);
             }
         }
 

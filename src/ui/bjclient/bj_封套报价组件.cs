@@ -354,9 +354,9 @@ namespace mivetro.ui.bjclient
                 this.ft_纸张.SelectedIndex = this.bj_封套_报价记录表_server.值_品种;
                 封套纸张品种 封套纸张品种1 = bj_com_管理后台功能.管理系统_封套纸张品种slp_fyz();
 
-                // The weight list is filtered by the paper variety from the management settings,
-                // not by the paper selected in ft_纸张.
-                this.ft_克重.DataSource = ft_封套_克重表.get_选中品种里的选项克重(this.ft_封套_克重表_li, 封套纸张品种1.封套纸张热转_品种值);
+                // The weight list is filtered by the paper selected in ft_纸张, the list the saved
+                // weight index belongs to.
+                this.ft_克重.DataSource = ft_封套_克重表.get_选中品种里的选项克重(this.ft_封套_克重表_li, ft_纸张.SelectedIndex);
 
                 // -1 means no bottom type was stored, and the control is left unchanged.
                 if (this.bj_封套_报价记录表_server.值_兜底类型 != -1)

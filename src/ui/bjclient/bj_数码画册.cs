@@ -240,7 +240,8 @@ namespace mivetro.ui.bjclient
                     }
                     else
                     {
-                        smhc_combCoverJiaJiaoPian.Text = "";
+                        // The card type shares this combo, so it stays when the card is checked.
+                        smhc_combCoverJiaJiaoPian.Text = smhc_cbCoverJiaKaZhi.Checked ? bj_数码画册_报价记录_server.hx_封面_卡纸类型 : "";
                         smhc_cbCoverJiaJiaoPian.Checked = false;
                     }
 
@@ -378,14 +379,11 @@ namespace mivetro.ui.bjclient
                     cb_打包要求.Checked = bj_数码画册_报价记录_server.hx_是否打包要求;
                     if (bj_数码画册_报价记录_server.hx_是否打包要求)
                     {
-                        // SelectedText replaces only the highlighted part of the box's text
-                        // instead of the whole text, unlike the Text assignments used for every
-                        // other field.
-                        this.comb_打包要求类型.SelectedText = bj_数码画册_报价记录_server.hx_打包要求类型;
+                        this.comb_打包要求类型.Text = bj_数码画册_报价记录_server.hx_打包要求类型;
                     }
                     else
                     {
-                        this.comb_打包要求类型.SelectedText = "";
+                        this.comb_打包要求类型.Text = "";
                     }
 
                     // 文件设计顺序

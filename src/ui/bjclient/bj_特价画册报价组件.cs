@@ -405,12 +405,12 @@ namespace mivetro.ui.bjclient
             cl_返回结果.str_实际计算后价格 = n_价格1.ToString();
             cl_返回结果.str_计算会员折扣 = "0";
             cl_返回结果.str_平台折扣 = "";
-            cl_返回结果.str_不含税价格 = cl_Pub_Tab.getPrice1f(n_价格1 + "");
+            cl_返回结果.str_不含税价格 = cl_Pub_Tab.getPrice1f((n_价格1 / (1 + 0.05f / 100)) + "");
             // The tax rate here is 0.05f / 100 = 0.0005. For a price of 100, 100 / 1.0005 ≈ 99.95,
             // which leaves a tax portion of about 0.05.
             cl_返回结果.str_税点 = cl_Pub_Tab.getPrice1f((n_价格1 - n_价格1 / (1 + 0.05f / 100)) + "");
-            // This is the amount with the 0.0005 rate removed, the same divisor used for str_税点.
-            cl_返回结果.str_税额 = cl_Pub_Tab.getPrice1f((n_价格1 / (1 + 0.05f / 100)) + "");
+            // The tax amount: the price less its tax-exclusive part, the same divisor used for str_税点.
+            cl_返回结果.str_税额 = cl_Pub_Tab.getPrice1f((n_价格1 - n_价格1 / (1 + 0.05f / 100)) + "");
 
             // The extension JSON is wrapped as "<MYMY>1003<MYMY>[-->{json}]". Whatever parses
             // str_组件参数字符 expects this layout after the "<&&>相关组件参数:" marker.

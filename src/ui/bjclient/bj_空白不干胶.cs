@@ -328,7 +328,8 @@ namespace mivetro.ui.bjclient
                 }
                 comb_货期类型.Text = 中间_报价表.货期名称;
                 // A saved colour such as "其他色:xxx" shows the other-colour panel, puts the text
-                // after the first colon into the remark box, and then switches the combo to "彩色".
+                // after the first colon into the remark box, and selects "其他色" in the combo, whose
+                // handler keeps the panel shown.
                 string temp3 = 中间_报价表.颜色名称;
                 if (temp3.Contains("其他色"))
                 {
@@ -337,7 +338,7 @@ namespace mivetro.ui.bjclient
                     {
                         m_预处理.包含和设置文本.set_文本框_有(uitxtb_颜色备注, temp3.Substring(temp3.IndexOf(":") + 1));
                     }
-                    comb_颜色名称.Text = "彩色";
+                    comb_颜色名称.Text = "其他色";
                 }
                 else
                 {

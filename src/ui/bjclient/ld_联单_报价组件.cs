@@ -557,8 +557,8 @@ namespace mivetro.ui.bjclient
         }
 
         /// <summary>
-        /// Returns everything after "_name###" in the parameter block, up to the end of the text,
-        /// so later parameters are included. It returns empty when the marker is absent.
+        /// Returns the value after "_name###" in the parameter block, up to the "_" that starts the
+        /// next parameter (or the end of the text). It returns empty when the marker is absent.
         /// </summary>
         private string get_参数值(string s_参数名)
         {
@@ -568,7 +568,9 @@ namespace mivetro.ui.bjclient
                 // and suffix still yields an empty result.
                 if (item_ke参数div.InnerHtml.IndexOf("_" + s_参数名 + "###") == -1) { return ""; }
 
-                return item_ke参数div.InnerHtml.Substring(item_ke参数div.InnerHtml.IndexOf("_" + s_参数名 + "###") + ("_" + s_参数名 + "###").Length);
+                int i_开始 = item_ke参数div.InnerHtml.IndexOf("_" + s_参数名 + "###") + ("_" + s_参数名 + "###").Length;
+                int i_结束 = item_ke参数div.InnerHtml.IndexOf("_", i_开始);
+                return item_ke参数div.InnerHtml.Substring(i_开始, (i_结束 == -1 ? item_ke参数div.InnerHtml.Length : i_结束) - i_开始);
             }
             else
             {

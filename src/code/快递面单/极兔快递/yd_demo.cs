@@ -163,9 +163,9 @@ namespace mivetro.code.快递面单.极兔快递
         /// <returns></returns>
         public static long CurrentTimeStamp(bool isMinseconds = false)
         {
-            // Measured from 1970-01-01 against DateTime.Now. When true, the result is in
+            // Measured from 1970-01-01 UTC against DateTime.UtcNow. When true, the result is in
             // milliseconds; otherwise it is in seconds.
-            var ts = DateTime.Now - new DateTime(1970, 1, 1, 0, 0, 0, 0);
+            var ts = DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, 0);
             return isMinseconds ? Convert.ToInt64(ts.TotalMilliseconds) : Convert.ToInt64(ts.TotalSeconds);
         }
     }

@@ -258,9 +258,8 @@ namespace mivetro.ui.jindu.大版进度 {
             //判断开单加工表的单号是否存在，否则就新增，是的话就不新增
             if(kd_开单加工明细表_server.io_加工单号==null)
             {
-                // The number is taken from DateTime.Now.Ticks cast to int, which keeps only the
-                // low 32 bits, so the value can be negative and may repeat.
-                kd_开单加工明细表_server.io_加工单号=(int)System.DateTime.Now.Ticks;
+                // The number is the seconds since 2000-01-01, so it is positive and grows with each save.
+                kd_开单加工明细表_server.io_加工单号=(int)(System.DateTime.Now - new System.DateTime(2000, 1, 1)).TotalSeconds;
             }
               
            
