@@ -282,6 +282,42 @@ namespace mivetro.Tests
             }
         }
 
+        /// <summary>
+        /// 奖牌：再报价时新备注在表头旧备注之前；读回保存的木托与尺寸（不是类型的第一个）；保存的类型不在库里时三个选择都空着
+        /// </summary>
+        [Fact]
+        public void 奖牌备注接旧备注并读回木托与尺寸()
+        {
+            using (var main = new newmain())
+            {
+                var c = 打开报价中心(main);
+                c.list_产品.SelectedItem = "奖牌";
+                var p = c.panel_组件.Controls[0];
+                string 备注 = Guid.NewGuid().ToString("N");
+                选择(p, "水晶奖牌", "樱桃木托", "中号(200*250)", "金色", "100", "2");
+                c.txt_备注.Text = "旧" + 备注;
+                c.btn_报价.PerformClick();
+                c.txt_备注.Text = "新" + 备注;
+                c.btn_报价.PerformClick();
+                Assert.Equal("", c.lab_提示.Text);
+                var 会员 = (mivetro.u_会员表.u_会员表1)c.comb_会员.SelectedItem;
+                int id = int.Parse(new mivetro.bj_报价记录总表.bj_报价记录总表().get_报价记录id(new mivetro.bj_报价记录总表.bj_报价记录总表 { u_会员表_ID = 会员.Hx_Id, hx_工艺管理表_ID = 74201 }).Split('|')[1]);
+                Assert.StartsWith("新" + 备注 + "----------旧" + 备注, mivetro.hx_程序数据库.hx_服务器数据库.Query(new mivetro.bj_报价记录总表.bj_报价记录总表 { id = id })[0].hx_备注);
+
+                选择(p, "金属奖牌", "绒布木托", "标准(250*320)", "银色", "50", "1");
+                ((bj_组件接口)p).set_显示的报价号的内容(id);
+                Assert.Equal("樱桃木托", 控件<ComboBox>(p, "comb_木托品种").Text);
+                Assert.Equal("中号(200*250)", 控件<ComboBox>(p, "comb_尺寸名称").Text);
+
+                var 明细 = new mivetro.bj_奖牌_报价记录表.bj_奖牌_报价记录表();
+                明细.Delete(new mivetro.bj_奖牌_报价记录表.bj_奖牌_报价记录表 { hx_报价记录表_id = "-74999" });
+                明细.InSert(new mivetro.bj_奖牌_报价记录表.bj_奖牌_报价记录表 { hx_报价记录表_id = "-74999", hx_类型id = 74999, hx_颜色id = 74032, hx_尺寸id = 74023, hx_数量 = 5, hx_款数 = 1 });
+                ((bj_组件接口)p).set_显示的报价号的内容(-74999);
+                Assert.Equal(new[] { -1, -1, -1 }, new[] { "comb_奖牌类型", "comb_木托品种", "comb_尺寸名称" }.Select(n => 控件<ComboBox>(p, n).SelectedIndex));
+                Assert.Equal("银色", 控件<ComboBox>(p, "comb_颜色").Text);
+            }
+        }
+
         [Fact]
         public void 钛金牌与标识牌报价保存并读回()
         {

@@ -75,9 +75,15 @@ namespace mivetro.ui.bjclient
                 foreach (bj_奖牌_报价记录表 item in bj_奖牌_报价记录表_list)
                 {
                     // FindIndex returns -1 when the saved type id is not in the loaded list, which
-                    // leaves the combo with no selection and makes a later save stop at the type
-                    // check.
+                    // leaves the combo with no selection (the change handler ignores -1) and makes
+                    // a later save stop at the type check.
                     comb_奖牌类型.SelectedIndex = jp_奖牌_类型表_list.FindIndex((jp_奖牌_类型表 cu) => { return cu.id == (int)item.hx_类型id; });
+                    // The saved base is the base of the saved size; both are restored after the
+                    // cascade has filled their combos, by their indexes in the cascade's filtered
+                    // lists, and are left unselected when not found.
+                    int? i_木托品种id = jp_奖牌_尺寸表_list.Where((jp_奖牌_尺寸表 cu) => { return cu.id == item.hx_尺寸id; }).Select((cu) => { return cu.hx_木托品种id; }).FirstOrDefault();
+                    comb_木托品种.SelectedIndex = jp_奖牌_木托品种表_list.FindAll((cu) => { return cu.hx_类型id.Equals(item.hx_类型id); }).FindIndex((jp_奖牌_木托品种表 cu) => { return cu.id == i_木托品种id; });
+                    comb_尺寸名称.SelectedIndex = comb_木托品种.SelectedIndex < 0 ? -1 : jp_奖牌_尺寸表_list.FindAll((cu) => { return cu.hx_木托品种id.Equals(i_木托品种id); }).FindIndex((jp_奖牌_尺寸表 cu) => { return cu.id == item.hx_尺寸id; });
 
                     comb_颜色.SelectedIndex = jp_奖牌_颜色表_list.FindIndex((jp_奖牌_颜色表 cu) => { return cu.id == (int)item.hx_颜色id; });
                     //得到点击的内容，传进到相应组件
@@ -234,8 +240,8 @@ namespace mivetro.ui.bjclient
                 else
                 {
                     // An existing header has its status flags reset to false and the new note put
-                    // in front of the old one, separated by dashes.
-                    bj_报价记录总表_server.Update(bj_报价记录总表_报价条件, new bj_报价记录总表() { hx_备注 = sn_备注 + "----------" + bj_报价记录总表_报价条件.hx_备注, hx_是否报价后已处理 = false, hx_是否已报价完成 = false, hx_是否已生成订单 = false, hx_是否已下单处理 = false, hx_是否已下单完成 = false });
+                    // in front of the old one (read from the newest matching header), separated by dashes.
+                    bj_报价记录总表_server.Update(bj_报价记录总表_报价条件, new bj_报价记录总表() { hx_备注 = sn_备注 + "----------" + hx_程序数据库.hx_服务器数据库.Query(new bj_报价记录总表() { id = int.Parse(sn_js.Split('|')[1]) })[0].hx_备注, hx_是否报价后已处理 = false, hx_是否已报价完成 = false, hx_是否已生成订单 = false, hx_是否已下单处理 = false, hx_是否已下单完成 = false });
                     bj_报价记录总表_报价条件.id = int.Parse(sn_js.Split('|')[1]);
                     bj_奖牌_报价记录表_server = new bj_奖牌_报价记录表();
                     // Old detail rows are deleted before the insert below, so each header keeps
@@ -270,10 +276,11 @@ namespace mivetro.ui.bjclient
 
         /// <summary>
         /// Refills the base combo with the bases of the chosen type and selects the first, which
-        /// cascades into the size combo.
+        /// cascades into the size combo; no selection (-1) leaves them as they are.
         /// </summary>
         private void comb_奖牌类型_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (comb_奖牌类型.SelectedIndex < 0) return;
             jp_奖牌_类型表 jp_奖牌_类型表_selected = jp_奖牌_类型表_list[comb_奖牌类型.SelectedIndex];
             List<jp_奖牌_木托品种表> jp_奖牌_木托品种表_list_selected = jp_奖牌_木托品种表_list.FindAll((cu) => { return cu.hx_类型id.Equals(jp_奖牌_类型表_selected.id); });
 
@@ -286,10 +293,12 @@ namespace mivetro.ui.bjclient
         }
 
         /// <summary>
-        /// Refills the size combo with the sizes of the chosen base and selects the first.
+        /// Refills the size combo with the sizes of the chosen base and selects the first; no
+        /// selection (-1) leaves it as it is.
         /// </summary>
         private void comb_木托品种_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (comb_木托品种.SelectedIndex < 0) return;
             jp_奖牌_类型表 jp_奖牌_类型表_selected = jp_奖牌_类型表_list[comb_奖牌类型.SelectedIndex];
             jp_奖牌_木托品种表 jp_奖牌_木托品种表_selected = jp_奖牌_木托品种表_list.FindAll((cu) => { return cu.hx_类型id.Equals(jp_奖牌_类型表_selected.id); })[comb_木托品种.SelectedIndex];
             List<jp_奖牌_尺寸表> jp_奖牌_尺寸表_list_selected = jp_奖牌_尺寸表_list.FindAll((cu) => { return cu.hx_木托品种id.Equals(jp_奖牌_木托品种表_selected.id); });
