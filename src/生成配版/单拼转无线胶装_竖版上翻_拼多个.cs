@@ -349,20 +349,17 @@ namespace 生成配版
 
                     if (i_p == 1)
                     {
-                        // Because of operator precedence, only the A4 width is subtracted inside
-                        // the brackets, and fileheight and the A3 height are added after it. The
-                        // page-4 branch puts the full width in brackets instead.
-                        document.Add(new iTextSharp.text.Chunk(iTextSharp.text.Image.GetInstance(newPage), -lb_x - ((filewidth / 2) - PageSize.A4.Width + fileheight - iTextSharp.text.PageSize.A3.Height) / 2, -lb_y - ((fileheight / 3) - PageSize.A4.Height + filewidth - iTextSharp.text.PageSize.A3.Height) / 2));
+                        document.Add(new iTextSharp.text.Chunk(iTextSharp.text.Image.GetInstance(newPage), -lb_x - ((filewidth / 2) - (PageSize.A4.Width + fileheight - iTextSharp.text.PageSize.A3.Height)) / 2, -lb_y - ((fileheight / 3) - (PageSize.A4.Height + filewidth - iTextSharp.text.PageSize.A3.Height)) / 2));
                     }
                     else
                     {
                         if (i_p == 4)
                         {
-                            document.Add(new iTextSharp.text.Chunk(iTextSharp.text.Image.GetInstance(newPage), -lb_x - (((filewidth / 2) - (PageSize.A4.Width + fileheight - iTextSharp.text.PageSize.A3.Height + i_内页克重 / 100f * (reader.NumberOfPages - 10))) / 2f), -lb_y - ((fileheight / 3) - PageSize.A4.Height + filewidth - iTextSharp.text.PageSize.A3.Height) / 2));
+                            document.Add(new iTextSharp.text.Chunk(iTextSharp.text.Image.GetInstance(newPage), -lb_x - (((filewidth / 2) - (PageSize.A4.Width + fileheight - iTextSharp.text.PageSize.A3.Height + i_内页克重 / 100f * (reader.NumberOfPages - 10))) / 2f), -lb_y - ((fileheight / 3) - (PageSize.A4.Height + filewidth - iTextSharp.text.PageSize.A3.Height)) / 2));
                         }
                         else
                         {
-                            document.Add(new iTextSharp.text.Chunk(iTextSharp.text.Image.GetInstance(newPage), -lb_x - (((filewidth / 2) - PageSize.A4.Width + fileheight - iTextSharp.text.PageSize.A3.Height) / 2), -lb_y - ((fileheight / 3) - PageSize.A4.Height + filewidth - iTextSharp.text.PageSize.A3.Height) / 2));
+                            document.Add(new iTextSharp.text.Chunk(iTextSharp.text.Image.GetInstance(newPage), -lb_x - (((filewidth / 2) - (PageSize.A4.Width + fileheight - iTextSharp.text.PageSize.A3.Height)) / 2), -lb_y - ((fileheight / 3) - (PageSize.A4.Height + filewidth - iTextSharp.text.PageSize.A3.Height)) / 2));
                         }
                     }
 
@@ -398,7 +395,7 @@ namespace 生成配版
                 float lb_x = newPage.BoundingBox.Left;//底框左边
                 float lb_y = newPage.BoundingBox.Bottom;//底框下边
 
-                document.Add(new iTextSharp.text.Chunk(iTextSharp.text.Image.GetInstance(newPage), -lb_x - ((filewidth / 2) - PageSize.A4.Width + fileheight - iTextSharp.text.PageSize.A3.Height) / 2, -lb_y - ((fileheight / 3) - PageSize.A4.Height + filewidth - iTextSharp.text.PageSize.A3.Height) / 2));
+                document.Add(new iTextSharp.text.Chunk(iTextSharp.text.Image.GetInstance(newPage), -lb_x - ((filewidth / 2) - (PageSize.A4.Width + fileheight - iTextSharp.text.PageSize.A3.Height)) / 2, -lb_y - ((fileheight / 3) - (PageSize.A4.Height + filewidth - iTextSharp.text.PageSize.A3.Height)) / 2));
 
                 document.Close();
             }
@@ -468,7 +465,7 @@ namespace 生成配版
                 float lb_x = newPage.BoundingBox.Left;//底框左边
                 float lb_y = newPage.BoundingBox.Bottom;//底框下边
 
-                document.Add(new iTextSharp.text.Chunk(iTextSharp.text.Image.GetInstance(newPage), -lb_x - ((filewidth / 2) - PageSize.A4.Width + fileheight - iTextSharp.text.PageSize.A3.Height) / 2, -lb_y - ((fileheight / 3) - PageSize.A4.Height + filewidth - iTextSharp.text.PageSize.A3.Height) / 2));
+                document.Add(new iTextSharp.text.Chunk(iTextSharp.text.Image.GetInstance(newPage), -lb_x - ((filewidth / 2) - (PageSize.A4.Width + fileheight - iTextSharp.text.PageSize.A3.Height)) / 2, -lb_y - ((fileheight / 3) - (PageSize.A4.Height + filewidth - iTextSharp.text.PageSize.A3.Height)) / 2));
 
 
                 i_p++;
@@ -504,17 +501,17 @@ namespace 生成配版
 
                     if (i_p == 1)
                     {
-                        document.Add(new iTextSharp.text.Chunk(iTextSharp.text.Image.GetInstance(newPage), -lb_x - ((filewidth / 2) - PageSize.A4.Width + fileheight - iTextSharp.text.PageSize.A3.Height) / 2, -lb_y - ((fileheight / 3) - PageSize.A4.Height + filewidth - iTextSharp.text.PageSize.A3.Height) / 2));
+                        document.Add(new iTextSharp.text.Chunk(iTextSharp.text.Image.GetInstance(newPage), -lb_x - ((filewidth / 2) - (PageSize.A4.Width + fileheight - iTextSharp.text.PageSize.A3.Height)) / 2, -lb_y - ((fileheight / 3) - (PageSize.A4.Height + filewidth - iTextSharp.text.PageSize.A3.Height)) / 2));
                     }
                     else
                     {
                         if (i_p == 4)
                         {
-                            document.Add(new iTextSharp.text.Chunk(iTextSharp.text.Image.GetInstance(newPage), -lb_x - (((filewidth / 2) - (PageSize.A4.Width + fileheight - iTextSharp.text.PageSize.A3.Height + i_内页克重 / 100f * (reader.NumberOfPages - 10))) / 2f), -lb_y - ((fileheight / 3) - PageSize.A4.Height + filewidth - iTextSharp.text.PageSize.A3.Height) / 2));
+                            document.Add(new iTextSharp.text.Chunk(iTextSharp.text.Image.GetInstance(newPage), -lb_x - (((filewidth / 2) - (PageSize.A4.Width + fileheight - iTextSharp.text.PageSize.A3.Height + i_内页克重 / 100f * (reader.NumberOfPages - 10))) / 2f), -lb_y - ((fileheight / 3) - (PageSize.A4.Height + filewidth - iTextSharp.text.PageSize.A3.Height)) / 2));
                         }
                         else
                         {
-                            document.Add(new iTextSharp.text.Chunk(iTextSharp.text.Image.GetInstance(newPage), -lb_x - (((filewidth / 2) - PageSize.A4.Width + fileheight - iTextSharp.text.PageSize.A3.Height) / 2), -lb_y - ((fileheight / 3) - PageSize.A4.Height + filewidth - iTextSharp.text.PageSize.A3.Height) / 2));
+                            document.Add(new iTextSharp.text.Chunk(iTextSharp.text.Image.GetInstance(newPage), -lb_x - (((filewidth / 2) - (PageSize.A4.Width + fileheight - iTextSharp.text.PageSize.A3.Height)) / 2), -lb_y - ((fileheight / 3) - (PageSize.A4.Height + filewidth - iTextSharp.text.PageSize.A3.Height)) / 2));
                         }
                     }
 
@@ -548,22 +545,21 @@ namespace 生成配版
                 float lb_x = newPage.BoundingBox.Left;//底框左边
                 float lb_y = newPage.BoundingBox.Bottom;//底框下边
 
-                document.Add(new iTextSharp.text.Chunk(iTextSharp.text.Image.GetInstance(newPage), -lb_x - ((filewidth / 2) - PageSize.A4.Width + fileheight - iTextSharp.text.PageSize.A3.Height) / 2, -lb_y - ((fileheight / 3) - PageSize.A4.Height + filewidth - iTextSharp.text.PageSize.A3.Height) / 2));
+                document.Add(new iTextSharp.text.Chunk(iTextSharp.text.Image.GetInstance(newPage), -lb_x - ((filewidth / 2) - (PageSize.A4.Width + fileheight - iTextSharp.text.PageSize.A3.Height)) / 2, -lb_y - ((fileheight / 3) - (PageSize.A4.Height + filewidth - iTextSharp.text.PageSize.A3.Height)) / 2));
 
                 document.Close();
             }
         }
 
         /// <summary>
-        /// The body is the same as the method above. It writes page 4 alone to outPath, even though
-        /// the name points to pages 2 and 3.
+        /// Pages 2 and 3 are both written to outPath, one page each.
         /// </summary>
         public static void pdf_无线胶装封2封3处理_单拼_封面拉伸(string tempPath, string outPath, string 封面outPath, iTextSharp.text.pdf.PdfReader reader, float filewidth, float fileheight, float f_拉伸宽度, float f_去掉出血)
         {
 
             float widthTemp = PageSize.A4.Width + fileheight - iTextSharp.text.PageSize.A3.Height + 4;
             float heightTemp = PageSize.A4.Height + filewidth - iTextSharp.text.PageSize.A3.Height + 4;
-            int i_p = 4;
+            int i_p = 2;
             {
                 iTextSharp.text.Document document = new iTextSharp.text.Document(new iTextSharp.text.Rectangle(widthTemp, heightTemp));
 
@@ -571,15 +567,19 @@ namespace 生成配版
                 iTextSharp.text.pdf.PdfWriter writer = iTextSharp.text.pdf.PdfWriter.GetInstance(document, new FileStream(outPath, FileMode.Create));
 
                 document.Open();
-                document.SetPageSize(new iTextSharp.text.Rectangle(widthTemp, heightTemp));
-                document.NewPage();
+                while (i_p < 4)
+                {
+                    document.SetPageSize(new iTextSharp.text.Rectangle(widthTemp, heightTemp));
+                    document.NewPage();
 
-                PdfImportedPage newPage = writer.GetImportedPage(reader, i_p);
+                    PdfImportedPage newPage = writer.GetImportedPage(reader, i_p);
 
-                float lb_x = newPage.BoundingBox.Left;//底框左边
-                float lb_y = newPage.BoundingBox.Bottom;//底框下边
+                    float lb_x = newPage.BoundingBox.Left;//底框左边
+                    float lb_y = newPage.BoundingBox.Bottom;//底框下边
 
-                document.Add(new iTextSharp.text.Chunk(iTextSharp.text.Image.GetInstance(newPage), -lb_x - ((filewidth / 2) - PageSize.A4.Width + fileheight - iTextSharp.text.PageSize.A3.Height) / 2, -lb_y - ((fileheight / 3) - PageSize.A4.Height + filewidth - iTextSharp.text.PageSize.A3.Height) / 2));
+                    document.Add(new iTextSharp.text.Chunk(iTextSharp.text.Image.GetInstance(newPage), -lb_x - ((filewidth / 2) - (PageSize.A4.Width + fileheight - iTextSharp.text.PageSize.A3.Height)) / 2, -lb_y - ((fileheight / 3) - (PageSize.A4.Height + filewidth - iTextSharp.text.PageSize.A3.Height)) / 2));
+                    i_p++;
+                }
 
                 document.Close();
             }

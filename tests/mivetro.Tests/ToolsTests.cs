@@ -202,6 +202,20 @@ namespace mivetro.Tests
         }
 
         [Fact]
+        public void PerfectBindingStretchModesPlaceInsideCoversAndCentreOnASheetOtherThanA3()
+        {
+            // 封面拉伸的封2封3：写出第 2、3 页
+            var reader = new PdfReader(MakePdf(4, new Rectangle(200, 200)));
+            生成配版.单拼转无线胶装_竖版上翻_拼多个.pdf_无线胶装封2封3处理_单拼_封面拉伸(Path.GetTempPath(), Tmp("pb_23.pdf"), Tmp("pb_23c.pdf"), reader, 1191, 1191, 0, 0);
+            Assert.Equal(new[] { 2, 3 }, ReadOrder(Tmp("pb_23.pdf")).Select(p => p.Single()));
+            // 大版 1000×1400（宽高都不是 A3 高）：封底拉伸里每页的 x 为 边距 36 + (格宽 595+1400-1191 − 1000/2)/2 = 188，
+            // y 按 格高 842+1000-1191 对 1400/3 取中，封面与封2、封3、封底一样
+            生成配版.单拼转无线胶装_竖版上翻_拼多个.pdf_无线胶装封面封2封3封底处理_单拼_封底拉伸(Path.GetTempPath(), Tmp("pb_stretch.pdf"), reader, 1000, 1400, 0, 0, 0);
+            reader.Close();
+            Assert.Equal(Enumerable.Repeat("1608x651 188,707.17", 4), Placement(Tmp("pb_stretch.pdf")));
+        }
+
+        [Fact]
         public void WaybillsForTwoOrdersAreSignedAndABadKeyIsRefused()
         {
             var server = new express.ExpressServer(18091, new Dictionary<string, string> { { "C100", "key1" } });

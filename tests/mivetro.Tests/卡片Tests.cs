@@ -187,6 +187,31 @@ namespace mivetro.Tests
             }
         }
 
+        /// <summary>
+        /// 可变二维码刮刮卡：同一组选项的各个下拉框各选各的（选一个，别的不跟着变）
+        /// </summary>
+        [Fact]
+        public void 可变二维码刮刮卡各下拉框各选各的()
+        {
+            using (var main = new newmain())
+            {
+                var c = 打开报价中心(main);
+                c.list_产品.SelectedItem = "可变二维码刮刮卡";
+                var p = (bj_可变二维码刮刮卡)c.panel_组件.Controls[0];
+                foreach (var 组 in new[] {
+                    new[] { "comboBox_可变码个数", "comboBox_可变二维码个数", "comboBox_可变条形码个数", "comboBox_覆膜" },
+                    new[] { "comboBox_可变码颜色", "comboBox_可变二维码颜色", "comboBox_可变条形码颜色", "comboBox_涂银" },
+                    new[] { "comboBox_可变码带NO", "comboBox_可变二维码带NO", "comboBox_可变条形码带NO" },
+                    new[] { "comboBox_压点线", "comboBox_压痕" } })
+                    for (int i = 0; i < 组.Length; i++)
+                    {
+                        foreach (var n in 组) 选(控件<ComboBox>(p, n), 0);
+                        选(控件<ComboBox>(p, 组[i]), 1);
+                        foreach (var n in 组) Assert.True(控件<ComboBox>(p, n).SelectedIndex == (n == 组[i] ? 1 : 0), 组[i] + " 选第 2 项后 " + n);
+                    }
+            }
+        }
+
         [Fact]
         public void PVC名片按品种算价保存并按报价号读回()
         {

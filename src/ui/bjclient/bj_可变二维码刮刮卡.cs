@@ -153,20 +153,18 @@ namespace mivetro.ui.bjclient
             newrow4["类型"] = "每张图案不同";
             dt数量.Rows.Add(newrow4);
 
-            // dt数量 is one DataTable bound to several combo boxes. WinForms gives them one shared
-            // currency manager within the same BindingContext, so picking an entry in one of them
-            // moves the selection in all of them.
+            // Each combo box fed from dt数量 gets its own copy of the table: one DataTable bound to
+            // several boxes would give them one shared currency manager within the same
+            // BindingContext, and picking an entry in one would move the selection in all of them.
             this.comboBox_可变码个数.DataSource = dt数量;
             this.comboBox_可变码个数.DisplayMember = "类型";
             this.comboBox_可变码个数.SelectedIndex = 0;
 
-            // Shares dt数量 with comboBox_可变码个数, so the two selections stay in step.
-            this.comboBox_可变二维码个数.DataSource = dt数量;
+            this.comboBox_可变二维码个数.DataSource = dt数量.Copy();
             this.comboBox_可变二维码个数.DisplayMember = "类型";
             this.comboBox_可变二维码个数.SelectedIndex = 0;
 
-            // Shares dt数量 as well, so all three code-count boxes move together.
-            this.comboBox_可变条形码个数.DataSource = dt数量;
+            this.comboBox_可变条形码个数.DataSource = dt数量.Copy();
             this.comboBox_可变条形码个数.DisplayMember = "类型";
             this.comboBox_可变条形码个数.SelectedIndex = 0;
 
@@ -216,20 +214,19 @@ namespace mivetro.ui.bjclient
             newrow9["类型"] = "蓝色";
             dt颜色.Rows.Add(newrow9);
 
-            // dt颜色 is shared by the three code colour boxes and comboBox_涂银, so they keep one
-            // common selection.
+            // The three code colour boxes and comboBox_涂银 each get their own copy of dt颜色, so
+            // each keeps its own selection.
             this.comboBox_可变码颜色.DataSource = dt颜色;
             this.comboBox_可变码颜色.DisplayMember = "类型";
             this.comboBox_可变码颜色.SelectedIndex = 0;
-            this.comboBox_可变二维码颜色.DataSource = dt颜色;
+            this.comboBox_可变二维码颜色.DataSource = dt颜色.Copy();
             this.comboBox_可变二维码颜色.DisplayMember = "类型";
             this.comboBox_可变二维码颜色.SelectedIndex = 0;
-            this.comboBox_可变条形码颜色.DataSource = dt颜色;
+            this.comboBox_可变条形码颜色.DataSource = dt颜色.Copy();
             this.comboBox_可变条形码颜色.DisplayMember = "类型";
             this.comboBox_可变条形码颜色.SelectedIndex = 0;
 
-            // Same table as the colour boxes above, so this selection follows theirs.
-            this.comboBox_涂银.DataSource = dt颜色;
+            this.comboBox_涂银.DataSource = dt颜色.Copy();
             this.comboBox_涂银.DisplayMember = "类型";
             this.comboBox_涂银.SelectedIndex = 0;
 
@@ -247,14 +244,14 @@ namespace mivetro.ui.bjclient
             newrow11["类型"] = "否";
             dt是否包括数据.Rows.Add(newrow11);
 
-            // dt是否包括数据 is shared by all three "带NO" boxes, so they change together.
+            // Each of the three "带NO" boxes gets its own copy of dt是否包括数据, so each is set on its own.
             this.comboBox_可变码带NO.DataSource = dt是否包括数据;
             this.comboBox_可变码带NO.DisplayMember = "类型";
             this.comboBox_可变码带NO.SelectedIndex = 0;
-            this.comboBox_可变二维码带NO.DataSource = dt是否包括数据;
+            this.comboBox_可变二维码带NO.DataSource = dt是否包括数据.Copy();
             this.comboBox_可变二维码带NO.DisplayMember = "类型";
             this.comboBox_可变二维码带NO.SelectedIndex = 0;
-            this.comboBox_可变条形码带NO.DataSource = dt是否包括数据;
+            this.comboBox_可变条形码带NO.DataSource = dt是否包括数据.Copy();
             this.comboBox_可变条形码带NO.DisplayMember = "类型";
             this.comboBox_可变条形码带NO.SelectedIndex = 0;
 
@@ -277,14 +274,15 @@ namespace mivetro.ui.bjclient
             this.comboBox_压点线.SelectedIndex = 0;
 
 
-            // Bound to the same dt数量 instance as the code-count boxes, so this box shares their
-            // selection.
-            this.comboBox_覆膜.DataSource = dt数量;
+            // Lists the dt数量 entries (nothing here shows what the lamination options are), on its
+            // own copy so its selection is not tied to the code-count boxes.
+            this.comboBox_覆膜.DataSource = dt数量.Copy();
             this.comboBox_覆膜.DisplayMember = "类型";
             this.comboBox_覆膜.SelectedIndex = 0;
 
-            // Shares dt压点线 with comboBox_压点线, so the two selections are linked.
-            this.comboBox_压痕.DataSource = dt压点线;
+            // Lists the dt压点线 entries (nothing here shows what the creasing options are), on its
+            // own copy so its selection is not tied to comboBox_压点线.
+            this.comboBox_压痕.DataSource = dt压点线.Copy();
             this.comboBox_压痕.DisplayMember = "类型";
             this.comboBox_压痕.SelectedIndex = 0;
         }
